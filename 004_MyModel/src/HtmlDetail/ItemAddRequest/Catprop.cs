@@ -1,0 +1,9 @@
+namespace My.Model.HtmlDetail.ItemAddRequest
+{
+    /// <summary>
+    /// Has no members, so it serializes as an empty object.
+    /// </summary>
+    public class Catprop
+    {
+    }
+}

@@ -1,0 +1,15 @@
+// Datasource7
+// value
+// text
+
+namespace My.Model.HtmlDetail.SelectCategoryResponse
+{
+    public class Datasource7
+    {
+        /// <summary>
+        /// Integer value; a non-numeric choice value would fail to bind here.
+        /// </summary>
+        public int value { get; set; }
+        public string text { get; set; }
+    }
+}

@@ -1,0 +1,84 @@
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+
+namespace My.Model.HtmlDetail.SelectCategoryResponse
+{
+	/// <summary>
+	/// Same members as Frontdatalog55 but not interchangeable with it; a change to one must be
+	/// copied to the other by hand.
+	/// </summary>
+	public class Frontdatalog56
+	{
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private string _identityId;
+
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private int _mainCategoryId;
+
+		/// <summary>
+		/// Bools default to false when the reply leaves them out, which reads the same as an
+		/// explicit false.
+		/// </summary>
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private bool _fromSmart;
+
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private bool _newPublish;
+
+		public string identityId
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return _identityId;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				_identityId = value;
+			}
+		}
+
+		public int mainCategoryId
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return _mainCategoryId;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				_mainCategoryId = value;
+			}
+		}
+
+		public bool fromSmart
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return _fromSmart;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				_fromSmart = value;
+			}
+		}
+
+		public bool newPublish
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return _newPublish;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				_newPublish = value;
+			}
+		}
+	}
+}

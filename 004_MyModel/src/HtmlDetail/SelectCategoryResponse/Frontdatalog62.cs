@@ -1,0 +1,83 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+
+namespace My.Model.HtmlDetail.SelectCategoryResponse
+{
+	/// <summary>
+	/// Same fields as Frontdatalog61, kept as a separate type. Nothing shown here uses it, so check
+	/// for other callers before changing it.
+	/// </summary>
+	public class Frontdatalog62
+	{
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private string _identityId;
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private int _mainCategoryId;
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private bool _fromSmart;
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private bool _newPublish;
+
+		public string identityId
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return _identityId;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				_identityId = value;
+			}
+		}
+
+		public int mainCategoryId
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return _mainCategoryId;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				_mainCategoryId = value;
+			}
+		}
+
+		public bool fromSmart
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return _fromSmart;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				_fromSmart = value;
+			}
+		}
+
+		public bool newPublish
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return _newPublish;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				_newPublish = value;
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public Frontdatalog62()
+		{
+		}
+	}
+}

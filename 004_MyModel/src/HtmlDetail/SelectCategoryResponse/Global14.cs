@@ -1,0 +1,81 @@
+namespace My.Model.HtmlDetail.SelectCategoryResponse
+{
+    /// <summary>
+    /// Property names keep the exact spelling and case of the response keys, so a name-matching
+    /// deserializer can bind them without attributes. Renaming a property stops it from being
+    /// filled.
+    /// </summary>
+    public class Global14
+    {
+        public string name { get; set; }
+        public bool edit { get; set; }
+        public Value37 value { get; set; }
+        public Frontdatalog30 frontDataLog { get; set; }
+        /// <summary>
+        /// Properties typed as object accept whatever JSON shape arrives, whether null, string,
+        /// number or nested object. Callers must check the runtime type before using them.
+        /// </summary>
+        public object auctionType { get; set; }
+        public int sevenDayDefaultValue { get; set; }
+        /// <summary>
+        /// This id is a long, but catId and userId are int, so they cannot hold a value above
+        /// Int32.MaxValue.
+        /// </summary>
+        public long id { get; set; }
+        public int copyItemMode { get; set; }
+        public object spuMatch { get; set; }
+        public string croRule { get; set; }
+        public Catsuggest30 catSuggest { get; set; }
+        public object fakeCreditSubmit { get; set; }
+        public object ifdWarningSubmit { get; set; }
+        public object riskWarningSubmit { get; set; }
+        public object feedbackSubmit_catErrorWarningSubmit { get; set; }
+        public object taobaoMarketTransform { get; set; }
+        public object taobaoMarketClean { get; set; }
+        public object snapshotId { get; set; }
+        public int showDraft { get; set; }
+        public int newDescVersion { get; set; }
+        public int descRepublicEnable { get; set; }
+        public object skyLightRule { get; set; }
+        public string recommendInfo { get; set; }
+        public object smartPublishTag { get; set; }
+        public string dbDraftId { get; set; }
+        public string draftIdKey { get; set; }
+        public object firstStartTime { get; set; }
+        public object diagnoseInvokeId { get; set; }
+        public object diagnoseSource { get; set; }
+        public string aliColorEnable { get; set; }
+        public object mediaCenterEnable { get; set; }
+        public int catId { get; set; }
+        public int userId { get; set; }
+        public object draftId { get; set; }
+        /// <summary>
+        /// This stays null when the key is absent, so check it before enumerating.
+        /// </summary>
+        public string[] smartPredictImage { get; set; }
+        public object noticeParam { get; set; }
+        public int smartCatImagePredict { get; set; }
+        public int smartBarcodePredict { get; set; }
+        public object queryString { get; set; }
+        public int newRouter { get; set; }
+        public object smartBarcode { get; set; }
+        public string submitPageDomain { get; set; }
+        public object cacheId { get; set; }
+        public bool isNewPublish { get; set; }
+        public string requestDomain { get; set; }
+        public bool foodfromSmart { get; set; }
+        public object smartBarcodeImage { get; set; }
+        public string domain { get; set; }
+        public string smartWhiteImage { get; set; }
+        public object fromSpuPublish { get; set; }
+        public object spuId { get; set; }
+        public string keyProps { get; set; }
+        public string taobaoDomain { get; set; }
+        public bool fromSmart { get; set; }
+        /// <summary>
+        /// Underscores kept so the property still matches its key.
+        /// </summary>
+        public string _tb_token_ { get; set; }
+        public string icmpPageName { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace My.Model.HtmlDetail.SelectCategoryResponse
+{
+    /// <summary>
+    /// Help text for a single option; null when absent.
+    /// </summary>
+    public class Info12
+    {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private string _help;
+
+        public string help { get => _help; set => _help = value; }
+    }
+}

@@ -1,0 +1,39 @@
+using System.Diagnostics;
+
+namespace My.Model.HtmlDetail.SelectCategoryResponse;
+
+/// <summary>
+/// Label column of a field: a type string and its span settings.
+/// </summary>
+public class Name_Col_Label4
+{
+	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+	private string _type;
+
+	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+	private Props276 _props;
+
+	public string type
+	{
+		get
+		{
+			return _type;
+		}
+		set
+		{
+			_type = value;
+		}
+	}
+
+	public Props276 props
+	{
+		get
+		{
+			return _props;
+		}
+		set
+		{
+			_props = value;
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace My.Model.HtmlDetail.SelectCategoryResponse
+{
+    /// <summary>
+    /// Declares no members, so reading into it keeps nothing and filling it sends no properties.
+    /// </summary>
+    public class Props208
+    {
+    }
+}

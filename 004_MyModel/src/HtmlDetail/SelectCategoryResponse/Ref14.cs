@@ -1,0 +1,15 @@
+// Ref14
+// propsvalue
+// propsmessage
+
+namespace My.Model.HtmlDetail.SelectCategoryResponse
+{
+    /// <summary>
+    /// Names the props holding the value and the validation message.
+    /// </summary>
+    public class Ref14
+    {
+        public string propsvalue { get; set; }
+        public string propsmessage { get; set; }
+    }
+}

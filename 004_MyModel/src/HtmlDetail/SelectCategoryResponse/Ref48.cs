@@ -1,0 +1,44 @@
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+
+namespace My.Model.HtmlDetail.SelectCategoryResponse;
+
+/// <summary>
+/// Same shape as Ref47 and Ref49: propsvalue and propsmessage, both strings, stored as given.
+/// </summary>
+public class Ref48
+{
+	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+	private string _propsValue;
+
+	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+	private string _propsMessage;
+
+	public string propsvalue
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		get
+		{
+			return _propsValue;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		set
+		{
+			_propsValue = value;
+		}
+	}
+
+	public string propsmessage
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		get
+		{
+			return _propsMessage;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		set
+		{
+			_propsMessage = value;
+		}
+	}
+}

@@ -1,0 +1,35 @@
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+
+namespace My.Model.HtmlDetail.SelectCategoryResponse
+{
+    /// <summary>
+    /// Wrapper whose only content is props. props is null until set, so guard before reading
+    /// visible.
+    /// </summary>
+    public class Store
+    {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private Props398 _props;
+        /// <summary>
+        /// Null until assigned. Check it before reading visible to avoid a null dereference.
+        /// </summary>
+        public Props398 props
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return _props;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            set
+            {
+                _props = value;
+            }
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public Store()
+        {
+        }
+    }
+}

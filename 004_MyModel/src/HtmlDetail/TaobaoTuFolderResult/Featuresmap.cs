@@ -1,0 +1,9 @@
+namespace My.Model.HtmlDetail.TaobaoTuFolderResult
+{
+	/// <summary>
+	/// Has no members, so any keys inside featuresMap are dropped when read.
+	/// </summary>
+	public class Featuresmap
+	{
+	}
+}

@@ -1,0 +1,35 @@
+using System.Diagnostics;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+
+namespace My.Model.HtmlDetail.TmallDescV71
+{
+	/// <summary>
+	/// Single-flag holder; Catsuggest15 has the same shape but is a separate, non-interchangeable
+	/// type.
+	/// </summary>
+	public class Catsuggest14 {
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private bool _empty;
+
+		/// <summary>
+		/// Defaults to false, so an unset value reads the same as an explicit false.
+		/// </summary>
+		public bool empty {
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return this._empty;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				this._empty = value;
+			}
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public Catsuggest14()
+		{
+		}
+	}
+}

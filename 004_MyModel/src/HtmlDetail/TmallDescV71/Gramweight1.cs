@@ -1,0 +1,10 @@
+namespace My.Model.HtmlDetail.TmallDescV71
+{    
+    public class Gramweight1
+    {
+        /// <summary>
+        /// False unless the source sets it, so a missing key means shown.
+        /// </summary>
+        public bool hidden{ get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+namespace My.Model.HtmlDetail.TmallDescV71
+{
+    public class Name_Info4
+    {
+        public string type { get; set; }
+        /// <summary>
+        /// Left null unless assigned; check before reading dataSource.
+        /// </summary>
+        public Props261 props { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using System.Diagnostics.CodeAnalysis;
+
+namespace My.Model.HtmlDetail.TmallDescV71
+{
+    /// <summary>
+    /// Declares no members, so any props content is not kept.
+    /// </summary>
+    public class Props153
+    {
+    }
+}

@@ -1,0 +1,67 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Xml.Serialization;
+
+namespace My.Model.HtmlDetail.TmallDescV71
+{
+	/// <summary>
+	/// Category title component entry with id, type and props; it has no _ref member.
+	/// </summary>
+	public class StructCategoryTitle
+	{
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private string _id;
+
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private Props14 _props;
+
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private string _type;
+
+		public string id
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return _id;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				_id = value;
+			}
+		}
+
+		/// <summary>
+		/// Props14 keeps only a cls string.
+		/// </summary>
+		public Props14 props
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return _props;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				_props = value;
+			}
+		}
+
+		public string type
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return _type;
+			}
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			set
+			{
+				_type = value;
+			}
+		}
+	}
+}

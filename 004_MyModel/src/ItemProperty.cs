@@ -1,0 +1,17 @@
+namespace My.Model
+
+{
+    /// <summary>
+    /// Plain name/value attribute pair; OrderId carries the display order and is not set by
+    /// anything in this class.
+    /// </summary>
+    public class ItemProperty
+    {
+        public string Name { get; set; }
+
+        public string Value { get; set; }
+
+
+        public int OrderId { get; set; }
+    }
+}

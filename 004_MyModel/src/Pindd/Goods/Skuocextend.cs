@@ -1,0 +1,9 @@
+namespace My.Model.Pindd.Goods
+{
+  /// <summary>
+  /// This class has no members, so nothing from this object is kept.
+  /// </summary>
+  public class Skuocextend
+  {
+  }
+}

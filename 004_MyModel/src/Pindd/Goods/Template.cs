@@ -1,0 +1,10 @@
+namespace My.Model.Pindd.Goods
+{
+    public class Template
+    {
+        /// <summary>
+        /// Held as text exactly as received.
+        /// </summary>
+        public string content { get; set; }
+    }
+}

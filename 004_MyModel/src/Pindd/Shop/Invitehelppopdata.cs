@@ -1,0 +1,9 @@
+namespace My.Model.Pindd.Shop
+{
+    /// <summary>
+    /// Empty type; any invite help popup data is dropped.
+    /// </summary>
+    public class Invitehelppopdata
+    {
+    }
+}

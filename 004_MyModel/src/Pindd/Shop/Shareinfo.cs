@@ -1,0 +1,9 @@
+namespace My.Model.Pindd.Shop
+{
+    /// <summary>
+    /// Empty type; any share details mapped here are discarded.
+    /// </summary>
+    public class Shareinfo
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace My.Model.pdd
+{
+	/// <summary>
+	/// Placeholder with no fields; service data is not kept.
+	/// </summary>
+	public class Ordercommonservice
+	{
+	}
+}

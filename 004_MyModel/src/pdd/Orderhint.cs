@@ -1,0 +1,9 @@
+namespace My.Model.pdd
+{
+	/// <summary>
+	/// Declares no members, so any content under orderHint is not kept.
+	/// </summary>
+	public class Orderhint
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace My.Model.pdd.Shop
+{
+    /// <summary>
+    /// Discountgoodsdata
+    /// </summary>
+    public class Discountgoodsdata
+    {
+    }
+}

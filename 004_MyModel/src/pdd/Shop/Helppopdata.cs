@@ -1,0 +1,9 @@
+namespace My.Model.pdd.Shop
+{
+    /// <summary>
+    /// Helppopdata
+    /// </summary>
+    public class Helppopdata
+    {
+    }
+}

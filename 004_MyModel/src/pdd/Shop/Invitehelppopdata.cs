@@ -1,0 +1,9 @@
+namespace My.Model.pdd.Shop
+{
+    /// <summary>
+    /// Invitehelppopdata
+    /// </summary>
+    public class Invitehelppopdata
+    {
+    }
+}

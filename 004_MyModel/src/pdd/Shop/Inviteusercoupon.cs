@@ -1,0 +1,9 @@
+namespace My.Model.pdd.Shop
+{
+    /// <summary>
+    /// Inviteusercoupon
+    /// </summary>
+    public class Inviteusercoupon
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace My.Model.pdd.Shop
+{
+    /// <summary>
+    /// Mallcertificate
+    /// </summary>
+    public class Mallcertificate
+    {
+    }
+}

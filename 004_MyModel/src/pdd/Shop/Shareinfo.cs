@@ -1,0 +1,9 @@
+namespace My.Model.pdd.Shop
+{
+    /// <summary>
+    /// Shareinfo
+    /// </summary>
+    public class Shareinfo
+    {
+    }
+}

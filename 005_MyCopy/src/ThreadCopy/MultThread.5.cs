@@ -1,0 +1,6 @@
+namespace My.Copy.ThreadCopy
+{
+	public partial class MultThread
+	{
+	}
+}

@@ -1,0 +1,741 @@
+using AutoUpdateLib;
+using CefSharp;
+using My.Common;
+using My.Component;
+using My.Model;
+using My.Model.Component;
+using NetDimension.Weibo;
+using System;
+using System.Drawing;
+using System.IO;
+using System.Data;
+using System.Drawing.Imaging;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Windows.Forms;
+using FarsiLibrary.Win;
+using My.Copy.Controls;
+
+namespace My.Copy
+{
+    public partial class frmChrome : Form
+    {
+        /// <summary>
+        /// cefsharp控件加载后触发事件
+        /// </summary>
+        ///<param name="b">控件原形</param>
+        ///<param name="e">加载的后事件</param>
+        private void Browser_ResourceLoadComplete(Object b, ResourceLoadCompleteEventArgs e)
+        {
+            // Any exception from decoding or from a handler below is caught and logged, so one bad
+            // response never breaks the browser's resource-load event.
+            try
+            {
+                if (e.Request != null && e.Request.Url != null)
+                {
+                    ExtChromiumBrowser c = (ExtChromiumBrowser)b;
+                    //淘宝商品列表
+                    if (e.Request.Url.ToLower().Contains("item.taobao.com/json/json.htm") || e.Request.Url.ToLower().Contains("upload/item.jhtml"))
+                    {
+                        // The captured body comes from the filter registered under this request's
+                        // identifier; with no filter for the request there is nothing to read, so
+                        // the handler returns.
+                        TestJsonFilter r = FilterManager.GetFileter(e.Request.Identifier.ToString()) as TestJsonFilter;
+                        if (r == null)
+                        {
+                            return;
+                        }
+                        // The body is decoded as gb2312 unless the response names its own charset.
+                        string iii = "gb2312";
+                        if (!string.IsNullOrEmpty(e.Response.Charset))
+                        {
+                            iii = e.Response.Charset;
+                        }
+                        string resultString = Encoding.GetEncoding(iii).GetString(r.DataAll.ToArray());
+                        // For upload/item.jhtml the charset-based decode is replaced by the system
+                        // default encoding, so the charset is ignored for this URL.
+                        if (e.Request.Url.ToLower().Contains("upload/item.jhtml"))
+                        {
+                            resultString = Encoding.Default.GetString(r.DataAll.ToArray());
+                        }
+
+                        // Only the first captured detail is kept; later matching responses on the
+                        // same browser do not overwrite DetailSkip once it holds text.
+                        if (string.IsNullOrEmpty(c.DetailSkip))
+                        {
+                            c.DetailSkip = StringHelper.Unicode2String(resultString);
+                        }
+                    }
+                    else if (e.Request.Url.ToLower().Contains("desc.taobao.com/desc?") || e.Request.Url.ToLower().Contains("1111111.com/1111111?"))//详情描述
+                    {
+                        TestJsonFilter r = FilterManager.GetFileter(e.Request.Identifier.ToString()) as TestJsonFilter;
+                        if (r == null)
+                        {
+                            return;
+                        }
+                        string iii = "gb2312";
+                        if (!string.IsNullOrEmpty(e.Response.Charset))
+                        {
+                            iii = e.Response.Charset;
+                        }
+                        string resultString = Encoding.GetEncoding(iii).GetString(r.DataAll.ToArray());
+                        // As with DetailSkip, Desc is filled only once per browser, by the first
+                        // matching description response.
+                        if (string.IsNullOrEmpty(c.Desc))
+                        {
+                            c.Desc = StringHelper.Unicode2String(resultString);
+                        }
+                    }
+                    else if (e.Request.Url.ToLower().Contains("test.shop.taobao.com/json/json.htm"))
+                    {
+                        TestJsonFilter r = FilterManager.GetFileter(e.Request.Identifier.ToString()) as TestJsonFilter;
+                        if (r == null)
+                        {
+                            return;
+                        }
+                        string iii = "gb2312";
+                        if (!string.IsNullOrEmpty(e.Response.Charset))
+                        {
+                            iii = e.Response.Charset;
+                        }
+                        string resultString = Encoding.GetEncoding(iii).GetString(r.DataAll.ToArray());
+
+                        // This response overwrites Desc, even if it is already set, but only when
+                        // the body holds both the "p4p" and "bigpic_layout" keys.
+                        if (resultString.IndexOf("\"p4p\"") >= 0 && resultString.Contains("\"bigpic_layout\""))
+                        {
+                            c.Desc = StringHelper.Unicode2String(resultString);
+                        }
+                    }
+                    else if (e.Request.Url.ToLower().Contains("tms.taobao.com/go/market/soa/activity/decoration/decorationreader2.php"))
+                    {
+                        TestJsonFilter r = FilterManager.GetFileter(e.Request.Identifier.ToString()) as TestJsonFilter;
+                        if (r == null)
+                        {
+                            return;
+                        }
+
+                        string iii = "gb2312";
+                        if (!string.IsNullOrEmpty(e.Response.Charset))
+                        {
+                            iii = e.Response.Charset;
+                        }
+                        string resultString = Encoding.GetEncoding(iii).GetString(r.DataAll.ToArray());
+
+
+                        // This response overwrites DetailSkip whenever the body holds the "p4p"
+                        // key, whatever it held before.
+                        if (resultString.IndexOf("\"p4p\"") >= 0)
+                        {
+                            c.DetailSkip = StringHelper.Unicode2String(resultString);
+                        }
+
+                    }
+                    else if (e.Request.Url.ToLower().Contains("http://h5.m.taobao.com/awp/core/detail.htm"))
+                    {
+                        TestJsonFilter r = FilterManager.GetFileter(e.Request.Identifier.ToString()) as TestJsonFilter;
+                        if (r == null)
+                        {
+                            return;
+                        }
+
+                        string iii = "gb2312";
+                        if (!string.IsNullOrEmpty(e.Response.Charset))
+                        {
+                            iii = e.Response.Charset;
+                        }
+
+                        string resultString = Encoding.GetEncoding(iii).GetString(r.DataAll.ToArray());
+                        // This response always overwrites DetailSkip, with no content check.
+                        c.DetailSkip = StringHelper.Unicode2String(resultString);
+                    }
+                }
+            }
+            catch (Exception ee)
+            {
+                Error.WriteError(ee);
+            }
+        }
+
+        /// <summary>
+        /// 发送cookie
+        /// </summary>
+        /// <param name="obj"></param>
+        public void visitor_SendCookie(CefSharp.Cookie obj)
+        {
+            try
+            {
+                // Cookies are appended as "name=value;", so strCookie grows with every cookie sent
+                // to this visitor and is never reset here.
+                strCookie += obj.Name + "=" + obj.Value + ";";
+            }
+            catch (Exception ex)
+            {
+                // Only the cookie's name and domain are logged, never its value; a null cookie is
+                // logged as "cookie: null".
+                Error.WriteError(obj == null ? "cookie: null" : "cookie: " + obj.Name + " @ " + obj.Domain);
+            }
+        }
+
+        /// <summary>  
+        /// 浏览器FrameLoadEnd事件处理  
+        /// </summary>  
+        /// <param name="b">事件的原始发送者</param>  
+        /// <param name="e">包含事件数据的 FrameLoadEndEventArgs</param>  
+        private void Browser_FrameLoadEnd(Object b, FrameLoadEndEventArgs e)
+        {
+            Invoke(new System.Windows.Forms.MethodInvoker(delegate ()
+            {
+            }));
+        }
+
+        /// <summary>  
+        /// 浏览器的StatusMessage事件处理  
+        /// </summary>  
+        /// <param name="b">事件的原始发送者</param>  
+        /// <param name="e">包含事件数据的 StatusMessageEventArgs</param>  
+        private void Browser_StatusMessage(object b, StatusMessageEventArgs e)
+        {
+            Invoke(new MethodInvoker(delegate ()
+            {
+            }));
+        }
+
+        /// <summary>
+        /// 获取当前打开的标签页
+        /// </summary>
+        /// <returns></returns>
+        ExtChromiumBrowser GetCurrentBrowser()
+        {
+            // With a selected tab its browser is used; otherwise, when exactly one tab exists,
+            // that tab's browser is used.
+            if (this.TrKYqSy4gX != null && this.TrKYqSy4gX.SelectedItem != null)
+            {
+                try
+                {
+                    // The browser is expected to be the first control on the tab; when it is not,
+                    // the cast error is swallowed and null is returned.
+                    return (ExtChromiumBrowser)((FarsiLibrary.Win.TabStripItem)this.TrKYqSy4gX.SelectedItem).Controls[0];
+                }
+                catch (Exception ae)
+                {
+
+                }
+            }
+            else if (this.TrKYqSy4gX.Items.Count == 1)
+            {
+                try
+                {
+                    return (ExtChromiumBrowser)((FarsiLibrary.Win.TabStripItem)this.TrKYqSy4gX.Items[0]).Controls[0];
+                }
+                catch (Exception ae)
+                {
+
+                }
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// 标题变更
+        /// </summary>
+        /// <param name="b"></param>
+        /// <param name="e"></param>
+        private void Browser_TitleChanged(Object b, TitleChangedEventArgs e)
+        {
+            // The title is cut to about one character per 7 pixels of width, leaving 100 pixels
+            // for the window frame and buttons; a 800-pixel-wide window allows (800 - 100) / 7 =
+            // 100 characters.
+            int maxLength = (this.Width - 100) / 7;
+            // A window 100 pixels wide or narrower would give zero or less; at least one character
+            // is kept.
+            if (maxLength <= 0)
+            {
+                maxLength = 1;
+            }
+
+            try
+            {
+                // Title changes arrive off the UI thread, so the form's Text is set through
+                // Invoke; any error, such as the form being disposed, is swallowed.
+                this.Invoke(new System.Windows.Forms.MethodInvoker(delegate ()
+                {
+                    Text = StringHelper.GetStringByLen(e.Title, maxLength);
+                }));
+            }
+            catch
+            {
+
+            }
+
+        }
+
+        /// <summary>
+        /// url变更
+        /// </summary>
+        /// <param name="b"></param>
+        /// <param name="e"></param>
+        private void Browser_AddressChanged(Object b, AddressChangedEventArgs e)
+        {
+            Invoke(new MethodInvoker(delegate
+            {
+                if (b != null)
+                {
+                    // Tag holds the address of whichever browser raised the event, not necessarily
+                    // the selected tab.
+                    Tag = ((ExtChromiumBrowser)b).Address;
+                }
+            }));
+        }
+
+        /// <summary>
+        /// 更改前进后退按钮样式
+        /// </summary>
+        private void SetNavigationButtonImages(Object b, EventArgs e)
+        {
+            So9YxKthh8.BackgroundImage = Properties.Resources.o43aNax2mj();
+            m94Yw5GoIx.BackgroundImage = Properties.Resources.M0na8fjPWN();
+            yExYG1DWDU.BackgroundImage = Properties.Resources.SYZa6IFANH();
+            MMqYOWkGWQ.BackgroundImage = Properties.Resources.SYNceeDjpN();
+            kNkYRehUqp.BackgroundImage = Properties.Resources.fHjaxtHTDL();
+        }
+
+        private void SetPictureBoxForeColor(PictureBox b, bool e)
+        {
+            if (e)
+            {
+                b.ForeColor = Color.White;
+            }
+            else
+            {
+                b.ForeColor = Color.Silver;
+            }
+        }
+        private void UpdateButtonStyles(Object b, EventArgs e)
+        {
+        }
+        private void LoadingTimer_Tick(Object b, EventArgs e)
+        {
+            // Cbv5HnQvT9 counts ticks and drives the loading animation below.
+            Cbv5HnQvT9++;
+            TcZ59b8tVA = GetCurrentBrowser();
+            if (TcZ59b8tVA != null)
+            {
+                if (TcZ59b8tVA.IsLoading)
+                {
+                    // While loading, the title cycles 3, 4, 5, 3, 4 … spaces; the Substring takes
+                    // 3 plus the tick count mod 5, and since the string has only five spaces, a
+                    // remainder of 3 or 4 asks for 6 or 7 characters and throws.
+                    this.Text = "     ".Substring(0, 3 + (Cbv5HnQvT9 % 5));
+                }
+                else
+                {
+                    UpdateButtonStyles(null, null);
+                }
+            }
+        }
+        private void Form_KeyDown(Object b, KeyEventArgs e)
+        {
+            if (e.Control)
+            {
+                switch (e.KeyCode)
+                {
+                    case Keys.D:
+
+                        break;
+                    case Keys.F:
+
+                        break;
+                    case Keys.Tab:
+                        break;
+                }
+            }
+        }
+        /// <summary>
+        /// 绑定关闭事件：关闭操作
+        /// </summary>
+        /// <param name="b"></param>
+        /// <param name="e"></param>
+        private void Form_FormClosed(Object b, FormClosedEventArgs e)
+        {
+            try
+            {
+            }
+            catch
+            {
+
+            }
+        }
+
+        /// <summary>
+        /// 浏览器右键点击
+        /// </summary>
+        ///<param name="b">控件原形</param>
+        ///<param name="e">浏览器右键菜单事件</param>
+        private void Browser_ContextMenuClick(Object b, BrowserClickEventArgs e)
+        {
+            // The menu's parameters are copied here because the item click handlers run later and
+            // read them from PeX5JN7qqX, not from this event.
+            PeX5JN7qqX.MediaType = e.Parameters.MediaType;
+            PeX5JN7qqX.PageUrl = e.Parameters.PageUrl;
+            PeX5JN7qqX.LinkUrl = e.Parameters.LinkUrl;
+            PeX5JN7qqX.MediaType = e.Parameters.MediaType;
+            PeX5JN7qqX.SelectionText = e.Parameters.SelectionText;
+            PeX5JN7qqX.SourceUrl = e.Parameters.SourceUrl;
+            PeX5JN7qqX.XCoord = e.Parameters.XCoord;
+            PeX5JN7qqX.YCoord = e.Parameters.YCoord;
+
+            // Every menu item and separator is hidden first; the branches below show only those
+            // that fit what was clicked.
+            foreach (var item in iuxYCfP0cB.Items)
+            {
+                // Items are matched by exact type name, so a subclass of ToolStripMenuItem or
+                // another item type stays as it was.
+                string aa = item.GetType().ToString();
+                switch (aa)
+                {
+                    case "System.Windows.Forms.ToolStripMenuItem":
+                        ToolStripMenuItem tmp1 = (ToolStripMenuItem)item;
+                        tmp1.Visible = false;
+                        break;
+                    case "System.Windows.Forms.ToolStripSeparator":
+                        ToolStripSeparator tmp2 = (ToolStripSeparator)item;
+                        tmp2.Visible = false;
+                        break;
+                    default:
+                        break;
+                }
+
+            }
+            // Selected text takes priority: when text is selected, link and page items are not
+            // shown even if the click was on a link.
+            if (!string.IsNullOrEmpty(e.Parameters.SelectionText))
+            {
+                Qc2YV1Ew4U.Visible = true;
+                YnRYUbNVY6.Visible = true;
+
+                cpIY7NTl08.Visible = true;
+                VuiYgc2Gfm.Visible = true;
+            }
+            else if (!string.IsNullOrEmpty(e.Parameters.LinkUrl))
+            {
+                y0eYKUMFmg.Visible = true;
+                // The item entry appears only when the link is an item URL with "id=" past its
+                // first character.
+                if (Common.IsItemUrl(e.Parameters.LinkUrl) && e.Parameters.LinkUrl.IndexOf("id=") > 0)
+                {
+                    tdnYeqQJu5.Visible = true;
+                }
+
+                if (e.Parameters.MediaType == ContextMenuMediaType.Image && !string.IsNullOrEmpty(e.Parameters.SourceUrl))
+                {
+                    // The image URL is kept in the Tag of cdVYD3ZVV3 for the copy handlers; it is
+                    // set only in the link branch.
+                    cdVYD3ZVV3.Tag = e.Parameters.SourceUrl;
+                    cdVYD3ZVV3.Visible = true;
+                    sBkYNexhpV.Visible = true;
+                    vZ8Y8P2PMi.Visible = true;
+                    ifcYuasMB6.Visible = true;
+                    e1EYQJgSvg.Visible = true;
+                }
+
+                cpIY7NTl08.Visible = true;
+                VuiYgc2Gfm.Visible = true;
+            }
+            else
+            {
+                if (Common.IsItemUrl(e.Parameters.PageUrl) && e.Parameters.PageUrl.IndexOf("id=") > 0)
+                {
+                    tdnYeqQJu5.Visible = true;
+                }
+
+                // TcZ59b8tVA is whatever the last timer tick or handler set; it is null if no
+                // browser was found then, and this line would throw.
+                QcvYYPchh0.Enabled = TcZ59b8tVA.CanGoBack;
+                XrQYZOk92B.Enabled = TcZ59b8tVA.CanGoForward;
+                QcvYYPchh0.Visible = true;
+                XrQYZOk92B.Visible = true;
+                XyVYhLiYeq.Visible = true;
+                MBEYaCdU58.Visible = true;
+
+                if (e.Parameters.MediaType == ContextMenuMediaType.Image && !string.IsNullOrEmpty(e.Parameters.SourceUrl))
+                {
+                    cdVYD3ZVV3.Visible = true;
+                    sBkYNexhpV.Visible = true;
+                }
+
+                DZEYLKos3N.Visible = true;
+                piKYkkYBWr.Visible = true;
+                cpIY7NTl08.Visible = true;
+                VuiYgc2Gfm.Visible = true;
+            }
+            if (e.Parameters.IsEditable)
+            {
+                WM9YTEPkoE.Visible = true;
+                CSgYpQJ514.Visible = true;
+                cdcYI5PJ2D.Visible = true;
+                // Edit states are tested by name within the flags' text, so a flag is found when
+                // its name appears in the combined string.
+                if (e.Parameters.EditStateFlags.ToString().Contains(CefSharp.ContextMenuEditState.CanSelectAll.ToString()))
+                {
+                    WM9YTEPkoE.Enabled = true;
+                }
+                else
+                {
+                    WM9YTEPkoE.Enabled = false;
+                }
+                if (e.Parameters.EditStateFlags.ToString().Contains(CefSharp.ContextMenuEditState.CanCut.ToString()))
+                {
+                    CSgYpQJ514.Enabled = true;
+                }
+                else
+                {
+                    CSgYpQJ514.Enabled = false;
+                }
+                if (e.Parameters.EditStateFlags.ToString().Contains(CefSharp.ContextMenuEditState.CanPaste.ToString()))
+                {
+                    cdcYI5PJ2D.Enabled = true;
+                }
+                else
+                {
+                    cdcYI5PJ2D.Enabled = false;
+                }
+            }
+            if (e.Parameters.EditStateFlags.ToString().Contains(CefSharp.ContextMenuEditState.CanCopy.ToString()))
+            {
+
+                s5PYBLlc57.Visible = true;
+            }
+
+            //自动加载相应的自定义菜单
+            OGU5Cb9esj();
+
+            // The menu is placed from the form's screen position plus the click point, with 100
+            // pixels added to clear the toolbar above the browser.
+            iuxYCfP0cB.Show(this.Left + e.Parameters.XCoord, this.Top + e.Parameters.YCoord + 100);
+            if (s3DY6Qje8l.Visible)
+            {
+                s3DY6Qje8l.Close();
+            }
+        }
+
+        /// <summary>
+        /// 地址栏鼠标点击之后全选
+        /// </summary>
+        /// <param name="b"></param>
+        /// <param name="e"></param>
+        private void AddressTextBox_MouseClick(Object b, MouseEventArgs e)
+        {
+            dqB5zHPu6l.SelectAll();
+        }
+        private void ToolButton_Click(Object b, EventArgs e)
+        {
+            Invoke(new MethodInvoker(delegate ()
+            {
+            }));
+        }
+        private void ClearImage_Click(Object b, EventArgs e)
+        {
+        }
+        private void SaveImageAs_Click(Object b, EventArgs e)
+        {
+            SaveFileDialog saveSDlg = new SaveFileDialog()
+            {
+                FileName = "1688_" + DateTime.Now.ToFileTime().ToString() + ".jpg",
+                DefaultExt = ".jpg",
+                Filter = "文件|*"
+            };
+            if (saveSDlg.ShowDialog() == DialogResult.OK)
+            {
+                // The dialog's path is split into folder and file name for SaveImageFromWeb; the
+                // image is fetched again from its source URL, not taken from the page.
+                if (Files.SaveImageFromWeb(PeX5JN7qqX.SourceUrl, Path.GetDirectoryName(saveSDlg.FileName) + "/", Path.GetFileName(saveSDlg.FileName)))
+                {
+                }
+            }
+        }
+        private void CopyImageUrl_Click(Object b, EventArgs e)
+        {
+            Clipboard.SetDataObject(PeX5JN7qqX.SourceUrl);
+        }
+        private void CopyLinkUrl_Click(Object b, EventArgs e)
+        {
+            Clipboard.SetDataObject(PeX5JN7qqX.LinkUrl);
+        }
+        private void CopyItemUrl_Click(Object b, EventArgs e)
+        {
+            // Tag is set only when a linked image was right-clicked; before that it may be null
+            // and ToString would throw.
+            if (!string.IsNullOrEmpty(cdVYD3ZVV3.Tag.ToString()))
+            {
+            }
+        }
+        private void CopyItemImage_Click(Object b, EventArgs e)
+        {
+            if (!string.IsNullOrEmpty(cdVYD3ZVV3.Tag.ToString()))
+            {
+            }
+        }
+        private void PublishItem_Click(Object b, EventArgs e)
+        {
+        }
+        private void UploadMainImage_Click(Object b, EventArgs e)
+        {
+        }
+        private void SaveAsPdf_Click(Object b, EventArgs e)
+        {
+            //右键---另存为PDF
+            SaveFileDialog saveSDlg = new SaveFileDialog()
+            {
+                FileName = "1688_" + DateTime.Now.ToFileTime().ToString() + ".pdf",
+                DefaultExt = ".pdf",
+                Filter = "导出PDF文件|*.pdf"
+            };
+            if (saveSDlg.ShowDialog() == DialogResult.OK)
+            {
+                TcZ59b8tVA = GetCurrentBrowser();
+                if (TcZ59b8tVA != null)
+                {
+                    // The PDF is written with no top margin, 20 on the left and 10 on the right
+                    // and bottom; the call is not awaited, so the dialog returns before the file
+                    // exists.
+                    TcZ59b8tVA.PrintToPdfAsync(saveSDlg.FileName, new PdfPrintSettings()
+                    {
+                        MarginType = CefPdfPrintMarginType.Custom,
+                        MarginBottom = 10,
+                        MarginTop = 0,
+                        MarginLeft = 20,
+                        MarginRight = 10,
+                    });
+                }
+            }
+        }
+        /// <summary>
+        /// 查看源码
+        /// </summary>
+        /// <param name="b"></param>
+        /// <param name="e"></param>
+        private void ViewSource_Click(Object b, EventArgs e)
+        {
+            //浏览器右键源码查看
+            TcZ59b8tVA = GetCurrentBrowser();
+            if (TcZ59b8tVA != null)
+            {
+                TcZ59b8tVA.ViewSource();
+            }
+        }
+        /// <summary>
+        /// 复制选中的文本
+        /// </summary>
+        /// <param name="b"></param>
+        /// <param name="e"></param>
+        private void CopySelection_Click(Object b, EventArgs e)
+        {
+            Clipboard.SetDataObject(PeX5JN7qqX.SelectionText);
+        }
+
+        /// <summary>
+        /// 剪贴
+        /// </summary>
+        /// <param name="b"></param>
+        /// <param name="e"></param>
+        private void Cut_Click(Object b, EventArgs e)
+        {
+            TcZ59b8tVA = GetCurrentBrowser();
+            if (TcZ59b8tVA != null)
+            {
+                TcZ59b8tVA.Cut();
+            }
+        }
+        /// <summary>
+        /// 粘贴
+        /// </summary>
+        /// <param name="b"></param>
+        /// <param name="e"></param>
+        private void Paste_Click(Object b, EventArgs e)
+        {
+            TcZ59b8tVA = GetCurrentBrowser();
+            if (TcZ59b8tVA != null)
+            {
+                TcZ59b8tVA.Paste();
+            }
+        }
+        /// <summary>
+        /// 全选
+        /// </summary>
+        /// <param name="b"></param>
+        /// <param name="e"></param>
+        private void SelectAll_Click(Object b, EventArgs e)
+        {
+            TcZ59b8tVA = GetCurrentBrowser();
+            if (TcZ59b8tVA != null)
+            {
+                TcZ59b8tVA.SelectAll();
+            }
+        }
+        /// <summary>
+        /// 自定义菜单点击事件
+        /// </summary>
+        /// <param name="b"></param>
+        /// <param name="e"></param>
+        private void CustomMenuItem_Click(Object b, EventArgs e)
+        {
+            // Only menu items carrying a CefMenuItem in their Tag are handled.
+            if (b.GetType().ToString() == "System.Windows.Forms.ToolStripMenuItem")
+            {
+
+                ToolStripMenuItem tmp = (ToolStripMenuItem)b;
+                if (tmp != null && tmp.Tag != null)
+                {
+                    Invoke(new System.Windows.Forms.MethodInvoker(delegate ()
+                    {
+                        CefMenuItem model = tmp.Tag as CefMenuItem;
+                    }));
+                }
+            }
+        }
+
+        private void DevTools_Click(System.Object b, System.EventArgs e)
+        {
+            TcZ59b8tVA = GetCurrentBrowser();
+            if (TcZ59b8tVA != null)
+            {
+                TcZ59b8tVA.ShowDevTools();
+            }
+        }
+        private void HideContextMenus(Object b, System.Windows.Forms.MouseEventArgs e)
+        {
+            iuxYCfP0cB.Hide();
+            s3DY6Qje8l.Hide();
+        }
+
+        /// <summary>
+        /// 选择某一个选项卡时，更新标题和地址
+        /// </summary>
+        private void TabStrip_SelectedItemChanged(TabStripItemChangedEventArgs b)
+        {
+            TcZ59b8tVA = GetCurrentBrowser();
+            // With no current browser the title and address box are left as they were.
+            if (TcZ59b8tVA == null)
+            {
+                return;
+            }
+            if (TcZ59b8tVA != null)
+            {
+                int maxLength = (Width - 100) / 7;
+                if (maxLength <= 0)
+                {
+                    maxLength = 1;
+                }
+                Text = StringHelper.GetStringByLen(TcZ59b8tVA.Title, maxLength);
+            }
+            UpdateButtonStyles(null, null);
+            // After a load error the address box shows the URL that was asked for instead of the
+            // error page's address.
+            if (!TcZ59b8tVA.IsError404) dqB5zHPu6l.Text = TcZ59b8tVA.Address;
+            else dqB5zHPu6l.Text = TcZ59b8tVA.OriginalUrl;
+        }
+    }
+}

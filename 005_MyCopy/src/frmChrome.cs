@@ -1,0 +1,548 @@
+using CefSharp;
+using FarsiLibrary.Win;
+using My.Model;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+
+namespace My.Copy
+{
+  public partial class frmChrome : Form
+  {
+    public string BType;
+    public int BId;
+    public bool IsAutoExit;
+    public int MainUserId;
+    private ExtChromiumBrowser mainBrowser;
+    private ExtChromiumBrowser currentBrowser;
+    public static string strCookie;
+    private int counter;
+    private ContextMenuParams contextMenuParams;
+    private List<Item> items;
+    private frmCollect collectForm;
+    private IntPtr handle;
+    private ExtChromiumBrowser auxBrowser;
+    private string auxUrl;
+    private ExtChromiumBrowser detailBrowser;
+    private string detailUrl;
+    private string lastUrl;
+    private string lastTitle;
+    private string lastStatus;
+    private bool isBusy;
+    private IContainer components;
+    private Label statusLabel;
+    private Copy.Controls.AlignableTextBox addressTextBox;
+    private Timer autoExitTimer;
+    private ToolTip toolTip;
+    private ToolStripMenuItem menuItem1;
+    private ToolStripMenuItem menuItem2;
+    private ToolStripMenuItem menuItem3;
+    private ToolStripMenuItem menuItem4;
+    private ToolStripSeparator separator1;
+    private ToolStripMenuItem menuItem5;
+    private ToolStripMenuItem menuItem6;
+    private ToolStripMenuItem menuItem7;
+    private ToolStripSeparator separator2;
+    private ToolStripMenuItem menuItem8;
+    private ToolStripSeparator separator3;
+    private ToolStripMenuItem menuItem9;
+    private ToolStripMenuItem menuItem10;
+    private ToolStripMenuItem menuItem11;
+    private ToolStripMenuItem menuItem12;
+    private ContextMenuStrip siteContextMenu;
+    private ToolStripMenuItem taobaoMenuItem;
+    private ToolStripMenuItem pddMenuItem;
+    private ToolStripMenuItem alibabaMenuItem;
+    private ToolStripMenuItem siteMenuItem;
+    private ToolStripSeparator separator4;
+    private ToolStripMenuItem jdMenuItem;
+    private ToolStripMenuItem menuItem13;
+    private ToolStripMenuItem menuItem14;
+    private ToolStripMenuItem menuItem15;
+    private ToolStripMenuItem menuItem16;
+    private ToolStripMenuItem menuItem17;
+    private ToolStripMenuItem openTaobaoMenuItem;
+    private ToolStripMenuItem openSiteMenuItem;
+    private ToolStripMenuItem openJdMenuItem;
+    private FATabStrip tabStrip;
+    private PictureBox forwardPictureBox;
+    private PictureBox refreshPictureBox;
+    private PictureBox collectPictureBox;
+    private PictureBox backPictureBox;
+    private PictureBox menuPictureBox;
+    private piLFf9vwncY5c7ZdSl.BJZ145KK1EQpr7KGES menuPanel;
+    private piLFf9vwncY5c7ZdSl.BJZ145KK1EQpr7KGES backPanel;
+    private piLFf9vwncY5c7ZdSl.BJZ145KK1EQpr7KGES forwardPanel;
+    private piLFf9vwncY5c7ZdSl.BJZ145KK1EQpr7KGES refreshPanel;
+    private piLFf9vwncY5c7ZdSl.BJZ145KK1EQpr7KGES collectPanel;
+    private ContextMenuStrip mainContextMenu;
+    private ToolStripMenuItem mainMenuItem1;
+    private ToolStripMenuItem mainMenuItem2;
+    private ToolStripMenuItem mainMenuItem3;
+    private ToolStripMenuItem mainMenuItem4;
+    private ToolStripMenuItem mainMenuItem5;
+    private ContextMenuStrip collectContextMenu;
+    private ToolStripMenuItem collectMenuItem1;
+    private ToolStripMenuItem collectItemMenuItem;
+    private ToolStripMenuItem collectMenuItem3;
+    private ToolStripMenuItem collectItemMenuItem2;
+    private ToolStripMenuItem collectMenuItem5;
+    private ToolStripMenuItem collectMenuItem6;
+    private ToolStripMenuItem collectMenuItem7;
+    private Timer timer1;
+    private Timer timer2;
+    private Timer timer3;
+    private Timer timer4;
+
+    /// <summary>
+    /// Opens the form with no tabs. Every browser tab is created later by OpenUrl.
+    /// </summary>
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    public frmChrome()
+    {
+      pimJXkxbuYji2rlMCjG.Y9jg9HxjC24lkZAPMNn.u95WqPkzZYO0N();
+      this.counter = 0;
+      this.contextMenuParams = new ContextMenuParams();
+      this.items = new List<Item>();
+      this.handle = new IntPtr();
+      this.auxBrowser = (ExtChromiumBrowser) null;
+      this.auxUrl = string.Empty;
+      this.detailBrowser = (ExtChromiumBrowser) null;
+      this.detailUrl = string.Empty;
+      this.lastUrl = string.Empty;
+      this.lastTitle = string.Empty;
+      this.lastStatus = string.Empty;
+      this.isBusy = false;
+      this.components = (IContainer) null;
+      // Turns off the WinForms cross-thread check for the whole process. Controls touched from
+      // non-UI threads, such as browser event threads, then do not throw
+      // InvalidOperationException.
+      Control.CheckForIllegalCrossThreadCalls = false;
+      this.e2D5xsyTPP();
+      ToolTip buttonToolTip = new ToolTip();
+      buttonToolTip.SetToolTip((Control) this.collectPictureBox, VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(32654));
+      buttonToolTip.SetToolTip((Control) this.menuPictureBox, VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(32670));
+      buttonToolTip.SetToolTip((Control) this.backPictureBox, VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(32684));
+      buttonToolTip.SetToolTip((Control) this.forwardPictureBox, VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(32692));
+      buttonToolTip.SetToolTip((Control) this.refreshPictureBox, VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(32700));
+      this.openTaobaoMenuItem.Image = (Image) My.Copy.Properties.Resources.taobao;
+      this.openSiteMenuItem.Image = (Image) My.Copy.Properties.Resources.fWva7bL0au();
+      this.openJdMenuItem.Image = (Image) My.Copy.Properties.Resources.jd;
+      this.taobaoMenuItem.Image = (Image) My.Copy.Properties.Resources.taobao;
+      this.pddMenuItem.Image = (Image) My.Copy.Properties.Resources.pdd;
+      this.alibabaMenuItem.Image = (Image) My.Copy.Properties.Resources.alibaba;
+      this.siteMenuItem.Image = (Image) My.Copy.Properties.Resources.fWva7bL0au();
+      this.jdMenuItem.Image = (Image) My.Copy.Properties.Resources.jd;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void Browser_AutoLoginEnd(object sender, AutoLoginEndEventArgs e)
+    {
+      // Auto sign-in ends the process only when IsAutoExit is set. Otherwise the window stays
+      // open.
+      if (!this.IsAutoExit)
+        return;
+      // Dispose runs first so the form and its browsers are released. Application.Exit then closes
+      // the message loops, and Environment.Exit(0) ends the process even if foreground threads are
+      // still running.
+      this.Dispose();
+      Application.Exit();
+      Environment.Exit(0);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void ExitTimer_Tick(object sender, EventArgs e) => this.Browser_AutoLoginEnd((object) null, (AutoLoginEndEventArgs) null);
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void OpenUrl(
+      string url,
+      string Btype = "",
+      int BId = 0,
+      string UserName = "",
+      string Password = "")
+    {
+      // Pumps pending messages before the current tab is looked up.
+      Application.DoEvents();
+      // Called before currentBrowser is read, as every navigation handler here does.
+      this.PcSmEOwd4N();
+      if (this.currentBrowser != null)
+      {
+        // Sign-in data goes to the current tab only when a user name is given. An empty UserName
+        // leaves its earlier settings unchanged.
+        if (!string.IsNullOrEmpty(UserName))
+        {
+          this.currentBrowser.TargetUrl = url;
+          this.currentBrowser.AutoLoginUserName = UserName;
+          this.currentBrowser.AutoLoginPassword = Password;
+          this.currentBrowser.BType = this.BType;
+          this.currentBrowser.BId = BId;
+          this.currentBrowser.ShowTip = !this.IsAutoExit;
+          // Cookies are added only for a positive BId.
+          if (BId > 0)
+            this.currentBrowser.AddCooke(Btype, BId);
+        }
+        // The current tab is reused only when its address is non-null and either empty or the
+        // fixed placeholder address. In every other case a new tab is opened below.
+        if (this.currentBrowser.Address != null && (this.currentBrowser.Address == VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(1824) || this.currentBrowser.Address == ""))
+        {
+          try
+          {
+            // A failed Load is ignored and no new tab is opened. Both paths return.
+            this.currentBrowser.Load(url);
+            return;
+          }
+          catch
+          {
+            return;
+          }
+        }
+      }
+      // An empty url falls back to the address box text. This fallback affects only what is
+      // loaded: TargetUrl, the address box and the tab title still receive the original url.
+      string url1 = string.Empty;
+      if (!string.IsNullOrEmpty(url))
+      {
+        // The placeholder address is turned into an empty string, so the new tab starts blank.
+        if (url == VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(1824))
+          url = "";
+        url1 = url;
+      }
+      else if (!string.IsNullOrEmpty(this.addressTextBox.Text))
+        url1 = this.addressTextBox.Text;
+      ExtChromiumBrowser extChromiumBrowser = new ExtChromiumBrowser();
+      if (!string.IsNullOrEmpty(UserName))
+      {
+        // The new browser gets the same sign-in settings as the reused-tab path. Tips are hidden
+        // when the window will exit by itself.
+        extChromiumBrowser.TargetUrl = url;
+        extChromiumBrowser.AutoLoginUserName = UserName;
+        extChromiumBrowser.AutoLoginPassword = Password;
+        extChromiumBrowser.BType = this.BType;
+        extChromiumBrowser.BId = BId;
+        extChromiumBrowser.ShowTip = !this.IsAutoExit;
+        if (BId > 0)
+        {
+          extChromiumBrowser.AddCooke(Btype, BId);
+          // Blocks the UI thread for 2 seconds after adding cookies and before the first Load, so
+          // the cookies are in place when the page is requested.
+          Application.DoEvents();
+          System.Threading.Thread.Sleep(2000);
+        }
+        // The exit timer starts only on the sign-in path with IsAutoExit set. It ends the process
+        // even if AutoLoginEnd is never raised.
+        if (this.IsAutoExit)
+          this.autoExitTimer.Enabled = true;
+      }
+      Application.DoEvents();
+      this.addressTextBox.Text = url;
+      ((Control) extChromiumBrowser).Dock = DockStyle.Fill;
+      // All handlers are attached before Load, so early address, title and load events are not
+      // missed.
+      extChromiumBrowser.AddressChanged += new EventHandler<AddressChangedEventArgs>(this.IArmr0j84f);
+      extChromiumBrowser.TitleChanged += new EventHandler<TitleChangedEventArgs>(this.TTRmbvGQ3t);
+      extChromiumBrowser.StatusMessage += new EventHandler<StatusMessageEventArgs>(this.GY5m2mB0Lf);
+      extChromiumBrowser.FrameLoadEnd += new EventHandler<FrameLoadEndEventArgs>(this.M0rmJk2B0V);
+      extChromiumBrowser.FrameLoadStart += new EventHandler<FrameLoadStartEventArgs>(this.Browser_FrameLoadStart);
+      extChromiumBrowser.KeyboardHandler = (IKeyboardHandler) new KeyboardHandler();
+      extChromiumBrowser.BrowserClick += new EventHandler<BrowserClickEventArgs>(this.pJLm0ouZdw);
+      ((Control) extChromiumBrowser).MouseClick += new MouseEventHandler(this.Browser_MouseClick);
+      extChromiumBrowser.NewUrl += new EventHandler<NewUrlEventArgs>(this.Browser_NewUrl);
+      extChromiumBrowser.AutoLoginEnd += new EventHandler<AutoLoginEndEventArgs>(this.Browser_AutoLoginEnd);
+      extChromiumBrowser.JavascriptMessageReceived += new EventHandler<JavascriptMessageReceivedEventArgs>(this.Browser_JavascriptMessageReceived);
+      extChromiumBrowser.ResourceLoadComplete += new EventHandler<ResourceLoadCompleteEventArgs>(this.lOemHR2ShY);
+      // Desc and DetailSkip start empty for each new tab.
+      extChromiumBrowser.Desc = string.Empty;
+      extChromiumBrowser.DetailSkip = string.Empty;
+      try
+      {
+        // Load errors are swallowed. The tab is still added and selected below.
+        extChromiumBrowser.Load(url1);
+      }
+      catch
+      {
+      }
+      this.Text = "";
+      Application.DoEvents();
+      // Each new tab holds one browser filling it. It is selected and can be closed by the user.
+      FATabStripItem faTabStripItem = new FATabStripItem();
+      faTabStripItem.IsDrawn = true;
+      faTabStripItem.Selected = true;
+      faTabStripItem.CanClose = true;
+      faTabStripItem.Title = url;
+      ((Control) faTabStripItem).Controls.Add((Control) extChromiumBrowser);
+      this.tabStrip.Items.Add(faTabStripItem);
+      this.tabStrip.SelectedItem = faTabStripItem;
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void CloseContextMenus()
+    {
+      if (this.mainContextMenu.Visible)
+        this.mainContextMenu.Close();
+      if (!this.collectContextMenu.Visible)
+        return;
+      this.collectContextMenu.Close();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void Browser_JavascriptMessageReceived(object sender, JavascriptMessageReceivedEventArgs e)
+    {
+      try
+      {
+        // Work is marshalled to the UI thread. Any exception it throws is dropped.
+        ControlInvoker.Invoke(this, new MethodInvoker(this.M1P5AlfiV6));
+      }
+      catch (Exception ex)
+      {
+      }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void Browser_MouseClick(object sender, MouseEventArgs e)
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void Browser_NewUrl(object sender, NewUrlEventArgs e)
+    {
+      // Pages that ask for a new window open through OpenUrl, which reuses a blank tab or adds
+      // one. The back and forward buttons are then updated from currentBrowser.
+      this.OpenUrl(e.Url);
+      this.wKKmSrdsAe(this.backPictureBox, this.currentBrowser.CanGoBack);
+      this.wKKmSrdsAe(this.forwardPictureBox, this.currentBrowser.CanGoForward);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void AddressTextBox_KeyDown(object sender, KeyEventArgs e)
+    {
+      // Only the Enter key navigates.
+      if (e.KeyCode != Keys.Return)
+        return;
+      ExtChromiumBrowser extChromiumBrowser = this.PcSmEOwd4N();
+      // Enter loads into the current tab only when that tab is blank or shows the placeholder.
+      // Otherwise it opens a new tab.
+      if (extChromiumBrowser != null && extChromiumBrowser.Address != null && (extChromiumBrowser.Address == VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(1824) || string.IsNullOrEmpty(extChromiumBrowser.Address)))
+      {
+        try
+        {
+          extChromiumBrowser.Load(this.addressTextBox.Text);
+        }
+        catch
+        {
+        }
+      }
+      else
+        this.OpenUrl(this.addressTextBox.Text);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void OpenHomePage_Click(object sender, EventArgs e) => this.OpenUrl(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(32708));
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void BackButton_Click(object sender, EventArgs e)
+    {
+      this.PcSmEOwd4N();
+      // Does nothing when there is no tab or no history to go back to.
+      if (this.currentBrowser == null || !this.currentBrowser.CanGoBack)
+        return;
+      this.currentBrowser.Back();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void ForwardButton_Click(object sender, EventArgs e)
+    {
+      this.PcSmEOwd4N();
+      // Does nothing when there is no tab or no forward history.
+      if (this.currentBrowser == null || !this.currentBrowser.CanGoForward)
+        return;
+      this.currentBrowser.Forward();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void RefreshButton_Click(object sender, EventArgs e)
+    {
+      this.PcSmEOwd4N();
+      if (this.currentBrowser == null)
+        return;
+      this.currentBrowser.Reload();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void Ignored_Click(object sender, EventArgs e)
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void TabStrip_MouseDoubleClick(object sender, MouseEventArgs e)
+    {
+      FATabStripItem atPointer = this.tabStrip.GetTabItemByPoint(e.Location);
+      // A double-click on empty strip space, or on a tab marked as not closable, is ignored.
+      if (atPointer == null || !atPointer.CanClose)
+        return;
+      this.CloseTab(atPointer);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void CloseTab(FATabStripItem tabItem)
+    {
+      // The last remaining tab is never closed.
+      if (this.tabStrip.Items.Count < 2)
+        return;
+      // The tab is removed before its browser is disposed. The tab before it is then selected.
+      // Closing index 2 of 4 selects index 1. Closing index 0 clamps to 0, which is the tab that
+      // was at index 1.
+      int index = this.tabStrip.Items.IndexOf(tabItem);
+      this.tabStrip.Items.Remove(tabItem);
+      this.DisposeTabBrowser(tabItem);
+      if (--index < 0)
+        index = 0;
+      this.tabStrip.SelectedItem = this.tabStrip.Items[index];
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void DisposeTabBrowser(FATabStripItem tabItem)
+    {
+      // Disposes only the first browser found in the tab, then stops.
+      for (int index = 0; index < tabItem.Controls.Count; ++index)
+      {
+        if (tabItem.Controls[index] is ExtChromiumBrowser)
+        {
+          (tabItem.Controls[index] as ExtChromiumBrowser).Dispose();
+          break;
+        }
+      }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void Ignored2_Click(object sender, EventArgs e)
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void IgnoredIndexChanged(object sender, int e)
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void Ignored3_Click(object sender, EventArgs e)
+    {
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void MenuPictureBox_MouseEnter(object sender, EventArgs e)
+    {
+      this.menuPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.phAaI6xWSW();
+      // 227 grey marks the hover state and 240 grey the normal state. The same pair is used for
+      // every button panel.
+      this.menuPanel.BGALfhEsWN(Color.FromArgb(227, 227, 227));
+      // Screen position of the menu: the form origin plus the panel offset, moved 7 px right and
+      // 62 px down. If the toolbar layout changes, these offsets must change too.
+      this.mainContextMenu.Show(this.Left + this.menuPanel.Left + 7, this.Top + this.menuPanel.Top + 62);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void MenuPictureBox_MouseLeave(object sender, EventArgs e)
+    {
+      this.menuPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.o43aNax2mj();
+      this.menuPanel.BGALfhEsWN(Color.FromArgb(240, 240, 240));
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void BackPictureBox_MouseEnter(object sender, EventArgs e)
+    {
+      // The hover highlight appears only when going back is possible. Open menus are closed either
+      // way.
+      if (this.currentBrowser != null && this.currentBrowser.CanGoBack)
+      {
+        this.backPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.aRpaQSL3Le();
+        this.backPanel.BGALfhEsWN(Color.FromArgb(227, 227, 227));
+      }
+      this.CloseContextMenus();
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void BackPictureBox_MouseLeave(object sender, EventArgs e)
+    {
+      this.backPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.M0na8fjPWN();
+      this.backPanel.BGALfhEsWN(Color.FromArgb(240, 240, 240));
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void ForwardPictureBox_MouseEnter(object sender, EventArgs e)
+    {
+      // The highlight appears only when going forward is possible.
+      if (this.currentBrowser != null && this.currentBrowser.CanGoForward)
+      {
+        this.forwardPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.he3a9IKqoq();
+        this.forwardPanel.BGALfhEsWN(Color.FromArgb(227, 227, 227));
+      }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void ForwardPictureBox_MouseLeave(object sender, EventArgs e)
+    {
+      this.forwardPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.SYZa6IFANH();
+      this.forwardPanel.BGALfhEsWN(Color.FromArgb(240, 240, 240));
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void RefreshPictureBox_MouseEnter(object sender, EventArgs e)
+    {
+      // The highlight appears only when a tab exists.
+      if (this.currentBrowser != null)
+      {
+        this.refreshPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.UpccmxAflF();
+        this.refreshPanel.BGALfhEsWN(Color.FromArgb(227, 227, 227));
+      }
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void RefreshPictureBox_MouseLeave(object sender, EventArgs e)
+    {
+      this.refreshPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.SYNceeDjpN();
+      this.refreshPanel.BGALfhEsWN(Color.FromArgb(240, 240, 240));
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void CollectPictureBox_MouseEnter(object sender, EventArgs e)
+    {
+      // The highlight appears only on a page that Common.IsItemUrl accepts. On other pages the two
+      // item-collect entries are hidden before the menu opens.
+      if (this.currentBrowser != null && Common.IsItemUrl(this.currentBrowser.Address))
+      {
+        this.collectPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.Caqaj0CJ45();
+        this.collectPanel.BGALfhEsWN(Color.FromArgb(227, 227, 227));
+      }
+      else
+      {
+        this.collectItemMenuItem.Visible = false;
+        this.collectItemMenuItem2.Visible = false;
+      }
+      this.OGU5Cb9esj();
+      // The collect menu always opens, at the same offsets as the main menu.
+      this.collectContextMenu.Show(this.Left + this.collectPanel.Left + 7, this.Top + this.collectPanel.Top + 62);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void CollectPictureBox_MouseLeave(object sender, EventArgs e)
+    {
+      this.collectPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.fHjaxtHTDL();
+      this.collectPanel.BGALfhEsWN(Color.FromArgb(240, 240, 240));
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private void Browser_FrameLoadStart(object sender, FrameLoadStartEventArgs e)
+    {
+      frmChrome.hgXdTagyXfDPo5A7sr state = new frmChrome.hgXdTagyXfDPo5A7sr();
+      state.Wyck1KQe5H = sender;
+      state.jGJk6e4aX8 = this;
+      // The sender and the form are captured in a state object, so the handler body runs on the UI
+      // thread.
+      ControlInvoker.Invoke(this, new MethodInvoker(state.qCsknSP1w6));
+    }
+  }
+}
