@@ -13,5 +13,11 @@ namespace My.Model
 
 
         public int OrderId { get; set; }
+
+        /// <summary>
+        /// Whether the property is shown and used when the publish step fills the schema
+        /// fields; a property read from a page is shown unless something turns it off.
+        /// </summary>
+        public bool IsShow { get; set; } = true;
     }
 }

@@ -2,7 +2,7 @@ using System;
 using System.Xml.Serialization;
 using System.ComponentModel;
 
-namespace My.Model.Tmall1
+namespace My.Model.Tmall
 {
     /// <summary>
     /// AnonymousType keeps this class from being emitted as a named schema type, so its XML element
@@ -367,8 +367,8 @@ namespace My.Model.Tmall1
     }
 
     /// <summary>
-    /// The option value is a string here but a uint in itemSchemaFieldOption. Options parsed into
-    /// this class may therefore carry non-numeric values, while the other class rejects them.
+    /// The option value is a string here as in itemSchemaFieldOption, so options parsed into
+    /// this class may carry non-numeric values.
     /// </summary>
     [XmlType(AnonymousType = true)]
     [DesignerCategoryAttribute("code")]
@@ -415,7 +415,13 @@ namespace My.Model.Tmall1
 
         private string displayNameField;
 
-        private uint valueField;
+        private string valueField;
+
+        private bool isKeyPropField;
+
+        private bool isDefaultField;
+
+        private string matchableField;
 
         [XmlAttribute()]
         public string displayName
@@ -431,10 +437,11 @@ namespace My.Model.Tmall1
         }
 
         /// <summary>
-        /// Must parse as an unsigned integer, unlike itemSchemaFieldFieldOption.value.
+        /// Kept as a string like itemSchemaFieldFieldOption.value: the copy step also sets it to
+        /// a property's own text.
         /// </summary>
         [XmlAttribute()]
-        public uint value
+        public string value
         {
             get
             {
@@ -443,6 +450,48 @@ namespace My.Model.Tmall1
             set
             {
                 this.valueField = value;
+            }
+        }
+
+        [XmlAttribute()]
+        public bool isKeyProp
+        {
+            get
+            {
+                return this.isKeyPropField;
+            }
+            set
+            {
+                this.isKeyPropField = value;
+            }
+        }
+
+        [XmlAttribute()]
+        public bool isDefault
+        {
+            get
+            {
+                return this.isDefaultField;
+            }
+            set
+            {
+                this.isDefaultField = value;
+            }
+        }
+
+        /// <summary>
+        /// Other words that the option matches, searched with Contains.
+        /// </summary>
+        [XmlAttribute()]
+        public string matchable
+        {
+            get
+            {
+                return this.matchableField;
+            }
+            set
+            {
+                this.matchableField = value;
             }
         }
     }

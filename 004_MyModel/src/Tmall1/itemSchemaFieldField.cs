@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 
-namespace My.Model.Tmall1 {
+namespace My.Model.Tmall {
 
     /// <summary>
     /// A field that carries either a list of values or a single value. Both map to elements named

@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 
-namespace My.Model.Tmall1 {
+namespace My.Model.Tmall {
 
     /// <summary>
     /// A field with nested child fields, rules, properties, a value and options. Each array maps to

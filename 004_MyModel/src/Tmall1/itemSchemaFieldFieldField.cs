@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 
-namespace My.Model.Tmall1 {
+namespace My.Model.Tmall {
 
     /// <summary>
     /// A child field inside a fields wrapper. Only the id, name and type attributes map. The

@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 
-namespace My.Model.Tmall1 {
+namespace My.Model.Tmall {
 
     /// <summary>
     /// A rule of a nested field. It maps desc and target beyond the attributes of

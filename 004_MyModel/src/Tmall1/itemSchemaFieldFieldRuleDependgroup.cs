@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 
-namespace My.Model.Tmall1 {
+namespace My.Model.Tmall {
 
     /// <summary>
     /// Holds the condition and the operator of a nested rule's depend-group.

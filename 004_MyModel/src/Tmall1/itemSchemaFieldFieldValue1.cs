@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 
-namespace My.Model.Tmall1 {
+namespace My.Model.Tmall {
 
     /// <summary>
     /// The single value of a field. Unlike itemSchemaFieldFieldValue, its text is kept as a string,

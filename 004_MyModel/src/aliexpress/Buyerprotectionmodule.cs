@@ -7,9 +7,9 @@ namespace My.Model.aliexpress
     /// </summary>
     public class Buyerprotectionmodule
     {
-        public Buyerprotection buyerProtection { get; set; }
-        public Features2 features { get; set; }
-        public I18nmap2 i18nMap { get; set; }
+        public My.Model.aliexpress11.Buyerprotection buyerProtection { get; set; }
+        public My.Model.aliexpress11.Features2 features { get; set; }
+        public My.Model.aliexpress11.I18nmap2 i18nMap { get; set; }
         public int id { get; set; }
         public String name { get; set; }
     }

@@ -21,7 +21,7 @@ namespace My.Model.aliexpress
         private bool _hasWarrantyInfo;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private I18nmap13 _i18nMap;
+        private My.Model.aliexpress11.I18nmap13 _i18nMap;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int _id;
@@ -60,7 +60,7 @@ namespace My.Model.aliexpress
         /// I18nmap13's members are not shown here, so which texts it carries cannot be told from
         /// this class.
         /// </summary>
-        public I18nmap13 i18nMap
+        public My.Model.aliexpress11.I18nmap13 i18nMap
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {

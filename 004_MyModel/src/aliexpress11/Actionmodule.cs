@@ -49,7 +49,7 @@ namespace My.Model.aliexpress11
 		private string freightExtValue;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private I18nmap i18nMapValue;
+		private My.Model.aliexpress.I18nmap i18nMapValue;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private int idValue;
@@ -255,7 +255,7 @@ namespace My.Model.aliexpress11
 			}
 		}
 
-		public I18nmap i18nMap
+		public My.Model.aliexpress.I18nmap i18nMap
 		{
 			[CompilerGenerated]
 			get

@@ -37,7 +37,7 @@ namespace My.Model.aliexpress11{
 		public bool hbaFreight { [MethodImpl(MethodImplOptions.NoInlining)]get ; [MethodImpl(MethodImplOptions.NoInlining)]set; }
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		public I18nmap20 i18nMap { [MethodImpl(MethodImplOptions.NoInlining)]get ; [MethodImpl(MethodImplOptions.NoInlining)]set; }
+		public My.Model.aliexpress.I18nmap20 i18nMap { [MethodImpl(MethodImplOptions.NoInlining)]get ; [MethodImpl(MethodImplOptions.NoInlining)]set; }
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public int id { [MethodImpl(MethodImplOptions.NoInlining)]get ; [MethodImpl(MethodImplOptions.NoInlining)]set; }

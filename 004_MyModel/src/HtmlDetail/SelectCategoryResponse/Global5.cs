@@ -1,4 +1,3 @@
-using My.Model.ItemModel;
 using System.Runtime.CompilerServices;
 using System.CodeDom.Compiler;
 using System.Diagnostics;

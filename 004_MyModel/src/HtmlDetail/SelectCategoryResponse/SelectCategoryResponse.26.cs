@@ -1,4 +1,3 @@
-using My.Model.ShoppingSearch.Keyword;
 
 namespace My.Model.HtmlDetail.SelectCategoryResponse
 {

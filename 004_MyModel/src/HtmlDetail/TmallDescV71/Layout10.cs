@@ -1,6 +1,4 @@
-using My.Utility.Generic;
 using System.Diagnostics;
-using My.Utility.Extension;
 
 namespace My.Model.HtmlDetail.TmallDescV71
 {

@@ -1,4 +1,3 @@
-using My.Model.Pindd.Adjuster;
 
 namespace My.Model.Pindd.Goods
 {

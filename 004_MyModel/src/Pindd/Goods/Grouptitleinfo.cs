@@ -1,4 +1,3 @@
-using My.Model.Pindd.Adjuster;
 using System.Diagnostics;
 
 namespace My.Model.Pindd.Goods

@@ -8,22 +8,22 @@ namespace My.Model.Pindd.Goods
 	public class Photobottomsection
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private Pricerich1[] _priceRich;
+		private Pricerich[] _priceRich;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private Prefixrich1[] _prefixRich;
+		private Prefixrich[] _prefixRich;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private string _color;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private Aftercoupon1 _afterCoupon;
+		private Aftercoupon _afterCoupon;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private string _descColor;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private Pricetag1 _priceTag;
+		private Pricetag _priceTag;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private string _openGroupTxt;
@@ -32,7 +32,7 @@ namespace My.Model.Pindd.Goods
 		/// Both rich-text parts are arrays whose element types come from elsewhere; each may be
 		/// null or empty on its own.
 		/// </summary>
-		public Pricerich1[] priceRich
+		public Pricerich[] priceRich
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
@@ -46,7 +46,7 @@ namespace My.Model.Pindd.Goods
 			}
 		}
 
-		public Prefixrich1[] prefixRich
+		public Prefixrich[] prefixRich
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
@@ -82,7 +82,7 @@ namespace My.Model.Pindd.Goods
 		/// Null until assigned. Unlike Data3.afterCouponPrice, which is a long, this is an object
 		/// reference.
 		/// </summary>
-		public Aftercoupon1 afterCoupon
+		public Aftercoupon afterCoupon
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
@@ -113,7 +113,7 @@ namespace My.Model.Pindd.Goods
 		/// <summary>
 		/// A single object, not a list.
 		/// </summary>
-		public Pricetag1 priceTag
+		public Pricetag priceTag
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get

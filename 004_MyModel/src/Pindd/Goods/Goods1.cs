@@ -1,0 +1,9 @@
+namespace My.Model.Pindd.Goods
+{
+    /// <summary>
+    /// The goods group of the page data. Nothing reads its members, so none are mapped and the data's keys are skipped.
+    /// </summary>
+    public class Goods1
+    {
+    }
+}
