@@ -106,14 +106,17 @@ namespace AutoUpdateLib
 
         public static Process CheckRunning()
         {
-            Process[] myProcessList = Process.GetProcessesByName(AppName);
+            // Under Mono every program runs as the mono runtime (the same process name, the same main module): the
+            // program's own file is then the first argument of its command line.
+            bool mono = Type.GetType("Mono.Runtime") != null;
+            Process[] myProcessList = Process.GetProcessesByName(mono ? Path.GetFileName(Process.GetCurrentProcess().MainModule.FileName) : AppName);
             foreach (var prc in myProcessList)
             {
                 try
                 {
                     // Reading another process's module can throw, for example across 32/64-bit or
                     // access limits; such processes are skipped.
-                    string processName = prc.MainModule.FileName;
+                    string processName = mono ? File.ReadAllText("/proc/" + prc.Id + "/cmdline").Split('\0')[1] : prc.MainModule.FileName;
                     Console.WriteLine("FileName:" + processName);
                     if (processName == UpdateApp)
                     {
@@ -139,7 +142,7 @@ namespace AutoUpdateLib
         public static Version GetCurrentVersion()
         {
             Version r = null;
-            string exeFile = Process.GetCurrentProcess().MainModule.FileName;
+            string exeFile = System.Reflection.Assembly.GetEntryAssembly().Location;
             if (File.Exists(exeFile))
             {
                 string manifest = exeFile + ".manifest";

@@ -206,6 +206,7 @@ namespace AutoUpdater
             int cur = 0;
             string NotFoundErr = "远程服务器返回错误: (404) 未找到。";
             int NotFoundCount = 0;
+            bool hasError = false;
             foreach (string fileName in downFileNames)
             {
                 cur++;
@@ -222,6 +223,7 @@ namespace AutoUpdater
                         NotFoundCount++;
                         continue;
                     }
+                    hasError = true;
                     bool result = RollBack();
                     if (result)
                     {
@@ -241,7 +243,7 @@ namespace AutoUpdater
                     Application.Exit();
                 }));
             }
-            else if (all == cur)
+            else if (all == cur && !hasError)
             {
                 DeleteDifference();
                 DeleteBackups();
@@ -347,8 +349,8 @@ namespace AutoUpdater
                 };
                 clientDownload.DownloadFileCompleted += (s, ev) =>
                 {
-                    evtPerDonwload.Set();
                     e = ev;
+                    evtPerDonwload.Set();
                 };
                 evtPerDonwload.Reset();
                 string strDeploy = ConstStr.CurrentApplicationInfo.MapFileExtensions ? (FileName.EndsWith("application") || FileName.EndsWith("manifest")) ? "" : ".deploy" : "";
@@ -434,7 +436,7 @@ namespace AutoUpdater
                 if (CurrentBackupFiles != null)
                 {
                     string backuppath, localpath;
-                    int i = 1;
+                    int i = 0;
                     foreach (var item in CurrentBackupFiles)
                     {
                         i++;
@@ -579,12 +581,14 @@ namespace AutoUpdater
             string mainrunPath = ConstStr.AppBaseDirectory + safeFileName;
             if (File.Exists(mainrunPath))
             {
-                Process[] ps = Process.GetProcessesByName(safeFileName.Split('.')[0]);
+                // 在 Mono 下每个程序都以 mono 运行时运行（进程名、主模块相同），程序自身的文件是其命令行的第一个参数
+                bool mono = Type.GetType("Mono.Runtime") != null;
+                Process[] ps = Process.GetProcessesByName(mono ? Path.GetFileName(Process.GetCurrentProcess().MainModule.FileName) : Path.GetFileNameWithoutExtension(safeFileName));
                 foreach (Process p in ps)
                 {
                     try
                     {
-                        string fn = p.MainModule.FileName;
+                        string fn = mono ? File.ReadAllText("/proc/" + p.Id + "/cmdline").Split('\0')[1] : p.MainModule.FileName;
                         Console.WriteLine("FileName:" + fn);
                         if (fn == mainrunPath)
                         {
