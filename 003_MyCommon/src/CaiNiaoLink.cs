@@ -115,7 +115,6 @@ namespace My.Common
             // not be changed after this line or the gateway will see a different digest.
             string sign = DoSign(param, "utf-8", Utility.CaiNiaoAppSecret);
             WebClient wc = new WebClient();
-            wc.Headers.Add("Content-Type", "application/json;charset=UTF-8");
             wc.Encoding = Encoding.GetEncoding("utf-8");
 
             System.Collections.Specialized.NameValueCollection parameters = new System.Collections.Specialized.NameValueCollection();

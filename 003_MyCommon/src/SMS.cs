@@ -73,7 +73,9 @@ namespace My.Common
         public static string SendSMS106(string Mobile, string Content)
         {
             //发送内容能包括中文和英文
-            string strUrl = "http://203.0.113.5:8060/services/BsWebservice.asmx/mdgxSendSms";
+            // The gateway's address (http://203.0.113.5:8060/services/BsWebservice.asmx/mdgxSendSms
+            // as first written) is read from the SMS106Url setting, so it can point at this machine.
+            string strUrl = ConfigHelper.GetConfigString("SMS106Url");
             StringBuilder strb = new StringBuilder();
             string cdkey = "YOUR_CDKEY";
             string password = "YOUR_PASSWORD";
@@ -279,7 +281,7 @@ namespace My.Common
                 // If reading the response fails, timeoutstr is still empty and is returned as
                 // such.
                 myResponse = (HttpWebResponse)myRequest.GetResponse();
-                StreamReader reader = new StreamReader(myResponse.GetResponseStream(), Encoding.ASCII);
+                StreamReader reader = new StreamReader(myResponse.GetResponseStream(), Encoding.UTF8);
                 timeoutstr = reader.ReadToEnd();
                 reader.Close();
                 myResponse.Close();
