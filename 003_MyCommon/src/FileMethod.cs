@@ -19,6 +19,14 @@ namespace My.Common
         /// <summary>
         /// 两者都可以
         /// </summary>
-        All = 2
+        All = 2,
+        /// <summary>
+        /// 文件夹（同Folder）
+        /// </summary>
+        Directory = 3,
+        /// <summary>
+        /// 按完整路径的文件（不做路径转换）
+        /// </summary>
+        FullName = 4
     }
 }

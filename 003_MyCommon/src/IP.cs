@@ -93,7 +93,7 @@ namespace My.Common
         public static bool IsIPAddress(string str1)
         {
             if (string.IsNullOrEmpty(str1) || str1.Length < 7 || str1.Length > 15) return false; ;
-            string _rexstr = @"^(?=\d+\.\d+\.\d+\.\d+$)(?:(?:25[0-5]|2[0-4]\d|(?!\b)(?=\d{3}\b)1?\d{1,2})\b\.?){4}$";
+            string _rexstr = @"^(?=\d+\.\d+\.\d+\.\d+$)(?:(?:25[0-5]|2[0-4]\d|1\d{2}|[1-9]?\d)\b\.?){4}$";
 
             Regex _rex = new Regex(_rexstr, RegexOptions.IgnoreCase);
             return _rex.IsMatch(str1);

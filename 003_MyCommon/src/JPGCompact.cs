@@ -43,9 +43,9 @@ namespace My.Common
 		{
 			// The parent directory of FileName is created first so Save does not fail on a missing
 			// folder.
-			if(!System.IO.Directory.Exists(FileName.Substring(0, FileName.LastIndexOf(""))))
+			if(!System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(FileName)))
 			{
-				System.IO.Directory.CreateDirectory(FileName.Substring(0, FileName.LastIndexOf("")));
+				System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(FileName));
 			}
 			EncoderParameter parm; 
 			EncoderParameters parms = new EncoderParameters(1);

@@ -308,7 +308,7 @@ namespace My.Common
             // 压注报错信息
             HttpResponse MyResponse = System.Web.HttpContext.Current.Response;
             MyResponse.Write(@"<Script language='JavaScript'>");
-            MyResponse.Write(@"callback(" + message + "');");
+            MyResponse.Write(@"callback('" + message + "');");
             MyResponse.Write(@"history.back();");
             MyResponse.Write(@"</Script>");
             // 中止对当前页请求的执行，并执行 Application_EndRequest 事件。

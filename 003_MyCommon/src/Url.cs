@@ -307,9 +307,8 @@ using My.Model;
             byte[] byStr = System.Text.Encoding.UTF8.GetBytes(str);
             for (int i = 0; (i < byStr.Length); i++)
             {
-                // Every UTF-8 byte is escaped, including letters and digits. Bytes below 16 come
-                // out as one hex digit, e.g. a tab becomes "%9" instead of "%09".
-                val.Append(("%" + System.Convert.ToString(byStr[i], 16)));
+                // Every UTF-8 byte is escaped, including letters and digits, always as two hex digits.
+                val.Append(("%" + byStr[i].ToString("x2")));
             }
             return val.ToString();
         }

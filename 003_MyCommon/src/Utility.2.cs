@@ -1,5 +1,4 @@
 using My.Model;
-using NetDimension.Weibo;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -14,8 +13,6 @@ using System.Text;
 using System.Web;
 using System.Web.UI;
 using Top.Api;
-using TopSdk.QimenCloud.Api;
-using TopSdk.QimenCloud.Api.Request;
 using ZXing;
 using ZXing.Common;
 

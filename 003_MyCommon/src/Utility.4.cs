@@ -2037,9 +2037,9 @@ namespace My.Common
                         // A failed upload is retried once, and the result of that retry is
                         // ignored. Only an upload that succeeds the first time increments the
                         // publish counter.
-                        if (!Download.UploadPath(fileName, "Product"))
+                        if (!Download.UploadPath(fileName))
                         {
-                            Download.UploadPath(fileName, "Product");
+                            Download.UploadPath(fileName);
                         }
                         else//上传成功清除文件
                         {

@@ -254,7 +254,7 @@ namespace My.Common
 			// The static constructor sets every service key and address before any member of
 			// Utility is used.
 			TaobaoSecurityUrl = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(39876);
-			AUwZF3MraU = false;
+			_SendBox = false;
 			WaterAppKey = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(56050);
 			WaterAppSecret = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(56070);
 			WaterArticleCode = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(56138);

@@ -1,10 +1,7 @@
 using AutoUpdateLib;
 using CefSharp;
 using My.Common;
-using My.Component;
 using My.Model;
-using My.Model.Component;
-using NetDimension.Weibo;
 using System;
 using System.Drawing;
 using System.IO;
@@ -178,30 +175,6 @@ namespace My.Copy
             }
         }
 
-        /// <summary>  
-        /// 浏览器FrameLoadEnd事件处理  
-        /// </summary>  
-        /// <param name="b">事件的原始发送者</param>  
-        /// <param name="e">包含事件数据的 FrameLoadEndEventArgs</param>  
-        private void Browser_FrameLoadEnd(Object b, FrameLoadEndEventArgs e)
-        {
-            Invoke(new System.Windows.Forms.MethodInvoker(delegate ()
-            {
-            }));
-        }
-
-        /// <summary>  
-        /// 浏览器的StatusMessage事件处理  
-        /// </summary>  
-        /// <param name="b">事件的原始发送者</param>  
-        /// <param name="e">包含事件数据的 StatusMessageEventArgs</param>  
-        private void Browser_StatusMessage(object b, StatusMessageEventArgs e)
-        {
-            Invoke(new MethodInvoker(delegate ()
-            {
-            }));
-        }
-
         /// <summary>
         /// 获取当前打开的标签页
         /// </summary>
@@ -210,24 +183,24 @@ namespace My.Copy
         {
             // With a selected tab its browser is used; otherwise, when exactly one tab exists,
             // that tab's browser is used.
-            if (this.TrKYqSy4gX != null && this.TrKYqSy4gX.SelectedItem != null)
+            if (this.tabStrip != null && this.tabStrip.SelectedItem != null)
             {
                 try
                 {
                     // The browser is expected to be the first control on the tab; when it is not,
                     // the cast error is swallowed and null is returned.
-                    return (ExtChromiumBrowser)((FarsiLibrary.Win.TabStripItem)this.TrKYqSy4gX.SelectedItem).Controls[0];
+                    return (ExtChromiumBrowser)((FarsiLibrary.Win.FATabStripItem)this.tabStrip.SelectedItem).Controls[0];
                 }
                 catch (Exception ae)
                 {
 
                 }
             }
-            else if (this.TrKYqSy4gX.Items.Count == 1)
+            else if (this.tabStrip.Items.Count == 1)
             {
                 try
                 {
-                    return (ExtChromiumBrowser)((FarsiLibrary.Win.TabStripItem)this.TrKYqSy4gX.Items[0]).Controls[0];
+                    return (ExtChromiumBrowser)((FarsiLibrary.Win.FATabStripItem)this.tabStrip.Items[0]).Controls[0];
                 }
                 catch (Exception ae)
                 {
@@ -239,67 +212,15 @@ namespace My.Copy
         }
 
         /// <summary>
-        /// 标题变更
-        /// </summary>
-        /// <param name="b"></param>
-        /// <param name="e"></param>
-        private void Browser_TitleChanged(Object b, TitleChangedEventArgs e)
-        {
-            // The title is cut to about one character per 7 pixels of width, leaving 100 pixels
-            // for the window frame and buttons; a 800-pixel-wide window allows (800 - 100) / 7 =
-            // 100 characters.
-            int maxLength = (this.Width - 100) / 7;
-            // A window 100 pixels wide or narrower would give zero or less; at least one character
-            // is kept.
-            if (maxLength <= 0)
-            {
-                maxLength = 1;
-            }
-
-            try
-            {
-                // Title changes arrive off the UI thread, so the form's Text is set through
-                // Invoke; any error, such as the form being disposed, is swallowed.
-                this.Invoke(new System.Windows.Forms.MethodInvoker(delegate ()
-                {
-                    Text = StringHelper.GetStringByLen(e.Title, maxLength);
-                }));
-            }
-            catch
-            {
-
-            }
-
-        }
-
-        /// <summary>
-        /// url变更
-        /// </summary>
-        /// <param name="b"></param>
-        /// <param name="e"></param>
-        private void Browser_AddressChanged(Object b, AddressChangedEventArgs e)
-        {
-            Invoke(new MethodInvoker(delegate
-            {
-                if (b != null)
-                {
-                    // Tag holds the address of whichever browser raised the event, not necessarily
-                    // the selected tab.
-                    Tag = ((ExtChromiumBrowser)b).Address;
-                }
-            }));
-        }
-
-        /// <summary>
         /// 更改前进后退按钮样式
         /// </summary>
         private void SetNavigationButtonImages(Object b, EventArgs e)
         {
-            So9YxKthh8.BackgroundImage = Properties.Resources.o43aNax2mj();
-            m94Yw5GoIx.BackgroundImage = Properties.Resources.M0na8fjPWN();
-            yExYG1DWDU.BackgroundImage = Properties.Resources.SYZa6IFANH();
-            MMqYOWkGWQ.BackgroundImage = Properties.Resources.SYNceeDjpN();
-            kNkYRehUqp.BackgroundImage = Properties.Resources.fHjaxtHTDL();
+            menuPictureBox.BackgroundImage = Properties.Resources.o43aNax2mj();
+            backPictureBox.BackgroundImage = Properties.Resources.M0na8fjPWN();
+            forwardPictureBox.BackgroundImage = Properties.Resources.SYZa6IFANH();
+            refreshPictureBox.BackgroundImage = Properties.Resources.SYNceeDjpN();
+            collectPictureBox.BackgroundImage = Properties.Resources.fHjaxtHTDL();
         }
 
         private void SetPictureBoxForeColor(PictureBox b, bool e)
@@ -318,17 +239,15 @@ namespace My.Copy
         }
         private void LoadingTimer_Tick(Object b, EventArgs e)
         {
-            // Cbv5HnQvT9 counts ticks and drives the loading animation below.
-            Cbv5HnQvT9++;
-            TcZ59b8tVA = GetCurrentBrowser();
-            if (TcZ59b8tVA != null)
+            // counter counts ticks and drives the loading animation below.
+            counter++;
+            currentBrowser = GetCurrentBrowser();
+            if (currentBrowser != null)
             {
-                if (TcZ59b8tVA.IsLoading)
+                if (currentBrowser.IsLoading)
                 {
-                    // While loading, the title cycles 3, 4, 5, 3, 4 … spaces; the Substring takes
-                    // 3 plus the tick count mod 5, and since the string has only five spaces, a
-                    // remainder of 3 or 4 asks for 6 or 7 characters and throws.
-                    this.Text = "     ".Substring(0, 3 + (Cbv5HnQvT9 % 5));
+                    // While loading, the title cycles 3, 4, 5, 3, 4 … spaces.
+                    this.Text = "     ".Substring(0, 3 + (counter % 3));
                 }
                 else
                 {
@@ -377,19 +296,19 @@ namespace My.Copy
         private void Browser_ContextMenuClick(Object b, BrowserClickEventArgs e)
         {
             // The menu's parameters are copied here because the item click handlers run later and
-            // read them from PeX5JN7qqX, not from this event.
-            PeX5JN7qqX.MediaType = e.Parameters.MediaType;
-            PeX5JN7qqX.PageUrl = e.Parameters.PageUrl;
-            PeX5JN7qqX.LinkUrl = e.Parameters.LinkUrl;
-            PeX5JN7qqX.MediaType = e.Parameters.MediaType;
-            PeX5JN7qqX.SelectionText = e.Parameters.SelectionText;
-            PeX5JN7qqX.SourceUrl = e.Parameters.SourceUrl;
-            PeX5JN7qqX.XCoord = e.Parameters.XCoord;
-            PeX5JN7qqX.YCoord = e.Parameters.YCoord;
+            // read them from contextMenuParams, not from this event.
+            contextMenuParams.MediaType = e.Parameters.MediaType;
+            contextMenuParams.PageUrl = e.Parameters.PageUrl;
+            contextMenuParams.LinkUrl = e.Parameters.LinkUrl;
+            contextMenuParams.MediaType = e.Parameters.MediaType;
+            contextMenuParams.SelectionText = e.Parameters.SelectionText;
+            contextMenuParams.SourceUrl = e.Parameters.SourceUrl;
+            contextMenuParams.XCoord = e.Parameters.XCoord;
+            contextMenuParams.YCoord = e.Parameters.YCoord;
 
             // Every menu item and separator is hidden first; the branches below show only those
             // that fit what was clicked.
-            foreach (var item in iuxYCfP0cB.Items)
+            foreach (var item in menuTabHeader.Items)
             {
                 // Items are matched by exact type name, so a subclass of ToolStripMenuItem or
                 // another item type stays as it was.
@@ -413,111 +332,112 @@ namespace My.Copy
             // shown even if the click was on a link.
             if (!string.IsNullOrEmpty(e.Parameters.SelectionText))
             {
-                Qc2YV1Ew4U.Visible = true;
-                YnRYUbNVY6.Visible = true;
+                taobaoMenuItem.Visible = true;
+                menuTabZoomOut.Visible = true;
 
-                cpIY7NTl08.Visible = true;
-                VuiYgc2Gfm.Visible = true;
+                toolStripMenuItem9.Visible = true;
+                menuTabJav.Visible = true;
             }
             else if (!string.IsNullOrEmpty(e.Parameters.LinkUrl))
             {
-                y0eYKUMFmg.Visible = true;
+                menuTabClone.Visible = true;
+                menuTabRefresh.Visible = true;
                 // The item entry appears only when the link is an item URL with "id=" past its
                 // first character.
                 if (Common.IsItemUrl(e.Parameters.LinkUrl) && e.Parameters.LinkUrl.IndexOf("id=") > 0)
                 {
-                    tdnYeqQJu5.Visible = true;
+                    menuCloseOthers.Visible = true;
                 }
 
                 if (e.Parameters.MediaType == ContextMenuMediaType.Image && !string.IsNullOrEmpty(e.Parameters.SourceUrl))
                 {
-                    // The image URL is kept in the Tag of cdVYD3ZVV3 for the copy handlers; it is
+                    // The image URL is kept in the Tag of menuClosePanes for the copy handlers; it is
                     // set only in the link branch.
-                    cdVYD3ZVV3.Tag = e.Parameters.SourceUrl;
-                    cdVYD3ZVV3.Visible = true;
-                    sBkYNexhpV.Visible = true;
-                    vZ8Y8P2PMi.Visible = true;
-                    ifcYuasMB6.Visible = true;
-                    e1EYQJgSvg.Visible = true;
+                    menuClosePanes.Tag = e.Parameters.SourceUrl;
+                    menuClosePanes.Visible = true;
+                    menuTabRestart.Visible = true;
+                    menuTabForward.Visible = true;
+                    menuShowOrHideWindowShortcut.Visible = true;
+                    menuFullShort.Visible = true;
                 }
 
-                cpIY7NTl08.Visible = true;
-                VuiYgc2Gfm.Visible = true;
+                toolStripMenuItem9.Visible = true;
+                menuTabJav.Visible = true;
             }
             else
             {
                 if (Common.IsItemUrl(e.Parameters.PageUrl) && e.Parameters.PageUrl.IndexOf("id=") > 0)
                 {
-                    tdnYeqQJu5.Visible = true;
+                    menuCloseOthers.Visible = true;
                 }
 
-                // TcZ59b8tVA is whatever the last timer tick or handler set; it is null if no
+                // currentBrowser is whatever the last timer tick or handler set; it is null if no
                 // browser was found then, and this line would throw.
-                QcvYYPchh0.Enabled = TcZ59b8tVA.CanGoBack;
-                XrQYZOk92B.Enabled = TcZ59b8tVA.CanGoForward;
-                QcvYYPchh0.Visible = true;
-                XrQYZOk92B.Visible = true;
-                XyVYhLiYeq.Visible = true;
-                MBEYaCdU58.Visible = true;
+                menuCloseLefts.Enabled = currentBrowser.CanGoBack;
+                menuCloseRights.Enabled = currentBrowser.CanGoForward;
+                menuCloseLefts.Visible = true;
+                menuCloseRights.Visible = true;
+                menuData.Visible = true;
+                toolStripMenuItem8.Visible = true;
 
                 if (e.Parameters.MediaType == ContextMenuMediaType.Image && !string.IsNullOrEmpty(e.Parameters.SourceUrl))
                 {
-                    cdVYD3ZVV3.Visible = true;
-                    sBkYNexhpV.Visible = true;
+                    menuClosePanes.Visible = true;
+                    menuTabRestart.Visible = true;
                 }
 
-                DZEYLKos3N.Visible = true;
-                piKYkkYBWr.Visible = true;
-                cpIY7NTl08.Visible = true;
-                VuiYgc2Gfm.Visible = true;
+                menuFullScreen.Visible = true;
+                menuTabCloseOthers.Visible = true;
+                toolStripMenuItem9.Visible = true;
+                menuTabJav.Visible = true;
             }
             if (e.Parameters.IsEditable)
             {
-                WM9YTEPkoE.Visible = true;
-                CSgYpQJ514.Visible = true;
-                cdcYI5PJ2D.Visible = true;
+                menuTabOther.Visible = true;
+                menuTabCloseLefts.Visible = true;
+                menuTabCloseRights.Visible = true;
                 // Edit states are tested by name within the flags' text, so a flag is found when
                 // its name appears in the combined string.
                 if (e.Parameters.EditStateFlags.ToString().Contains(CefSharp.ContextMenuEditState.CanSelectAll.ToString()))
                 {
-                    WM9YTEPkoE.Enabled = true;
+                    menuTabOther.Enabled = true;
                 }
                 else
                 {
-                    WM9YTEPkoE.Enabled = false;
+                    menuTabOther.Enabled = false;
                 }
                 if (e.Parameters.EditStateFlags.ToString().Contains(CefSharp.ContextMenuEditState.CanCut.ToString()))
                 {
-                    CSgYpQJ514.Enabled = true;
+                    menuTabCloseLefts.Enabled = true;
                 }
                 else
                 {
-                    CSgYpQJ514.Enabled = false;
+                    menuTabCloseLefts.Enabled = false;
                 }
                 if (e.Parameters.EditStateFlags.ToString().Contains(CefSharp.ContextMenuEditState.CanPaste.ToString()))
                 {
-                    cdcYI5PJ2D.Enabled = true;
+                    menuTabCloseRights.Enabled = true;
                 }
                 else
                 {
-                    cdcYI5PJ2D.Enabled = false;
+                    menuTabCloseRights.Enabled = false;
                 }
             }
             if (e.Parameters.EditStateFlags.ToString().Contains(CefSharp.ContextMenuEditState.CanCopy.ToString()))
             {
 
-                s5PYBLlc57.Visible = true;
+                menuClose.Visible = true;
             }
 
             //自动加载相应的自定义菜单
-            OGU5Cb9esj();
+            LoadMenu();
 
             // The menu is placed from the form's screen position plus the click point, with 100
             // pixels added to clear the toolbar above the browser.
-            iuxYCfP0cB.Show(this.Left + e.Parameters.XCoord, this.Top + e.Parameters.YCoord + 100);
-            if (s3DY6Qje8l.Visible)
+            menuTabHeader.Show(this.Left + e.Parameters.XCoord, this.Top + e.Parameters.YCoord + 100);
+            if (collectContextMenu.Visible)
             {
-                s3DY6Qje8l.Close();
+                collectContextMenu.Close();
             }
         }
 
@@ -528,7 +448,7 @@ namespace My.Copy
         /// <param name="e"></param>
         private void AddressTextBox_MouseClick(Object b, MouseEventArgs e)
         {
-            dqB5zHPu6l.SelectAll();
+            addressTextBox.SelectAll();
         }
         private void ToolButton_Click(Object b, EventArgs e)
         {
@@ -538,6 +458,8 @@ namespace My.Copy
         }
         private void ClearImage_Click(Object b, EventArgs e)
         {
+            // The current item loses its main image; the item edit writes the change.
+            Common.sPicPath = string.Empty;
         }
         private void SaveImageAs_Click(Object b, EventArgs e)
         {
@@ -551,38 +473,63 @@ namespace My.Copy
             {
                 // The dialog's path is split into folder and file name for SaveImageFromWeb; the
                 // image is fetched again from its source URL, not taken from the page.
-                if (Files.SaveImageFromWeb(PeX5JN7qqX.SourceUrl, Path.GetDirectoryName(saveSDlg.FileName) + "/", Path.GetFileName(saveSDlg.FileName)))
+                if (Files.SaveImageFromWeb(contextMenuParams.SourceUrl, Path.GetDirectoryName(saveSDlg.FileName) + "/", Path.GetFileName(saveSDlg.FileName)))
                 {
                 }
             }
         }
         private void CopyImageUrl_Click(Object b, EventArgs e)
         {
-            Clipboard.SetDataObject(PeX5JN7qqX.SourceUrl);
+            Clipboard.SetDataObject(contextMenuParams.SourceUrl);
         }
         private void CopyLinkUrl_Click(Object b, EventArgs e)
         {
-            Clipboard.SetDataObject(PeX5JN7qqX.LinkUrl);
+            Clipboard.SetDataObject(contextMenuParams.LinkUrl);
         }
         private void CopyItemUrl_Click(Object b, EventArgs e)
         {
             // Tag is set only when a linked image was right-clicked; before that it may be null
             // and ToString would throw.
-            if (!string.IsNullOrEmpty(cdVYD3ZVV3.Tag.ToString()))
+            if (!string.IsNullOrEmpty(menuClosePanes.Tag.ToString()))
             {
+                // The item's own address, as it is stored in the Item table.
+                Clipboard.SetDataObject(GetOnlineProdectUrl(contextMenuParams.LinkUrl));
             }
         }
         private void CopyItemImage_Click(Object b, EventArgs e)
         {
-            if (!string.IsNullOrEmpty(cdVYD3ZVV3.Tag.ToString()))
+            if (!string.IsNullOrEmpty(menuClosePanes.Tag.ToString()))
             {
+                // The picture itself goes to the clipboard, fetched again from its address.
+                string folder = Path.GetTempPath();
+                string fileName = "copy_" + DateTime.Now.ToFileTime().ToString() + ".jpg";
+                if (Files.SaveImageFromWeb(menuClosePanes.Tag.ToString(), folder, fileName))
+                {
+                    using (Image image = Image.FromFile(Path.Combine(folder, fileName)))
+                    {
+                        Clipboard.SetImage(new Bitmap(image));
+                    }
+                }
             }
         }
         private void PublishItem_Click(Object b, EventArgs e)
         {
+            // The current page's item goes to MultThread, which publishes it on a thread of its own.
+            // There is no publish row behind it, so SetJobError's update (id 0) touches none.
+            ExtChromiumBrowser browser = GetCurrentBrowser();
+            ThreadCopy.ThreadParm parm = new ThreadCopy.ThreadParm { PublishId = "0", MyUrl = browser.Address, Cookie = strCookie, MainUserId = MainUserId.ToString(), BId = BId };
+            ThreadCopy.MultThread multThread = new ThreadCopy.MultThread(parm);
+            multThread.threadEndEvent += (s, a) => ControlInvoker.Invoke(this, () => new frmMsg(this, parm.NewNumiid, string.IsNullOrEmpty(parm.NewNumiid) ? frmMsg.enumType.Warning : frmMsg.enumType.Success).Show());
+            new System.Threading.Thread(() =>
+            {
+                parm.Html = browser.GetSourceAsync().Result;
+                multThread.PublishItem(Utility.CreateItemXml(parm.Html + browser.DetailSkip + browser.Desc, "", parm.Cookie));
+            }) { IsBackground = true }.Start();
         }
         private void UploadMainImage_Click(Object b, EventArgs e)
         {
+            // The picture becomes the current item's main image; the item edit writes it.
+            Common.sPicPath = contextMenuParams.SourceUrl;
         }
         private void SaveAsPdf_Click(Object b, EventArgs e)
         {
@@ -595,13 +542,13 @@ namespace My.Copy
             };
             if (saveSDlg.ShowDialog() == DialogResult.OK)
             {
-                TcZ59b8tVA = GetCurrentBrowser();
-                if (TcZ59b8tVA != null)
+                currentBrowser = GetCurrentBrowser();
+                if (currentBrowser != null)
                 {
                     // The PDF is written with no top margin, 20 on the left and 10 on the right
                     // and bottom; the call is not awaited, so the dialog returns before the file
                     // exists.
-                    TcZ59b8tVA.PrintToPdfAsync(saveSDlg.FileName, new PdfPrintSettings()
+                    currentBrowser.PrintToPdfAsync(saveSDlg.FileName, new PdfPrintSettings()
                     {
                         MarginType = CefPdfPrintMarginType.Custom,
                         MarginBottom = 10,
@@ -620,10 +567,10 @@ namespace My.Copy
         private void ViewSource_Click(Object b, EventArgs e)
         {
             //浏览器右键源码查看
-            TcZ59b8tVA = GetCurrentBrowser();
-            if (TcZ59b8tVA != null)
+            currentBrowser = GetCurrentBrowser();
+            if (currentBrowser != null)
             {
-                TcZ59b8tVA.ViewSource();
+                currentBrowser.ViewSource();
             }
         }
         /// <summary>
@@ -633,7 +580,7 @@ namespace My.Copy
         /// <param name="e"></param>
         private void CopySelection_Click(Object b, EventArgs e)
         {
-            Clipboard.SetDataObject(PeX5JN7qqX.SelectionText);
+            Clipboard.SetDataObject(contextMenuParams.SelectionText);
         }
 
         /// <summary>
@@ -643,10 +590,10 @@ namespace My.Copy
         /// <param name="e"></param>
         private void Cut_Click(Object b, EventArgs e)
         {
-            TcZ59b8tVA = GetCurrentBrowser();
-            if (TcZ59b8tVA != null)
+            currentBrowser = GetCurrentBrowser();
+            if (currentBrowser != null)
             {
-                TcZ59b8tVA.Cut();
+                currentBrowser.Cut();
             }
         }
         /// <summary>
@@ -656,10 +603,10 @@ namespace My.Copy
         /// <param name="e"></param>
         private void Paste_Click(Object b, EventArgs e)
         {
-            TcZ59b8tVA = GetCurrentBrowser();
-            if (TcZ59b8tVA != null)
+            currentBrowser = GetCurrentBrowser();
+            if (currentBrowser != null)
             {
-                TcZ59b8tVA.Paste();
+                currentBrowser.Paste();
             }
         }
         /// <summary>
@@ -669,10 +616,10 @@ namespace My.Copy
         /// <param name="e"></param>
         private void SelectAll_Click(Object b, EventArgs e)
         {
-            TcZ59b8tVA = GetCurrentBrowser();
-            if (TcZ59b8tVA != null)
+            currentBrowser = GetCurrentBrowser();
+            if (currentBrowser != null)
             {
-                TcZ59b8tVA.SelectAll();
+                currentBrowser.SelectAll();
             }
         }
         /// <summary>
@@ -692,6 +639,28 @@ namespace My.Copy
                     Invoke(new System.Windows.Forms.MethodInvoker(delegate ()
                     {
                         CefMenuItem model = tmp.Tag as CefMenuItem;
+                        // The browser's own menu entries run as the matching entries of this menu.
+                        switch (model == null ? CefMenuCommand.NotFound : model.CommandId)
+                        {
+                            case CefMenuCommand.Back:
+                                BackButton_Click(b, e);
+                                break;
+                            case CefMenuCommand.Forward:
+                                ForwardButton_Click(b, e);
+                                break;
+                            case CefMenuCommand.Reload:
+                                RefreshButton_Click(b, e);
+                                break;
+                            case CefMenuCommand.ViewSource:
+                                ViewSource_Click(b, e);
+                                break;
+                            case CefMenuCommand.Copy:
+                                CopySelection_Click(b, e);
+                                break;
+                            case CefMenuCommand.SelectAll:
+                                SelectAll_Click(b, e);
+                                break;
+                        }
                     }));
                 }
             }
@@ -699,16 +668,16 @@ namespace My.Copy
 
         private void DevTools_Click(System.Object b, System.EventArgs e)
         {
-            TcZ59b8tVA = GetCurrentBrowser();
-            if (TcZ59b8tVA != null)
+            currentBrowser = GetCurrentBrowser();
+            if (currentBrowser != null)
             {
-                TcZ59b8tVA.ShowDevTools();
+                currentBrowser.ShowDevTools();
             }
         }
         private void HideContextMenus(Object b, System.Windows.Forms.MouseEventArgs e)
         {
-            iuxYCfP0cB.Hide();
-            s3DY6Qje8l.Hide();
+            menuTabHeader.Hide();
+            collectContextMenu.Hide();
         }
 
         /// <summary>
@@ -716,26 +685,26 @@ namespace My.Copy
         /// </summary>
         private void TabStrip_SelectedItemChanged(TabStripItemChangedEventArgs b)
         {
-            TcZ59b8tVA = GetCurrentBrowser();
+            currentBrowser = GetCurrentBrowser();
             // With no current browser the title and address box are left as they were.
-            if (TcZ59b8tVA == null)
+            if (currentBrowser == null)
             {
                 return;
             }
-            if (TcZ59b8tVA != null)
+            if (currentBrowser != null)
             {
                 int maxLength = (Width - 100) / 7;
                 if (maxLength <= 0)
                 {
                     maxLength = 1;
                 }
-                Text = StringHelper.GetStringByLen(TcZ59b8tVA.Title, maxLength);
+                Text = StringHelper.GetStringByLen(currentBrowser.Title, maxLength);
             }
             UpdateButtonStyles(null, null);
             // After a load error the address box shows the URL that was asked for instead of the
             // error page's address.
-            if (!TcZ59b8tVA.IsError404) dqB5zHPu6l.Text = TcZ59b8tVA.Address;
-            else dqB5zHPu6l.Text = TcZ59b8tVA.OriginalUrl;
+            if (!currentBrowser.IsError404) addressTextBox.Text = currentBrowser.Address;
+            else addressTextBox.Text = currentBrowser.OriginalUrl;
         }
     }
 }

@@ -21,11 +21,11 @@ namespace My.Copy
         [MethodImpl(MethodImplOptions.NoInlining)]
         void LoadMenu()
         {
-            if (TcZ59b8tVA != null)
+            if (currentBrowser != null)
             {
-                if (Common.IsItemUrl(TcZ59b8tVA.Address))
+                if (Common.IsItemUrl(currentBrowser.Address))
                 {
-                    string sNumIid = GetOnlineProdectUrl(TcZ59b8tVA.Address);
+                    string sNumIid = GetOnlineProdectUrl(currentBrowser.Address);
                     // Quotes in the key are doubled so it stays inside the SQL string literal;
                     // MainUserId is concatenated unquoted and must hold a numeric value.
                     string sSql = "SELECT Id FROM Item Where UserId =" + MainUserId + " and NumIid = '" + (sNumIid ?? "").Replace("'", "''") + "'";
@@ -34,86 +34,86 @@ namespace My.Copy
                     // the edit/delete pair and hides the add pair; otherwise the reverse.
                     if (obj != null && DataConverter.CLng(obj.ToString()) > 0)
                     {
-                        UbJYrDf1UF.Visible = false;
-                        tdnYeqQJu5.Visible = false;
-                        y8mYSqDfpU.Visible = true;
-                        FUsYiB3vlk.Visible = true;
+                        menuTabNew.Visible = false;
+                        menuCloseOthers.Visible = false;
+                        menuTabRest.Visible = true;
+                        menuCloseAll.Visible = true;
                     }
                     else
                     {
-                        UbJYrDf1UF.Visible = true;
-                        tdnYeqQJu5.Visible = true;
-                        y8mYSqDfpU.Visible = false;
-                        FUsYiB3vlk.Visible = false;
+                        menuTabNew.Visible = true;
+                        menuCloseOthers.Visible = true;
+                        menuTabRest.Visible = false;
+                        menuCloseAll.Visible = false;
                     }
                 }
                 else
                 {
-                    UbJYrDf1UF.Visible = false;
-                    y8mYSqDfpU.Visible = false;
-                    tdnYeqQJu5.Visible = false;
-                    FUsYiB3vlk.Visible = false;
+                    menuTabNew.Visible = false;
+                    menuTabRest.Visible = false;
+                    menuCloseOthers.Visible = false;
+                    menuCloseAll.Visible = false;
                 }
             }
             else
             {
-                UbJYrDf1UF.Visible = false;
-                tdnYeqQJu5.Visible = false;
-                y8mYSqDfpU.Visible = false;
-                FUsYiB3vlk.Visible = false;
+                menuTabNew.Visible = false;
+                menuCloseOthers.Visible = false;
+                menuTabRest.Visible = false;
+                menuCloseAll.Visible = false;
             }
 
             // The collect items depend only on the address, not on whether the product is stored,
             // so they are set separately from the block above.
-            if (TcZ59b8tVA != null)
+            if (currentBrowser != null)
             {
-                if ((TcZ59b8tVA.Address.Contains(Common.sTaobaoItemSearch)
-                   || TcZ59b8tVA.Address.Contains(Common.s1688ItemSearch)
-                   || TcZ59b8tVA.Address.Contains(Common.sAlibabaPc)
-                   || TcZ59b8tVA.Address.Contains(Common.sPCTaobao)
-                   || TcZ59b8tVA.Address.Contains(Common.s1688)
-                   || TcZ59b8tVA.Address.Contains(Common.sAtLibabaPc)
-                   || TcZ59b8tVA.Address.Contains(Common.sFromPCTaobao)
-                   || TcZ59b8tVA.Address.Contains(Common.sFrom1688))
-                   || TcZ59b8tVA.Address.Contains(Common.sFromAlibabaPc))
+                if ((currentBrowser.Address.Contains(Common.sTaobaoItemSearch)
+                   || currentBrowser.Address.Contains(Common.s1688ItemSearch)
+                   || currentBrowser.Address.Contains(Common.sAlibabaPc)
+                   || currentBrowser.Address.Contains(Common.sPCTaobao)
+                   || currentBrowser.Address.Contains(Common.s1688)
+                   || currentBrowser.Address.Contains(Common.sAtLibabaPc)
+                   || currentBrowser.Address.Contains(Common.sFromPCTaobao)
+                   || currentBrowser.Address.Contains(Common.sFrom1688))
+                   || currentBrowser.Address.Contains(Common.sFromAlibabaPc))
                 {
-                    IIFY3cD29U.Visible = true;
+                    collectMenuItem3.Visible = true;
                 }
                 else
                 {
-                    IIFY3cD29U.Visible = false;
+                    collectMenuItem3.Visible = false;
                 }
 
-                if (Common.IsTaobaoShopHome(TcZ59b8tVA.Address))
+                if (Common.IsTaobaoShopHome(currentBrowser.Address))
                 {
-                    fEcYPgJkve.Visible = true;
-                    fEcYPgJkve.Text = "采集宝贝页";
+                    collectMenuItem1.Visible = true;
+                    collectMenuItem1.Text = "采集宝贝页";
                 }
-                else if (TcZ59b8tVA.Address.Contains(Common.sTaobaoItemSearch)
-                    || TcZ59b8tVA.Address.Contains(Common.sAlibabaPc)
-                    || TcZ59b8tVA.Address.Contains(Common.sAtLibabaPc)
-                    || TcZ59b8tVA.Address.Contains(Common.sFrom1688)
-                    || TcZ59b8tVA.Address.Contains(Common.sFromAlibabaPc))
+                else if (currentBrowser.Address.Contains(Common.sTaobaoItemSearch)
+                    || currentBrowser.Address.Contains(Common.sAlibabaPc)
+                    || currentBrowser.Address.Contains(Common.sAtLibabaPc)
+                    || currentBrowser.Address.Contains(Common.sFrom1688)
+                    || currentBrowser.Address.Contains(Common.sFromAlibabaPc))
                 {
-                    fEcYPgJkve.Visible = true;
-                    fEcYPgJkve.Text = "采集列表页";
+                    collectMenuItem1.Visible = true;
+                    collectMenuItem1.Text = "采集列表页";
                 }
                 else
                 {
-                    fEcYPgJkve.Visible = false;
+                    collectMenuItem1.Visible = false;
                 }
 
                 // While a collection run is active both collect items stay visible but disabled,
                 // so a second run cannot be started from the menu.
-                if (bR95EdrXSb != null && bR95EdrXSb.isCollecting)
+                if (collectForm != null && collectForm.isCollecting)
                 {
-                    fEcYPgJkve.Enabled = false;
-                    IIFY3cD29U.Enabled = false;
+                    collectMenuItem1.Enabled = false;
+                    collectMenuItem3.Enabled = false;
                 }
                 else
                 {
-                    fEcYPgJkve.Enabled = true;
-                    IIFY3cD29U.Enabled = true;
+                    collectMenuItem1.Enabled = true;
+                    collectMenuItem3.Enabled = true;
                 }
             }
         }
@@ -211,12 +211,55 @@ namespace My.Copy
             return sNumiid;
         }
 
+        /// <summary>
+        /// Stores the item on screen as a row of the Item table under its number, and fills the
+        /// current item's fields from the page, so a later edit writes the same values.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        async void tsmiAdd_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                string sNumIid = GetOnlineProdectUrl(currentBrowser.Address);
+                string content = await currentBrowser.GetSourceAsync();
+                Model.Item item = Utility.CreateItemXml(content + currentBrowser.DetailSkip + currentBrowser.Desc, "", strCookie, "");
+                Common.sTitle = item.Title;
+                Common.sCid = item.Cid.ToString();
+                Common.sPrice = item.Price;
+                Common.sNum = item.Num.ToString();
+                Common.sDesc = item.Desc;
+                Common.sDetailUrl = currentBrowser.Address;
+                Common.sPicPath = item.PicUrl;
+                string sSql = "INSERT INTO Item (UserId,NumIid,Title,Cid,Price,Num,[Desc],Detail_url,Pic_path) values(@UserId,@NumIid,@Title,@Cid,@Price,@Num,@Desc,@Detail_url,@Pic_path)";
+                int iResult = DbHelperSQL.ExecuteSql(sSql, new System.Data.SqlClient.SqlParameter[]
+                {
+                    new System.Data.SqlClient.SqlParameter("@UserId", MainUserId),
+                    new System.Data.SqlClient.SqlParameter("@NumIid", sNumIid ?? string.Empty),
+                    new System.Data.SqlClient.SqlParameter("@Title", Common.sTitle ?? string.Empty),
+                    new System.Data.SqlClient.SqlParameter("@Cid", Common.sCid),
+                    new System.Data.SqlClient.SqlParameter("@Price", Common.sPrice ?? string.Empty),
+                    new System.Data.SqlClient.SqlParameter("@Num", Common.sNum),
+                    new System.Data.SqlClient.SqlParameter("@Desc", Common.sDesc ?? string.Empty),
+                    new System.Data.SqlClient.SqlParameter("@Detail_url", Common.sDetailUrl ?? string.Empty),
+                    new System.Data.SqlClient.SqlParameter("@Pic_path", Common.sPicPath ?? string.Empty)
+                });
+                if (iResult > 0)
+                {
+                    LoadMenu();
+                }
+            }
+            catch (Exception ex)
+            {
+                Error.WriteError(ex);
+            }
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         void tsmiEdit_Click(object sender, EventArgs e)
         {
             try
             {
-                string sNumIid = GetOnlineProdectUrl(TcZ59b8tVA.Address);
+                string sNumIid = GetOnlineProdectUrl(currentBrowser.Address);
                 string sSql = "UPDATE item set Title=" + SqlLiteral(Common.sTitle) + ",Cid=" + SqlLiteral(Common.sCid) + ",Price=" + SqlLiteral(Common.sPrice) + ",Approve_status=" + SqlLiteral(Common.sApproveStatus) + ",Location=" + SqlLiteral(Common.sLocation) + ",Template_id=" + SqlLiteral(Common.sTemplateId) + ",Desc=" + SqlLiteral(Common.sDesc) + ",Detail_url=" + SqlLiteral(Common.sDetailUrl) + ",Num=" + SqlLiteral(Common.sNum) + ",FreightPayer=" + SqlLiteral(Common.sFreightPayer) + ",HasDiscount=" + SqlLiteral(Common.sHasDiscount) + ",PostageId=" + SqlLiteral(Common.sPostageId) + ",IsVirtual=" + SqlLiteral(Common.sIsVirtual) + ",InputPids=" + SqlLiteral(Common.sInputPids) + ",InputStr=" + SqlLiteral(Common.sInputStr) + ",ExtendProDesc=" + SqlLiteral(Common.sExtendProDesc) + ",Video=" + SqlLiteral(Common.sVideo) + ",Wap_desc=" + SqlLiteral(Common.sWapDesc) + ",IsAddAfter=" + SqlLiteral(Common.sIsAddAfter) + ",Pic_path=" + SqlLiteral(Common.sPicPath) + ",Spec_items=" + SqlLiteral(Common.sSpecItems) + ",Property_alias=" + SqlLiteral(Common.sProperty_alias) + ",Props_name=" + SqlLiteral(Common.sPropsName) + ",Sku_spec_ids=" + SqlLiteral(Common.sSkuSpecIds) + ",Sku_ids=" + SqlLiteral(Common.sSkuIds) + ",Spec_sku_items=" + SqlLiteral(Common.sSpecSkuItems) + ",Sku_properties=" + SqlLiteral(Common.sSkuProperties) + " where UserId =" + MainUserId + " and NumIid = '" + (sNumIid ?? "").Replace("'", "''") + "'";
                 int iResult = DbHelperSQL.ExecuteSql(sSql);
                 // The update may run off the UI thread, so the menu refresh is marshalled back to
@@ -246,11 +289,10 @@ namespace My.Copy
         [MethodImpl(MethodImplOptions.NoInlining)]
         void tsmiDeleteItem_Click(object sender, EventArgs e)
         {
-            if (MessageBox.Show("确定删除该商品吗？", "确认操作", MessageBoxButtons.YesNo) == DialogResult.Yes)
+            if (System.Windows.Forms.MessageBox.Show("确定删除该商品吗？", "确认操作", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
-                // The statement is filtered by UserId alone, so it removes every stored row for
-                // this user rather than only the product on screen.
-                string sSql = "DELETE FROM Item WHERE UserId=" + MainUserId + "";
+                string sNumIid = GetOnlineProdectUrl(currentBrowser.Address);
+                string sSql = "DELETE FROM Item WHERE UserId=" + MainUserId + " and NumIid = '" + (sNumIid ?? "").Replace("'", "''") + "'";
                 int iResult = DbHelperSQL.ExecuteSql(sSql);
                 frmMsg frm = new frmMsg(this, "删除选中商品成功！");
             }
@@ -262,11 +304,11 @@ namespace My.Copy
             // The shared user id is set before the collect form is created so that form sees it
             // from construction onward.
             frmCollect.MainUserId = MainUserId;
-            if (bR95EdrXSb == null)
+            if (collectForm == null)
             {
-                bR95EdrXSb = new frmCollect();
+                collectForm = new frmCollect();
                 {
-                    var withBlock = bR95EdrXSb;
+                    var withBlock = collectForm;
                     withBlock.threadStartEvent += new EventHandler(frmCollect_threadStartEvent);
                     withBlock.threadStopEvent += new EventHandler(frmCollect_threadStopEvent);
                 }
@@ -274,17 +316,17 @@ namespace My.Copy
                 // The first instance is shown and hidden with events pumped, then replaced by a
                 // fresh instance with the same handlers; the form shown at the end is always the
                 // second one.
-                bR95EdrXSb.Show();
-                bR95EdrXSb.Hide();
+                collectForm.Show();
+                collectForm.Hide();
                 Application.DoEvents();
-                bR95EdrXSb = new frmCollect();
+                collectForm = new frmCollect();
                 {
-                    var withBlock = bR95EdrXSb;
+                    var withBlock = collectForm;
                     withBlock.threadStartEvent += new EventHandler(frmCollect_threadStartEvent);
                     withBlock.threadStopEvent += new EventHandler(frmCollect_threadStopEvent);
                 }
             }
-            bR95EdrXSb.Show();
+            collectForm.Show();
         }
 
         /// <summary>
@@ -303,10 +345,8 @@ namespace My.Copy
 
             foreach (Match match in matches)
             {
-                // The pattern defines no group named "url", so this value is empty and the filter
-                // below only lets a card through when the address marker test is satisfied by that
-                // value.
-                string sItemurl = match.Groups["url"].Value.ToString();
+                // As in the shop variant, the marker test runs on the whole card text.
+                string sItemurl = match.ToString();
 
                 if (!(!sItemurl.Contains("tmp=detail") && !sItemurl.Contains("tmp=detail")) || sItemurl.Contains("tmp=item"))
                 {
@@ -327,12 +367,12 @@ namespace My.Copy
                     if (!string.IsNullOrEmpty(queryItem.NumIid) && !string.IsNullOrEmpty(queryItem.Title))
                     {
                         queryItem.DetailUrl = "http://item.taobao.com/item.htm?id=" + queryItem.NumIid;
-                        kUO528hs6M.Add(queryItem);
+                        items.Add(queryItem);
                     }
                 }
             }
 
-            return kUO528hs6M;
+            return items;
         }
 
         /// <summary>
@@ -370,12 +410,12 @@ namespace My.Copy
                     if (!string.IsNullOrEmpty(queryItem.NumIid) && !string.IsNullOrEmpty(queryItem.Title))
                     {
                         queryItem.DetailUrl = "http://item.taobao.com/item.htm?id=" + queryItem.NumIid;
-                        kUO528hs6M.Add(queryItem);
+                        items.Add(queryItem);
                     }
                 }
             }
 
-            return kUO528hs6M;
+            return items;
         }
 
         /// <summary>
@@ -409,12 +449,22 @@ namespace My.Copy
                     // of building one from an id.
                     if (!string.IsNullOrEmpty(queryItem.DetailUrl) && !string.IsNullOrEmpty(queryItem.Title))
                     {
-                        kUO528hs6M.Add(queryItem);
+                        items.Add(queryItem);
                     }
                 }
             }
 
-            return kUO528hs6M;
+            return items;
+        }
+
+        /// <summary>
+        /// The collect page's "pageno" message (frmCollect has set CurrentPage and TotalPage):
+        /// paging starts on the tab chosen in ShowCollectForm.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        void frmCollect_threadStartEvent(object sender, EventArgs e)
+        {
+            CollectTimeOut(sender, e);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -422,9 +472,9 @@ namespace My.Copy
         {
             // Clears the collecting flag so the next menu load re-enables the collect items, and
             // lets the tab holding the browser be closed again.
-            bR95EdrXSb.IsCollecting = false;
-            OdAYyas0wK.Enabled = false;
-            FarsiLibrary.Win.FATabStripItem fATabStripItem = (FarsiLibrary.Win.FATabStripItem)jVg5rG6kW7.Parent;
+            collectForm.IsCollecting = false;
+            timerCollect.Enabled = false;
+            FarsiLibrary.Win.FATabStripItem fATabStripItem = (FarsiLibrary.Win.FATabStripItem)auxBrowser.Parent;
             fATabStripItem.CanClose = true;
         }
     }

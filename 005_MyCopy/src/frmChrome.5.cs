@@ -32,7 +32,7 @@ namespace My.Copy
         {
             // The date is formatted yyyy-MM-dd to match the first 10 characters of style 120, so
             // rows stamped today are skipped.
-            DataSet ds = DbHelperSQL.Query("select int0 from tb_sysConfig where name='is_check_imgCode' and int0=0 and convert(varchar(10),statetime,120) != '" + DateTime.Now.ToString("yyyy-MM-dd") + "' and int0 >= 0 and cast(atoi0 as varchar(20))=" + MainUserId.ToString());
+            DataSet ds = DbHelperSQL.Query("select * from tb_sysConfig where name='is_check_imgCode' and int0=0 and convert(varchar(10),statetime,120) != '" + DateTime.Now.ToString("yyyy-MM-dd") + "' and int0 >= 0 and cast(atoi0 as varchar(20))=" + MainUserId.ToString());
             if (ds != null && ds.Tables != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
                 foreach (DataRow dr in ds.Tables[0].Rows)
@@ -59,7 +59,7 @@ namespace My.Copy
                         {
                             foreach (string m_username in usernames)
                             {
-                                DbHelperSQL.ExecuteSql(string.Format("insert into tb_task_taobao (userid,objectid,userName,ItemID,url,butType,subOk,[status],ReSetCopy,SafetyOK,butTypeSafety,state,ysState,comeurl,subprice)values({0},{1},'{2}','{3}','{4}',12,0,0,0,0,15,0,0,0,'')", DataConverter.CLng(dr["userid"].ToString()), DataConverter.CLng(obj.ToString()), SqlText(dr["parentid"].ToString()), SqlText(m_username), SqlText(url)));
+                                DbHelperSQL.ExecuteSql(string.Format("insert into tb_task_taobao (userid,objectid,userName,ItemID,url,butType,subOk,[status],ReSetCopy,SafetyOK,butTypeSafety,state,ysState,comeurl,subprice)values({0},{1},'{2}','{3}','{4}',12,0,0,0,0,15,0,0,0,'')", DataConverter.CLng(dr["userid"].ToString()), DataConverter.CLng(obj.ToString()), SqlText(m_username), SqlText(m_itemid), SqlText(url)));
                             }
                         }
                     }
@@ -72,9 +72,9 @@ namespace My.Copy
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (elX5viaynb != null))
+            if (disposing && (components != null))
             {
-                elX5viaynb.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -14,17 +14,17 @@ namespace My.Copy
 {
     public partial class frmChrome : Form
     {
-        private void TrKYqSy4gX_SelectionChanged(object sender, EventArgs e)
+        private void Browser_LoadStarted(object sender, EventArgs e)
         {
-            if (this.TrKYqSy4gX.SelectedItem != null)
+            if (this.tabStrip.SelectedItem != null)
             {
                 // Only reacts when the sender is the browser hosted in the selected tab. The cast
                 // throws if the tab's first control is not an ExtChromiumBrowser.
-                if (sender == (ExtChromiumBrowser)TrKYqSy4gX.SelectedItem.Controls[0])
+                if (sender == (ExtChromiumBrowser)tabStrip.SelectedItem.Controls[0])
                 {
-                    ExtChromiumBrowser SelectedChromiumBrowser = (ExtChromiumBrowser)TrKYqSy4gX.SelectedItem.Controls[0];
-                    Cbv5HnQvT9 = 0;
-                    wKKmSrdsAe(MMqYOWkGWQ, false);
+                    ExtChromiumBrowser SelectedChromiumBrowser = (ExtChromiumBrowser)tabStrip.SelectedItem.Controls[0];
+                    counter = 0;
+                    SetPictureBoxForeColor(refreshPictureBox, false);
                     if (Common.IsItemUrl(SelectedChromiumBrowser.Address))
                     {
                         // Cookies are read just once, while strCookie is still empty.
@@ -50,12 +50,12 @@ namespace My.Copy
             try
             {
                 ControlInvoker.Invoke(this, () => TopMsg());
-                string content = await TcZ59b8tVA.GetSourceAsync();
+                string content = await currentBrowser.GetSourceAsync();
                 string title = content;
                 // The whole page source is passed as the title, followed by DetailSkip and Desc.
-                Item item = Utility.CreateItemXml(title + TcZ59b8tVA.DetailSkip+ TcZ59b8tVA.Desc, "", strCookie, "");
+                Item item = Utility.CreateItemXml(title + currentBrowser.DetailSkip+ currentBrowser.Desc, "", strCookie, "");
 
-                string platform = Yjt5s17T4D(TcZ59b8tVA.Address);
+                string platform = GetPlatform(currentBrowser.Address);
                 
                 string strSql = "insert into AskTaobaoShop(UserId,DetailUrl,Title,PicUrl,Price) values(@UserId,@DetailUrl,@Title,@PicUrl,@Price)";
                 int i = DbHelperSQL.ExecuteSql(strSql, BuildShopParameters(MainUserId, platform, item.Title, item.PicUrl, item.Price));
@@ -71,7 +71,7 @@ namespace My.Copy
             try
             {
                 ControlInvoker.Invoke(this, () => TopMsgCollecting());
-                Excute(TcZ59b8tVA);
+                Excute(currentBrowser);
                 // Excute is not awaited, so this fixed 4 second wait is what gives it time to
                 // finish before the count is shown. Sleep blocks the UI thread, and DoEvents then
                 // drains queued messages.
@@ -93,30 +93,30 @@ namespace My.Copy
                     ExtChromiumBrowser l = (ExtChromiumBrowser)sender;
                     // Throws if no tab is selected. The empty catch below swallows that, so the
                     // rest of the handler is skipped.
-                    if (sender == (ExtChromiumBrowser)TrKYqSy4gX.SelectedItem.Controls[0])
+                    if (sender == (ExtChromiumBrowser)tabStrip.SelectedItem.Controls[0])
                     {
-                        PqbmWsDllU(null, null);
-                        wKKmSrdsAe(m94Yw5GoIx, l.CanGoBack);
-                        wKKmSrdsAe(yExYG1DWDU, l.CanGoForward);
-                        wKKmSrdsAe(MMqYOWkGWQ, true);
+                        SetNavigationButtonImages(null, null);
+                        SetPictureBoxForeColor(backPictureBox, l.CanGoBack);
+                        SetPictureBoxForeColor(forwardPictureBox, l.CanGoForward);
+                        SetPictureBoxForeColor(refreshPictureBox, true);
                     }
 
                     if (l != null)
                     {
-                        pMA5lpOBhC = l;
+                        mainBrowser = l;
                     }
-                    // Automatic paging continues only when the loaded URL contains ja65iAZKrP,
+                    // Automatic paging continues only when the loaded URL contains auxUrl,
                     // collecting is active, and the load came from the same control handle as
-                    // jVg5rG6kW7.
-                    if (e.Url != null && e.Url.Contains(ja65iAZKrP))
+                    // auxBrowser.
+                    if (e.Url != null && e.Url.Contains(auxUrl))
                     {
-                        if (bR95EdrXSb != null)
+                        if (collectForm != null)
                         {
-                            if (bR95EdrXSb.IsCollecting == true)
+                            if (collectForm.IsCollecting == true)
                             {
-                                if (jVg5rG6kW7 != null)
+                                if (auxBrowser != null)
                                 {
-                                    if (((Control)l).Handle == ((Control)jVg5rG6kW7).Handle)
+                                    if (((Control)l).Handle == ((Control)auxBrowser).Handle)
                                     {
                                         Excute(l);
                                         // Excute is not awaited here either, so this 1 second
@@ -129,21 +129,21 @@ namespace My.Copy
                                         // Checked again because Excute may already have cleared
                                         // IsCollecting after a not-found page or a short last
                                         // page.
-                                        if (bR95EdrXSb.IsCollecting == true)
+                                        if (collectForm.IsCollecting == true)
                                         {
                                             // Example: with TotalPage 5, pages 1 to 4 advance the
                                             // counter and enable the next-page control. When
                                             // CurrentPage reaches 5, collecting stops and the tab
                                             // may close.
-                                            if (bR95EdrXSb.CurrentPage < bR95EdrXSb.TotalPage)
+                                            if (collectForm.CurrentPage < collectForm.TotalPage)
                                             {
-                                                OdAYyas0wK.Enabled = true;
-                                                bR95EdrXSb.CurrentPage = bR95EdrXSb.CurrentPage + 1;
+                                                timerCollect.Enabled = true;
+                                                collectForm.CurrentPage = collectForm.CurrentPage + 1;
                                             }
                                             else
                                             {
-                                                bR95EdrXSb.IsCollecting = false;
-                                                OdAYyas0wK.Enabled = false;
+                                                collectForm.IsCollecting = false;
+                                                timerCollect.Enabled = false;
                                                 FATabStripItem tab3 = ((Control)l).Parent as FATabStripItem;
                                                 tab3.CanClose = true;
                                             }
@@ -155,11 +155,11 @@ namespace My.Copy
                         }
 
                     }
-                    if (l == md05SamuYn)
+                    if (l == taskBrowser)
                     {
-                        if (!string.IsNullOrEmpty(P6C53wrTnB))
+                        if (!string.IsNullOrEmpty(strTaskId))
                         {
-                            VMuYvcK12l.Enabled = true;
+                            timerTask.Enabled = true;
                         }
                     }
                 }
@@ -171,7 +171,7 @@ namespace My.Copy
 
         private void Browser_StatusMessage(object sender, StatusMessageEventArgs e)
         {
-            ControlInvoker.Invoke(this, () => r4d5MFhT2r.Text = e.Value);
+            ControlInvoker.Invoke(this, () => statusLabel.Text = e.Value);
         }
 
         private void Browser_TitleChanged(object sender, TitleChangedEventArgs e)
@@ -190,12 +190,12 @@ namespace My.Copy
         {
             ControlInvoker.Invoke(this, () =>
             {
-                if (sender == PcSmEOwd4N())
+                if (sender == GetCurrentBrowser())
                 {
                     // The address box is not updated while the selected browser reports a 404.
-                    if (!PcSmEOwd4N().IsError404)
+                    if (!GetCurrentBrowser().IsError404)
                     {
-                        dqB5zHPu6l.Text = e.Address;
+                        addressTextBox.Text = e.Address;
                     }
                 }
             });
@@ -213,22 +213,22 @@ namespace My.Copy
             // disabled and the tab may be closed again. The tab is locked while paging runs.
             if (content.Contains("错误404页面") || content.Contains("404错误页面"))
             {
-                bR95EdrXSb.IsCollecting = false;
-                OdAYyas0wK.Enabled = false;
+                collectForm.IsCollecting = false;
+                timerCollect.Enabled = false;
                 FATabStripItem tab = ((Control)browser).Parent as FATabStripItem;
                 tab.CanClose = true;
                 return;
             }
             if (content.Contains("您访问的页面不存在或已删除"))
             {
-                bR95EdrXSb.IsCollecting = false;
-                OdAYyas0wK.Enabled = false;
+                collectForm.IsCollecting = false;
+                timerCollect.Enabled = false;
                 FATabStripItem tab1 = ((Control)browser).Parent as FATabStripItem;
                 tab1.CanClose = true;
                 return;
             }
             // Cleared on every run, so TopMsgCollected only counts what the latest page produced.
-            kUO528hs6M = new List<Item>();
+            items = new List<Item>();
             if (browser.Address.Contains("list.taobao.com"))
             {
                 GetTaobaoSearchUrl(content);
@@ -239,10 +239,10 @@ namespace My.Copy
                 GetTaobaoShopSearchUrl(content);
                 // A shop or search page whose count is neither 0 nor 24 is taken as the last page,
                 // so paging stops. A page with 0 items does not stop it here.
-                if (kUO528hs6M.Count > 0 && kUO528hs6M.Count != 24)
+                if (items.Count > 0 && items.Count != 24)
                 {
-                    bR95EdrXSb.IsCollecting = false;
-                    OdAYyas0wK.Enabled = false;
+                    collectForm.IsCollecting = false;
+                    timerCollect.Enabled = false;
                     FATabStripItem tab2 = ((Control)browser).Parent as FATabStripItem;
                     tab2.CanClose = true;
                 }
@@ -252,9 +252,9 @@ namespace My.Copy
                 Get1688SearchUrl(browser.DetailSkip);
             }
             // This check is always true. An empty list simply inserts nothing.
-            if (kUO528hs6M.Count >= 0)
+            if (items.Count >= 0)
             {
-                foreach (Item item in kUO528hs6M)
+                foreach (Item item in items)
                 {
                     string strSql = "insert into AskTaobaoShop(UserId,DetailUrl,Title,PicUrl,Price) values(@UserId,@DetailUrl,@Title,@PicUrl,@Price)";
                     // Every listing becomes its own row. A second run over the same page inserts
@@ -282,26 +282,92 @@ namespace My.Copy
             };
         }
 
+        /// <summary>
+        /// A search item of the page menu: searches its platform for the selected text.
+        /// </summary>
+        private void SearchItem_Click(object sender, EventArgs e)
+        {
+            cmsSearch_ItemClicked(sender, new ToolStripItemClickedEventArgs((ToolStripItem)sender));
+        }
+
+        /// <summary>
+        /// The platform of an address, as it is stored with a collected item.
+        /// </summary>
+        private string GetPlatform(string url)
+        {
+            string lower = (url ?? string.Empty).ToLower();
+            if (lower.Contains("tmall.com"))
+            {
+                return "tmall";
+            }
+            if (lower.Contains("1688.com"))
+            {
+                return "1688";
+            }
+            if (lower.Contains("yangkeduo.com") || lower.Contains("pinduoduo.com"))
+            {
+                return "pdd";
+            }
+            if (lower.Contains("jd.com"))
+            {
+                return "jd";
+            }
+            return "taobao";
+        }
+
+        private void MainContextMenu_MouseLeave(object sender, EventArgs e)
+        {
+            CloseContextMenus();
+        }
+
+        /// <summary>
+        /// At start the daily queue fill runs, and a window that no launcher gave an address opens
+        /// the home page.
+        /// </summary>
+        private void frmChrome_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                accountClear(sender, e);
+            }
+            catch (Exception ex)
+            {
+                Error.WriteError(ex);
+            }
+            if (tabStrip.Items.Count == 0)
+            {
+                OpenHomePage_Click(sender, e);
+            }
+        }
+
+        /// <summary>
+        /// The window title is cut to the window's width, so it is cut again at the new size.
+        /// </summary>
+        private void frmChrome_Resize(object sender, EventArgs e)
+        {
+            TabStrip_SelectedItemChanged(null);
+        }
+
         private void cmsSearch_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
             try
             {
                 ToolStripMenuItem mi = e.ClickedItem as ToolStripMenuItem;
-                ControlInvoker.Invoke(this, () => OpenUrl(Common.GetPlatformSearchUrl(mi.Tag.ToString(), PeX5JN7qqX.SelectionText), "", 0, "", ""));
+                ControlInvoker.Invoke(this, () => OpenUrl(Common.GetPlatformSearchUrl(mi.Tag.ToString(), contextMenuParams.SelectionText), "", 0, "", ""));
             }
             catch (Exception)
             {
             }
         }
 
-        private void CallIvXmd01oau()
+        private void ShowCollectForm_Click(object sender, EventArgs e)
         {
-            IvXmd01oau();
+            ShowCollectForm();
         }
 
-        private void OpenLinkUrl()
+        private void OpenLinkUrl(object sender, EventArgs e)
         {
-            OpenUrl(PeX5JN7qqX.LinkUrl, "", 0, "", "");
+            OpenUrl(contextMenuParams.LinkUrl, "", 0, "", "");
         }
 
         private void TopMsg()
@@ -324,13 +390,13 @@ namespace My.Copy
 
         private void TopMsgCollected()
         {
-            frmMsg frm = new frmMsg(this, VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38784) + kUO528hs6M.Count.ToString() + VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39224), frmMsg.enumType.Success);
+            frmMsg frm = new frmMsg(this, VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38784) + items.Count.ToString() + VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39224), frmMsg.enumType.Success);
             frm.Show();
         }
 
         private void TopMsgPage()
         {
-            frmMsg frm = new frmMsg(this, VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39230) + bR95EdrXSb.CurrentPage.ToString() + VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39244), frmMsg.enumType.Warning);
+            frmMsg frm = new frmMsg(this, VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39230) + collectForm.CurrentPage.ToString() + VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39244), frmMsg.enumType.Warning);
             frm.Show();
         }
     }

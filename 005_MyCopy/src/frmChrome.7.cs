@@ -12,17 +12,17 @@ namespace My.Copy
     {
         private async void ShowCollectForm()
         {
-            if (this.selectedBrowser != null)
+            if (this.currentBrowser != null)
             {
-                if ((Common.IsTaobaoShopHome(this.selectedBrowser.Address) || (this.selectedBrowser.Address).Contains(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(22606)) || (this.selectedBrowser.Address).Contains(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(22650))) || Common.Is1688ShopSearchUrl(this.selectedBrowser.Address))
+                if ((Common.IsTaobaoShopHome(this.currentBrowser.Address) || (this.currentBrowser.Address).Contains(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(22606)) || (this.currentBrowser.Address).Contains(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(22650))) || Common.Is1688ShopSearchUrl(this.currentBrowser.Address))
                 {
-                    frmCollect.CollectUrl = this.selectedBrowser.Address;
+                    frmCollect.CollectUrl = this.currentBrowser.Address;
                 }
                 else
                 {
-                    if ((this.selectedBrowser.Address).Contains(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(22470)) || Common.Is1688SearchUrl(this.selectedBrowser.Address))
+                    if ((this.currentBrowser.Address).Contains(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(22470)) || Common.Is1688SearchUrl(this.currentBrowser.Address))
                     {
-                        frmCollect.CollectUrl = this.selectedBrowser.Address;
+                        frmCollect.CollectUrl = this.currentBrowser.Address;
 
                     }
                     else
@@ -33,20 +33,20 @@ namespace My.Copy
                 }
             }
 
-            this.currentTabHandle = this.selectedBrowser.Handle;
-            this.currentBrowser = this.selectedBrowser;
+            this.handle = this.currentBrowser.Handle;
+            this.auxBrowser = this.currentBrowser;
             frmCollect.MainUserId = this.MainUserId;
-            if (this.frmCollect == null)
+            if (this.collectForm == null)
             {
-                this.frmCollect = new frmCollect();
-                this.frmCollect.threadStartEvent += new System.EventHandler(this.frmCollect_ThreadStart);
-                this.frmCollect.threadStopEvent += new System.EventHandler(this.frmCollect_ThreadStop);
-                this.frmCollect.Show();
-                this.frmCollect.Hide();
+                this.collectForm = new frmCollect();
+                this.collectForm.threadStartEvent += new System.EventHandler(this.frmCollect_threadStartEvent);
+                this.collectForm.threadStopEvent += new System.EventHandler(this.frmCollect_threadStopEvent);
+                this.collectForm.Show();
+                this.collectForm.Hide();
                 System.Windows.Forms.Application.DoEvents();
-                this.frmCollect = new frmCollect();
-                this.frmCollect.threadStartEvent += new System.EventHandler(this.frmCollect_ThreadStart);
-                this.frmCollect.threadStopEvent += new System.EventHandler(this.frmCollect_ThreadStop);
+                this.collectForm = new frmCollect();
+                this.collectForm.threadStartEvent += new System.EventHandler(this.frmCollect_threadStartEvent);
+                this.collectForm.threadStopEvent += new System.EventHandler(this.frmCollect_threadStopEvent);
             }
             else
             {
@@ -54,13 +54,13 @@ namespace My.Copy
                 {
                     try
                     {
-                        if (this.frmCollect.extChromiumBrowser1 != null)
+                        if (this.collectForm.extChromiumBrowser1 != null)
                         {
-                            if (this.frmCollect.extChromiumBrowser1.GetBrowser() != null)
+                            if (this.collectForm.extChromiumBrowser1.GetBrowser() != null)
                             {
-                                if (this.frmCollect.extChromiumBrowser1.GetBrowser().MainFrame != null)
+                                if (this.collectForm.extChromiumBrowser1.GetBrowser().MainFrame != null)
                                 {
-                                    this.frmCollect.extChromiumBrowser1.GetBrowser().MainFrame.ExecuteJavaScriptAsync(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(68318), VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(1824), 1);
+                                    this.collectForm.extChromiumBrowser1.GetBrowser().MainFrame.ExecuteJavaScriptAsync(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(68318), VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(1824), 1);
                                 }
                             }
                         }
@@ -70,25 +70,25 @@ namespace My.Copy
                     }
                 }
             }
-            this.frmCollect.TotalPage = 50;
-            string src = await this.selectedBrowser.GetSourceAsync();
-            if (this.selectedBrowser.Address.Contains(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(22606)) || this.selectedBrowser.Address.Contains(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(22650)))
+            this.collectForm.TotalPage = 50;
+            string src = await this.currentBrowser.GetSourceAsync();
+            if (this.currentBrowser.Address.Contains(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(22606)) || this.currentBrowser.Address.Contains(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(22650)))
             {
                 int totalp = My.Common.DataConverter.CLng(My.Common.StringHelper.GetStrRightForWord(My.Common.StringHelper.GetStrMiddleForWord(src, VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(68404), VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(34594)), VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(17140), false));
                 if (totalp >= 1)
                 {
-                    this.frmCollect.TotalPage = totalp;
+                    this.collectForm.TotalPage = totalp;
                 }
             }
-            if ((this.selectedBrowser.Address).Contains(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(22770)))
+            if ((this.currentBrowser.Address).Contains(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(22770)))
             {
                 int totalp = My.Common.DataConverter.CLng(My.Common.StringHelper.GetStrRightForWord(My.Common.StringHelper.GetStrMiddleForWord(src, VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(68404), VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(34594)), VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(17140), false));
                 if (totalp >= 1)
                 {
-                    this.frmCollect.TotalPage = totalp;
+                    this.collectForm.TotalPage = totalp;
                 }
             }
-            this.frmCollect.Show();
+            this.collectForm.Show();
         }
 
 
@@ -110,7 +110,7 @@ namespace My.Copy
                             this.BringToFront();
                             this.loginPromptShown = true;
 
-                            MessageBox.Show(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(66652));
+                            System.Windows.Forms.MessageBox.Show(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(66652));
                         }
 
                         return;
@@ -119,7 +119,7 @@ namespace My.Copy
                     #region 采集方法
 
                     //关闭Timer
-                    this.timer2.Enabled = false;
+                    this.timerTask.Enabled = false;
 
                     string BarnPath = Application.StartupPath + VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(9520);
 
@@ -272,8 +272,8 @@ namespace My.Copy
                 }
 
                 //开启Timer
-                this.timer3.Interval = 1000;
-                this.timer3.Enabled = true;
+                this.timerCopyUrl.Interval = 1000;
+                this.timerCopyUrl.Enabled = true;
 
                 #endregion
             }

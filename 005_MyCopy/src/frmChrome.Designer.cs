@@ -20,9 +20,9 @@ namespace My.Copy
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmChrome));
-            this.label3 = new System.Windows.Forms.Label();
-            this.tmrMonitor = new System.Windows.Forms.Timer(this.components);
-            this.ttpToolTip = new System.Windows.Forms.ToolTip(this.components);
+            this.statusLabel = new System.Windows.Forms.Label();
+            this.autoExitTimer = new System.Windows.Forms.Timer(this.components);
+            this.toolTip = new System.Windows.Forms.ToolTip(this.components);
             this.menuClose = new System.Windows.Forms.ToolStripMenuItem();
             this.menuCloseOthers = new System.Windows.Forms.ToolStripMenuItem();
             this.menuCloseAll = new System.Windows.Forms.ToolStripMenuItem();
@@ -49,192 +49,193 @@ namespace My.Copy
             this.menuTabCloseOthers = new System.Windows.Forms.ToolStripMenuItem();
             this.menuTabCloseLefts = new System.Windows.Forms.ToolStripMenuItem();
             this.menuTabCloseRights = new System.Windows.Forms.ToolStripMenuItem();
-            this.menuTabZoomIn = new System.Windows.Forms.ToolStripMenuItem();
+            this.taobaoMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuTabZoomOut = new System.Windows.Forms.ToolStripMenuItem();
-            this.menuTabSelectAll = new System.Windows.Forms.ToolStripMenuItem();
-            this.menuTabDownload = new System.Windows.Forms.ToolStripMenuItem();
-            this.menuTabSyncActive = new System.Windows.Forms.ToolStripMenuItem();
-            this.menuTabWindow = new System.Windows.Forms.ToolStripMenuItem();
+            this.pddMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.alibabaMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.siteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.jdMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem4 = new System.Windows.Forms.ToolStripSeparator();
-            this.tsFrame = new FarsiLibrary.Win.FATabStrip();
-            this.menuTabMenus = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.menuTabHelp = new System.Windows.Forms.ToolStripMenuItem();
-            this.menuTabCopy = new System.Windows.Forms.ToolStripMenuItem();
+            this.tabStrip = new FarsiLibrary.Win.FATabStrip();
+            this.mainContextMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.openTaobaoMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.openSiteMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuTabPaste = new System.Windows.Forms.ToolStripMenuItem();
-            this.menuTabSave = new System.Windows.Forms.ToolStripMenuItem();
+            this.openJdMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuTabGo = new System.Windows.Forms.ToolStripMenuItem();
-            this.minMenus = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.itemShow = new System.Windows.Forms.ToolStripMenuItem();
-            this.itemRest = new System.Windows.Forms.ToolStripMenuItem();
-            this.itemMin = new System.Windows.Forms.ToolStripMenuItem();
-            this.itemExit = new System.Windows.Forms.ToolStripMenuItem();
-            this.timSyncFrom = new System.Windows.Forms.Timer(this.components);
-            this.timSyncTo = new System.Windows.Forms.Timer(this.components);
-            this.timAutoUpgrade = new System.Windows.Forms.Timer(this.components);
-            this.txtAddress = new My.Copy.Controls.AlignableTextBox();
-            this.panel30 = new My.Copy.Controls.RoundPanel();
-            this.picGoAddress = new System.Windows.Forms.PictureBox();
-            this.pannel3 = new My.Copy.Controls.RoundPanel();
-            this.picGoInput = new System.Windows.Forms.PictureBox();
-            this.pannel2 = new My.Copy.Controls.RoundPanel();
-            this.picReflesh = new System.Windows.Forms.PictureBox();
-            this.pannel1 = new My.Copy.Controls.RoundPanel();
-            this.picBack = new System.Windows.Forms.PictureBox();
-            this.pannel = new My.Copy.Controls.RoundPanel();
-            this.picForward = new System.Windows.Forms.PictureBox();
+            this.collectContextMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.collectItemMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.collectItemMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            this.collectMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.collectMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
+            this.collectMenuItem5 = new System.Windows.Forms.ToolStripMenuItem();
+            this.timerCollect = new System.Windows.Forms.Timer(this.components);
+            this.timerCopyUrl = new System.Windows.Forms.Timer(this.components);
+            this.timerTask = new System.Windows.Forms.Timer(this.components);
+            this.addressTextBox = new My.Copy.Controls.AlignableTextBox();
+            this.refreshPanel = new piLFf9vwncY5c7ZdSl.RoundRectangleTransparentPanel();
+            this.refreshPictureBox = new System.Windows.Forms.PictureBox();
+            this.collectPanel = new piLFf9vwncY5c7ZdSl.RoundRectangleTransparentPanel();
+            this.collectPictureBox = new System.Windows.Forms.PictureBox();
+            this.forwardPanel = new piLFf9vwncY5c7ZdSl.RoundRectangleTransparentPanel();
+            this.forwardPictureBox = new System.Windows.Forms.PictureBox();
+            this.backPanel = new piLFf9vwncY5c7ZdSl.RoundRectangleTransparentPanel();
+            this.backPictureBox = new System.Windows.Forms.PictureBox();
+            this.menuPanel = new piLFf9vwncY5c7ZdSl.RoundRectangleTransparentPanel();
+            this.menuPictureBox = new System.Windows.Forms.PictureBox();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.menuTabHeader.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.tsFrame)).BeginInit();
-            this.menuTabMenus.SuspendLayout();
-            this.minMenus.SuspendLayout();
-            this.panel30.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.picGoAddress)).BeginInit();
-            this.pannel3.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.picGoInput)).BeginInit();
-            this.pannel2.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.picReflesh)).BeginInit();
-            this.pannel1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.picBack)).BeginInit();
-            this.pannel.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.picForward)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tabStrip)).BeginInit();
+            this.mainContextMenu.SuspendLayout();
+            this.collectContextMenu.SuspendLayout();
+            this.refreshPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.refreshPictureBox)).BeginInit();
+            this.collectPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.collectPictureBox)).BeginInit();
+            this.forwardPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.forwardPictureBox)).BeginInit();
+            this.backPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.backPictureBox)).BeginInit();
+            this.menuPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.menuPictureBox)).BeginInit();
             this.SuspendLayout();
             // 
-            // label3
+            // statusLabel
             // 
-            this.label3.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
+            this.statusLabel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.label3.Font = new System.Drawing.Font(StringTable.Get(0), 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label3.Location = new System.Drawing.Point(2, 564);
-            this.label3.Name = StringTable.Get(36920);
-            this.label3.Size = new System.Drawing.Size(896, 23);
-            this.label3.TabIndex = 3;
-            this.label3.Text = StringTable.Get(36942);
-            this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.statusLabel.Font = new System.Drawing.Font(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(0), 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.statusLabel.Location = new System.Drawing.Point(2, 564);
+            this.statusLabel.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(36920);
+            this.statusLabel.Size = new System.Drawing.Size(896, 23);
+            this.statusLabel.TabIndex = 3;
+            this.statusLabel.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(36942);
+            this.statusLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // tmrMonitor
+            // autoExitTimer
             // 
-            this.tmrMonitor.Enabled = true;
-            this.tmrMonitor.Interval = 60000;
-            this.tmrMonitor.Tick += new System.EventHandler(this.tmrMonitor_Tick);
+            this.autoExitTimer.Enabled = true;
+            this.autoExitTimer.Interval = 60000;
+            this.autoExitTimer.Tick += new System.EventHandler(this.ExitTimer_Tick);
             // 
             // menuClose
             // 
-            this.menuClose.Name = StringTable.Get(37016);
+            this.menuClose.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37016);
             this.menuClose.Size = new System.Drawing.Size(172, 22);
-            this.menuClose.Text = StringTable.Get(37042);
+            this.menuClose.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37042);
             this.menuClose.Visible = false;
-            this.menuClose.Click += new System.EventHandler(this.menuClose_Click);
+            this.menuClose.Click += new System.EventHandler(this.CopySelection_Click);
             // 
             // menuCloseOthers
             // 
-            this.menuCloseOthers.Name = StringTable.Get(37062);
+            this.menuCloseOthers.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37062);
             this.menuCloseOthers.Size = new System.Drawing.Size(172, 22);
-            this.menuCloseOthers.Text = StringTable.Get(32654);
+            this.menuCloseOthers.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(32654);
             this.menuCloseOthers.Visible = false;
-            this.menuCloseOthers.Click += new System.EventHandler(this.menuCloseOthers_Click);
+            this.menuCloseOthers.Click += new System.EventHandler(this.CollectItem_Click);
             // 
             // menuCloseAll
             // 
-            this.menuCloseAll.Name = StringTable.Get(37094);
+            this.menuCloseAll.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37094);
             this.menuCloseAll.Size = new System.Drawing.Size(172, 22);
-            this.menuCloseAll.Text = StringTable.Get(37128);
+            this.menuCloseAll.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37128);
             this.menuCloseAll.Visible = false;
-            this.menuCloseAll.Click += new System.EventHandler(this.menuCloseAll_Click);
+            this.menuCloseAll.Click += new System.EventHandler(this.tsmiDeleteItem_Click);
             // 
             // menuClosePanes
             // 
-            this.menuClosePanes.Name = StringTable.Get(37144);
+            this.menuClosePanes.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37144);
             this.menuClosePanes.Size = new System.Drawing.Size(172, 22);
-            this.menuClosePanes.Text = StringTable.Get(37172);
+            this.menuClosePanes.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37172);
             this.menuClosePanes.Visible = false;
-            this.menuClosePanes.Click += new System.EventHandler(this.menuClosePanes_Click);
+            this.menuClosePanes.Click += new System.EventHandler(this.CopyImageUrl_Click);
             // 
             // toolStripMenuItem8
             // 
-            this.toolStripMenuItem8.Name = StringTable.Get(37188);
+            this.toolStripMenuItem8.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37188);
             this.toolStripMenuItem8.Size = new System.Drawing.Size(169, 6);
             this.toolStripMenuItem8.Visible = false;
             // 
             // menuCloseLefts
             // 
-            this.menuCloseLefts.Name = StringTable.Get(37212);
+            this.menuCloseLefts.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37212);
             this.menuCloseLefts.Size = new System.Drawing.Size(172, 22);
-            this.menuCloseLefts.Text = StringTable.Get(32684);
+            this.menuCloseLefts.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(32684);
             this.menuCloseLefts.Visible = false;
-            this.menuCloseLefts.Click += new System.EventHandler(this.menuCloseLefts_Click);
+            this.menuCloseLefts.Click += new System.EventHandler(this.BackButton_Click);
             // 
             // menuCloseRights
             // 
-            this.menuCloseRights.Name = StringTable.Get(37232);
+            this.menuCloseRights.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37232);
             this.menuCloseRights.Size = new System.Drawing.Size(172, 22);
-            this.menuCloseRights.Text = StringTable.Get(37258);
+            this.menuCloseRights.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37258);
             this.menuCloseRights.Visible = false;
-            this.menuCloseRights.Click += new System.EventHandler(this.menuCloseRights_Click);
+            this.menuCloseRights.Click += new System.EventHandler(this.ForwardButton_Click);
             // 
             // menuData
             // 
-            this.menuData.Name = StringTable.Get(37266);
+            this.menuData.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37266);
             this.menuData.Size = new System.Drawing.Size(172, 22);
-            this.menuData.Text = StringTable.Get(32700);
+            this.menuData.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(32700);
             this.menuData.Visible = false;
-            this.menuData.Click += new System.EventHandler(this.menuData_Click);
+            this.menuData.Click += new System.EventHandler(this.RefreshButton_Click);
             // 
             // toolStripMenuItem9
             // 
-            this.toolStripMenuItem9.Name = StringTable.Get(37292);
+            this.toolStripMenuItem9.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37292);
             this.toolStripMenuItem9.Size = new System.Drawing.Size(169, 6);
             this.toolStripMenuItem9.Visible = false;
             // 
             // menuShowOrHideWindowShortcut
             // 
-            this.menuShowOrHideWindowShortcut.Name = StringTable.Get(37316);
+            this.menuShowOrHideWindowShortcut.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37316);
             this.menuShowOrHideWindowShortcut.Size = new System.Drawing.Size(172, 22);
-            this.menuShowOrHideWindowShortcut.Text = StringTable.Get(37346);
+            this.menuShowOrHideWindowShortcut.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37346);
             this.menuShowOrHideWindowShortcut.Visible = false;
-            this.menuShowOrHideWindowShortcut.Click += new System.EventHandler(this.menuShowOrHideWindowShortcut_Click);
+            this.menuShowOrHideWindowShortcut.Click += new System.EventHandler(this.CopyItemImage_Click);
             // 
             // toolStripMenuItem14
             // 
-            this.toolStripMenuItem14.Name = StringTable.Get(37358);
+            this.toolStripMenuItem14.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37358);
             this.toolStripMenuItem14.Size = new System.Drawing.Size(169, 6);
             this.toolStripMenuItem14.Visible = false;
             // 
             // menuFullShort
             // 
-            this.menuFullShort.Name = StringTable.Get(37382);
+            this.menuFullShort.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37382);
             this.menuFullShort.Size = new System.Drawing.Size(172, 22);
-            this.menuFullShort.Text = StringTable.Get(37408);
+            this.menuFullShort.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37408);
             this.menuFullShort.Visible = false;
-            this.menuFullShort.Click += new System.EventHandler(this.menuFullShort_Click);
+            this.menuFullShort.Click += new System.EventHandler(this.UploadMainImage_Click);
             // 
             // menuFullScreen
             // 
-            this.menuFullScreen.Name = StringTable.Get(37424);
+            this.menuFullScreen.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37424);
             this.menuFullScreen.Size = new System.Drawing.Size(172, 22);
-            this.menuFullScreen.Text = StringTable.Get(37456);
+            this.menuFullScreen.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37456);
             this.menuFullScreen.Visible = false;
-            this.menuFullScreen.Click += new System.EventHandler(this.menuFullScreen_Click);
+            this.menuFullScreen.Click += new System.EventHandler(this.SaveAsPdf_Click);
             // 
             // menuAppExit
             // 
-            this.menuAppExit.Name = StringTable.Get(37470);
+            this.menuAppExit.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37470);
             this.menuAppExit.Size = new System.Drawing.Size(172, 22);
-            this.menuAppExit.Text = StringTable.Get(37498);
+            this.menuAppExit.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37498);
             this.menuAppExit.Visible = false;
-            this.menuAppExit.Click += new System.EventHandler(this.menuAppExit_Click);
+            this.menuAppExit.Click += new System.EventHandler(this.ClearImage_Click);
             // 
             // menuTabOther
             // 
-            this.menuTabOther.Name = StringTable.Get(37510);
+            this.menuTabOther.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37510);
             this.menuTabOther.Size = new System.Drawing.Size(172, 22);
-            this.menuTabOther.Text = StringTable.Get(37530);
+            this.menuTabOther.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37530);
             this.menuTabOther.Visible = false;
-            this.menuTabOther.Click += new System.EventHandler(this.menuTabOther_Click);
+            this.menuTabOther.Click += new System.EventHandler(this.SelectAll_Click);
             // 
             // menuTabHeader
             // 
             this.menuTabHeader.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(243)))), ((int)(((byte)(249)))), ((int)(((byte)(255)))));
-            this.menuTabHeader.Font = new System.Drawing.Font(StringTable.Get(0), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.menuTabHeader.Font = new System.Drawing.Font(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(0), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.menuTabHeader.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.menuClose,
             this.menuCloseOthers,
@@ -260,474 +261,481 @@ namespace My.Copy
             this.menuTabOther,
             this.menuTabCloseLefts,
             this.menuTabCloseRights,
-            this.menuTabZoomIn,
+            this.taobaoMenuItem,
             this.menuTabZoomOut,
             this.toolStripMenuItem4,
             this.menuAppExit});
-            this.menuTabHeader.Name = StringTable.Get(37538);
+            this.menuTabHeader.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37538);
             this.menuTabHeader.Size = new System.Drawing.Size(173, 556);
             // 
             // menuTabNew
             // 
-            this.menuTabNew.Name = StringTable.Get(37580);
+            this.menuTabNew.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37580);
             this.menuTabNew.Size = new System.Drawing.Size(172, 22);
-            this.menuTabNew.Text = StringTable.Get(37612);
-            this.menuTabNew.Click += new System.EventHandler(this.menuTabNew_Click);
+            this.menuTabNew.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37612);
+            this.menuTabNew.Click += new System.EventHandler(this.tsmiAdd_Click);
             // 
             // menuTabClone
             // 
-            this.menuTabClone.Name = StringTable.Get(37628);
+            this.menuTabClone.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37628);
             this.menuTabClone.Size = new System.Drawing.Size(172, 22);
-            this.menuTabClone.Text = StringTable.Get(37676);
-            this.menuTabClone.Click += new System.EventHandler(this.menuTabClone_Click);
+            this.menuTabClone.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37676);
+            this.menuTabClone.Click += new System.EventHandler(this.CopyLinkUrl_Click);
             // 
             // menuTabRest
             // 
-            this.menuTabRest.Name = StringTable.Get(37692);
+            this.menuTabRest.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37692);
             this.menuTabRest.Size = new System.Drawing.Size(172, 22);
-            this.menuTabRest.Text = StringTable.Get(33416);
+            this.menuTabRest.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(33416);
             this.menuTabRest.Visible = false;
-            this.menuTabRest.Click += new System.EventHandler(this.menuTabRest_Click);
+            this.menuTabRest.Click += new System.EventHandler(this.tsmiEdit_Click);
             // 
             // menuTabRefresh
             // 
-            this.menuTabRefresh.Name = StringTable.Get(37728);
+            this.menuTabRefresh.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37728);
             this.menuTabRefresh.Size = new System.Drawing.Size(172, 22);
-            this.menuTabRefresh.Text = StringTable.Get(37754);
-            this.menuTabRefresh.Click += new System.EventHandler(this.menuTabRefresh_Click);
+            this.menuTabRefresh.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37754);
+            this.menuTabRefresh.Click += new System.EventHandler(this.OpenLinkUrl);
             // 
             // menuTabRestart
             // 
-            this.menuTabRestart.Name = StringTable.Get(37768);
+            this.menuTabRestart.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37768);
             this.menuTabRestart.Size = new System.Drawing.Size(172, 22);
-            this.menuTabRestart.Text = StringTable.Get(37804);
+            this.menuTabRestart.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37804);
             this.menuTabRestart.Visible = false;
-            this.menuTabRestart.Click += new System.EventHandler(this.menuTabRestart_Click);
+            this.menuTabRestart.Click += new System.EventHandler(this.SaveImageAs_Click);
             // 
             // menuTabJav
             // 
-            this.menuTabJav.Name = StringTable.Get(37816);
+            this.menuTabJav.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37816);
             this.menuTabJav.Size = new System.Drawing.Size(172, 22);
-            this.menuTabJav.Text = StringTable.Get(37854);
+            this.menuTabJav.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37854);
             this.menuTabJav.Visible = false;
-            this.menuTabJav.Click += new System.EventHandler(this.menuTabJav_Click);
+            this.menuTabJav.Click += new System.EventHandler(this.DevTools_Click);
             // 
             // menuTabForward
             // 
-            this.menuTabForward.Name = StringTable.Get(37870);
+            this.menuTabForward.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37870);
             this.menuTabForward.Size = new System.Drawing.Size(172, 22);
-            this.menuTabForward.Text = StringTable.Get(37904);
+            this.menuTabForward.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37904);
             this.menuTabForward.Visible = false;
-            this.menuTabForward.Click += new System.EventHandler(this.menuTabForward_Click);
+            this.menuTabForward.Click += new System.EventHandler(this.CopyItemUrl_Click);
             // 
             // menuTabCloseOthers
             // 
-            this.menuTabCloseOthers.Name = StringTable.Get(37916);
+            this.menuTabCloseOthers.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37916);
             this.menuTabCloseOthers.Size = new System.Drawing.Size(172, 22);
-            this.menuTabCloseOthers.Text = StringTable.Get(37946);
+            this.menuTabCloseOthers.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37946);
             this.menuTabCloseOthers.Visible = false;
-            this.menuTabCloseOthers.Click += new System.EventHandler(this.menuTabCloseOthers_Click);
+            this.menuTabCloseOthers.Click += new System.EventHandler(this.ViewSource_Click);
             // 
             // menuTabCloseLefts
             // 
-            this.menuTabCloseLefts.Name = StringTable.Get(37954);
+            this.menuTabCloseLefts.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37954);
             this.menuTabCloseLefts.Size = new System.Drawing.Size(172, 22);
-            this.menuTabCloseLefts.Text = StringTable.Get(37972);
+            this.menuTabCloseLefts.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37972);
             this.menuTabCloseLefts.Visible = false;
-            this.menuTabCloseLefts.Click += new System.EventHandler(this.menuTabCloseLefts_Click);
+            this.menuTabCloseLefts.Click += new System.EventHandler(this.Cut_Click);
             // 
             // menuTabCloseRights
             // 
-            this.menuTabCloseRights.Name = StringTable.Get(37980);
+            this.menuTabCloseRights.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37980);
             this.menuTabCloseRights.Size = new System.Drawing.Size(172, 22);
-            this.menuTabCloseRights.Text = StringTable.Get(38002);
+            this.menuTabCloseRights.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38002);
             this.menuTabCloseRights.Visible = false;
-            this.menuTabCloseRights.Click += new System.EventHandler(this.menuTabCloseRights_Click);
+            this.menuTabCloseRights.Click += new System.EventHandler(this.Paste_Click);
             // 
-            // menuTabZoomIn
+            // taobaoMenuItem
             // 
-            this.menuTabZoomIn.Name = StringTable.Get(38010);
-            this.menuTabZoomIn.Size = new System.Drawing.Size(172, 22);
-            this.menuTabZoomIn.Tag = StringTable.Get(9536);
-            this.menuTabZoomIn.Text = StringTable.Get(38046);
-            this.menuTabZoomIn.Click += new System.EventHandler(this.sizeItem_Click);
+            this.taobaoMenuItem.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38010);
+            this.taobaoMenuItem.Size = new System.Drawing.Size(172, 22);
+            this.taobaoMenuItem.Tag = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(9536);
+            this.taobaoMenuItem.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38046);
+            this.taobaoMenuItem.Click += new System.EventHandler(this.SearchItem_Click);
             // 
             // menuTabZoomOut
             // 
             this.menuTabZoomOut.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.menuTabSelectAll,
-            this.menuTabDownload,
-            this.menuTabSyncActive,
-            this.menuTabWindow});
-            this.menuTabZoomOut.Name = StringTable.Get(38062);
+            this.pddMenuItem,
+            this.alibabaMenuItem,
+            this.siteMenuItem,
+            this.jdMenuItem});
+            this.menuTabZoomOut.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38062);
             this.menuTabZoomOut.Size = new System.Drawing.Size(172, 22);
-            this.menuTabZoomOut.Text = StringTable.Get(38112);
+            this.menuTabZoomOut.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38112);
             // 
-            // menuTabSelectAll
+            // pddMenuItem
             // 
-            this.menuTabSelectAll.Name = StringTable.Get(38128);
-            this.menuTabSelectAll.Size = new System.Drawing.Size(156, 22);
-            this.menuTabSelectAll.Tag = StringTable.Get(10918);
-            this.menuTabSelectAll.Text = StringTable.Get(38158);
-            this.menuTabSelectAll.Click += new System.EventHandler(this.sizeItem_Click);
+            this.pddMenuItem.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38128);
+            this.pddMenuItem.Size = new System.Drawing.Size(156, 22);
+            this.pddMenuItem.Tag = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(10918);
+            this.pddMenuItem.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38158);
+            this.pddMenuItem.Click += new System.EventHandler(this.SearchItem_Click);
             // 
-            // menuTabDownload
+            // alibabaMenuItem
             // 
-            this.menuTabDownload.Name = StringTable.Get(38168);
-            this.menuTabDownload.Size = new System.Drawing.Size(156, 22);
-            this.menuTabDownload.Tag = StringTable.Get(10780);
-            this.menuTabDownload.Text = StringTable.Get(38206);
-            this.menuTabDownload.Click += new System.EventHandler(this.sizeItem_Click);
+            this.alibabaMenuItem.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38168);
+            this.alibabaMenuItem.Size = new System.Drawing.Size(156, 22);
+            this.alibabaMenuItem.Tag = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(10780);
+            this.alibabaMenuItem.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38206);
+            this.alibabaMenuItem.Click += new System.EventHandler(this.SearchItem_Click);
             // 
-            // menuTabSyncActive
+            // siteMenuItem
             // 
-            this.menuTabSyncActive.Name = StringTable.Get(38230);
-            this.menuTabSyncActive.Size = new System.Drawing.Size(156, 22);
-            this.menuTabSyncActive.Tag = StringTable.Get(24812);
-            this.menuTabSyncActive.Text = StringTable.Get(38262);
-            this.menuTabSyncActive.Click += new System.EventHandler(this.sizeItem_Click);
+            this.siteMenuItem.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38230);
+            this.siteMenuItem.Size = new System.Drawing.Size(156, 22);
+            this.siteMenuItem.Tag = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(24812);
+            this.siteMenuItem.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38262);
+            this.siteMenuItem.Click += new System.EventHandler(this.SearchItem_Click);
             // 
-            // menuTabWindow
+            // jdMenuItem
             // 
-            this.menuTabWindow.Name = StringTable.Get(38280);
-            this.menuTabWindow.Size = new System.Drawing.Size(156, 22);
-            this.menuTabWindow.Tag = StringTable.Get(24824);
-            this.menuTabWindow.Text = StringTable.Get(38308);
-            this.menuTabWindow.Click += new System.EventHandler(this.sizeItem_Click);
+            this.jdMenuItem.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38280);
+            this.jdMenuItem.Size = new System.Drawing.Size(156, 22);
+            this.jdMenuItem.Tag = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(24824);
+            this.jdMenuItem.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38308);
+            this.jdMenuItem.Click += new System.EventHandler(this.SearchItem_Click);
             // 
             // toolStripMenuItem4
             // 
-            this.toolStripMenuItem4.Name = StringTable.Get(38316);
+            this.toolStripMenuItem4.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38316);
             this.toolStripMenuItem4.Size = new System.Drawing.Size(169, 6);
             this.toolStripMenuItem4.Visible = false;
             // 
-            // tsFrame
+            // tabStrip
             // 
-            this.tsFrame.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.tabStrip.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.tsFrame.AutoScroll = true;
-            this.tsFrame.AutoScrollMinSize = new System.Drawing.Size(50, 0);
-            this.tsFrame.Font = new System.Drawing.Font(StringTable.Get(38340), 8.25F);
-            this.tsFrame.Location = new System.Drawing.Point(1, 31);
-            this.tsFrame.Name = StringTable.Get(38356);
-            this.tsFrame.Size = new System.Drawing.Size(897, 530);
-            this.tsFrame.TabIndex = 9;
-            this.tsFrame.Text = StringTable.Get(38380);
-            this.tsFrame.TabStripItemSelectionChanged += new FarsiLibrary.Win.TabStripItemChangedHandler(this.TsFrame_TabStripItemSelectionChanged);
-            this.tsFrame.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.tsFrame_MouseDoubleClick);
+            this.tabStrip.AutoScroll = true;
+            this.tabStrip.AutoScrollMinSize = new System.Drawing.Size(50, 0);
+            this.tabStrip.Font = new System.Drawing.Font(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38340), 8.25F);
+            this.tabStrip.Location = new System.Drawing.Point(1, 31);
+            this.tabStrip.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38356);
+            this.tabStrip.Size = new System.Drawing.Size(897, 530);
+            this.tabStrip.TabIndex = 9;
+            this.tabStrip.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38380);
+            this.tabStrip.TabStripItemSelectionChanged += new FarsiLibrary.Win.TabStripItemChangedHandler(this.TabStrip_SelectedItemChanged);
+            this.tabStrip.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.TabStrip_MouseDoubleClick);
             // 
-            // menuTabMenus
+            // mainContextMenu
             // 
-            this.menuTabMenus.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.menuTabHelp,
-            this.menuTabCopy,
+            this.mainContextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.openTaobaoMenuItem,
+            this.openSiteMenuItem,
             this.menuTabPaste,
-            this.menuTabSave,
+            this.openJdMenuItem,
             this.menuTabGo});
-            this.menuTabMenus.Name = StringTable.Get(38406);
-            this.menuTabMenus.Size = new System.Drawing.Size(113, 114);
-            this.menuTabMenus.MouseLeave += new System.EventHandler(this.menuTabMenus_MouseLeave);
+            this.mainContextMenu.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38406);
+            this.mainContextMenu.Size = new System.Drawing.Size(113, 114);
+            this.mainContextMenu.MouseLeave += new System.EventHandler(this.MainContextMenu_MouseLeave);
             // 
-            // menuTabHelp
+            // openTaobaoMenuItem
             // 
-            this.menuTabHelp.Name = StringTable.Get(38424);
-            this.menuTabHelp.Size = new System.Drawing.Size(112, 22);
-            this.menuTabHelp.Tag = StringTable.Get(38454);
-            this.menuTabHelp.Text = StringTable.Get(38502);
-            this.menuTabHelp.Click += new System.EventHandler(this.menuTabMenu_Click);
+            this.openTaobaoMenuItem.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38424);
+            this.openTaobaoMenuItem.Size = new System.Drawing.Size(112, 22);
+            this.openTaobaoMenuItem.Tag = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38454);
+            this.openTaobaoMenuItem.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38502);
+            this.openTaobaoMenuItem.Click += new System.EventHandler(this.tsmiOpenUrl_Click);
             // 
-            // menuTabCopy
+            // openSiteMenuItem
             // 
-            this.menuTabCopy.Name = StringTable.Get(38510);
-            this.menuTabCopy.Size = new System.Drawing.Size(112, 22);
-            this.menuTabCopy.Tag = StringTable.Get(38536);
-            this.menuTabCopy.Text = StringTable.Get(24812);
-            this.menuTabCopy.Click += new System.EventHandler(this.menuTabMenu_Click);
+            this.openSiteMenuItem.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38510);
+            this.openSiteMenuItem.Size = new System.Drawing.Size(112, 22);
+            this.openSiteMenuItem.Tag = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38536);
+            this.openSiteMenuItem.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(24812);
+            this.openSiteMenuItem.Click += new System.EventHandler(this.tsmiOpenUrl_Click);
             // 
             // menuTabPaste
             // 
-            this.menuTabPaste.Name = StringTable.Get(38580);
+            this.menuTabPaste.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38580);
             this.menuTabPaste.Size = new System.Drawing.Size(112, 22);
-            this.menuTabPaste.Tag = StringTable.Get(38604);
-            this.menuTabPaste.Text = StringTable.Get(38158);
-            this.menuTabPaste.Click += new System.EventHandler(this.menuTabMenu_Click);
+            this.menuTabPaste.Tag = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38604);
+            this.menuTabPaste.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38158);
+            this.menuTabPaste.Click += new System.EventHandler(this.tsmiOpenUrl_Click);
             // 
-            // menuTabSave
+            // openJdMenuItem
             // 
-            this.menuTabSave.Name = StringTable.Get(38652);
-            this.menuTabSave.Size = new System.Drawing.Size(112, 22);
-            this.menuTabSave.Tag = StringTable.Get(38674);
-            this.menuTabSave.Text = StringTable.Get(38308);
-            this.menuTabSave.Click += new System.EventHandler(this.menuTabMenu_Click);
+            this.openJdMenuItem.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38652);
+            this.openJdMenuItem.Size = new System.Drawing.Size(112, 22);
+            this.openJdMenuItem.Tag = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38674);
+            this.openJdMenuItem.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38308);
+            this.openJdMenuItem.Click += new System.EventHandler(this.tsmiOpenUrl_Click);
             // 
             // menuTabGo
             // 
-            this.menuTabGo.Name = StringTable.Get(38714);
+            this.menuTabGo.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38714);
             this.menuTabGo.Size = new System.Drawing.Size(112, 22);
-            this.menuTabGo.Tag = StringTable.Get(38454);
-            this.menuTabGo.Text = StringTable.Get(38744);
+            this.menuTabGo.Tag = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38454);
+            this.menuTabGo.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38744);
             this.menuTabGo.Visible = false;
-            this.menuTabGo.Click += new System.EventHandler(this.menuTabMenu_Click);
+            this.menuTabGo.Click += new System.EventHandler(this.tsmiOpenUrl_Click);
             // 
-            // minMenus
+            // collectContextMenu
             // 
-            this.minMenus.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.itemShow,
-            this.itemRest,
-            this.itemMin,
-            this.itemExit});
-            this.minMenus.Name = StringTable.Get(38406);
-            this.minMenus.Size = new System.Drawing.Size(101, 92);
+            this.collectContextMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.collectItemMenuItem,
+            this.collectItemMenuItem2,
+            this.collectMenuItem1,
+            this.collectMenuItem3,
+            this.collectMenuItem5});
+            this.collectContextMenu.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38406);
+            this.collectContextMenu.Size = new System.Drawing.Size(101, 92);
             // 
-            // itemShow
+            // collectItemMenuItem
             // 
-            this.itemShow.Name = StringTable.Get(38752);
-            this.itemShow.Size = new System.Drawing.Size(100, 22);
-            this.itemShow.Tag = ((object)(StringTable.Get(39200)));
-            this.itemShow.Text = StringTable.Get(38784);
-            this.itemShow.Visible = false;
-            this.itemShow.Click += new System.EventHandler(this.menuCloseOthers_Click);
+            this.collectItemMenuItem.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38752);
+            this.collectItemMenuItem.Size = new System.Drawing.Size(100, 22);
+            this.collectItemMenuItem.Tag = ((object)(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39200)));
+            this.collectItemMenuItem.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38784);
+            this.collectItemMenuItem.Visible = false;
+            this.collectItemMenuItem.Click += new System.EventHandler(this.CollectItem_Click);
             // 
-            // itemRest
+            // collectItemMenuItem2
             // 
-            this.itemRest.Name = StringTable.Get(38792);
-            this.itemRest.Size = new System.Drawing.Size(100, 22);
-            this.itemRest.Text = StringTable.Get(38824);
-            this.itemRest.Visible = false;
-            this.itemRest.Click += new System.EventHandler(this.menuTabNew_Click);
+            this.collectItemMenuItem2.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38792);
+            this.collectItemMenuItem2.Size = new System.Drawing.Size(100, 22);
+            this.collectItemMenuItem2.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38824);
+            this.collectItemMenuItem2.Visible = false;
+            this.collectItemMenuItem2.Click += new System.EventHandler(this.tsmiAdd_Click);
             // 
-            // itemMin
+            // collectMenuItem1
             // 
-            this.itemMin.Name = StringTable.Get(38832);
-            this.itemMin.Size = new System.Drawing.Size(100, 22);
-            this.itemMin.Tag = ((object)(StringTable.Get(39200)));
-            this.itemMin.Text = StringTable.Get(38870);
-            this.itemMin.Click += new System.EventHandler(this.itemMin_Click);
+            this.collectMenuItem1.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38832);
+            this.collectMenuItem1.Size = new System.Drawing.Size(100, 22);
+            this.collectMenuItem1.Tag = ((object)(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39200)));
+            this.collectMenuItem1.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38870);
+            this.collectMenuItem1.Click += new System.EventHandler(this.CollectPage_Click);
             // 
-            // itemExit
+            // collectMenuItem3
             // 
-            this.itemExit.Name = StringTable.Get(38878);
-            this.itemExit.Size = new System.Drawing.Size(100, 22);
-            this.itemExit.Tag = ((object)(StringTable.Get(39200)));
-            this.itemExit.Text = StringTable.Get(8160);
-            this.itemExit.Click += new System.EventHandler(this.itemExit_Click);
+            this.collectMenuItem3.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38878);
+            this.collectMenuItem3.Size = new System.Drawing.Size(100, 22);
+            this.collectMenuItem3.Tag = ((object)(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39200)));
+            this.collectMenuItem3.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(8160);
+            this.collectMenuItem3.Click += new System.EventHandler(this.ShowCollectForm_Click);
             // 
-            // timSyncFrom
+            // collectMenuItem5
             // 
-            this.timSyncFrom.Interval = 2000;
-            this.timSyncFrom.Tick += new System.EventHandler(this.timSyncFrom_Tick);
+            this.collectMenuItem5.Name = "collectMenuItem5";
+            this.collectMenuItem5.Size = new System.Drawing.Size(100, 22);
+            this.collectMenuItem5.Click += new System.EventHandler(this.PublishItem_Click);
             // 
-            // timSyncTo
+            // timerCollect
             // 
-            this.timSyncTo.Enabled = true;
-            this.timSyncTo.Interval = 1000;
-            this.timSyncTo.Tick += new System.EventHandler(this.timSyncTo_Tick);
+            this.timerCollect.Interval = 2000;
+            this.timerCollect.Tick += new System.EventHandler(this.timerCollect_Tick);
             // 
-            // timAutoUpgrade
+            // timerCopyUrl
             // 
-            this.timAutoUpgrade.Interval = 1000;
-            this.timAutoUpgrade.Tick += new System.EventHandler(this.timAutoUpgrade_Tick);
+            this.timerCopyUrl.Enabled = true;
+            this.timerCopyUrl.Interval = 1000;
+            this.timerCopyUrl.Tick += new System.EventHandler(this.timerCopyUrl_Tick);
             // 
-            // txtAddress
+            // timerTask
             // 
-            this.txtAddress.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.timerTask.Interval = 1000;
+            this.timerTask.Tick += new System.EventHandler(this.timerTask_Tick);
+            // 
+            // addressTextBox
+            // 
+            this.addressTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.txtAddress.BackColor = System.Drawing.SystemColors.Window;
-            this.txtAddress.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtAddress.Font = new System.Drawing.Font(StringTable.Get(0), 12F);
-            this.txtAddress.Location = new System.Drawing.Point(163, 1);
-            this.txtAddress.Multiline = true;
-            this.txtAddress.Name = StringTable.Get(38914);
-            this.txtAddress.Size = new System.Drawing.Size(735, 30);
-            this.txtAddress.TabIndex = 7;
-            this.txtAddress.VerticalAlign = My.Copy.Controls.AlignableTextBox.VerticalAlignment.Center;
-            this.txtAddress.WordWrap = false;
-            this.txtAddress.MouseClick += new System.Windows.Forms.MouseEventHandler(this.shield_Click);
-            this.txtAddress.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtAddress_KeyDown);
-            this.txtAddress.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.txtAddress_MouseDoubleClick);
+            this.addressTextBox.BackColor = System.Drawing.SystemColors.Window;
+            this.addressTextBox.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.addressTextBox.Font = new System.Drawing.Font(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(0), 12F);
+            this.addressTextBox.Location = new System.Drawing.Point(163, 1);
+            this.addressTextBox.Multiline = true;
+            this.addressTextBox.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38914);
+            this.addressTextBox.Size = new System.Drawing.Size(735, 30);
+            this.addressTextBox.TabIndex = 7;
+            this.addressTextBox.VerticalAlign = My.Copy.Controls.AlignableTextBox.VerticalAlignment.Center;
+            this.addressTextBox.WordWrap = false;
+            this.addressTextBox.MouseClick += new System.Windows.Forms.MouseEventHandler(this.AddressTextBox_MouseClick);
+            this.addressTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.AddressTextBox_KeyDown);
+            this.addressTextBox.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.AddressTextBox_MouseClick);
             // 
-            // panel30
+            // refreshPanel
             // 
-            this.panel30.SetFillColor(System.Drawing.Color.Empty);
-            this.panel30.Controls.Add(this.picGoAddress);
-            this.panel30.ForeColor = System.Drawing.Color.Red;
-            this.panel30.Location = new System.Drawing.Point(97, -1);
-            this.panel30.SetCornerRadius(20);
-            this.panel30.Name = StringTable.Get(38938);
-            this.panel30.Size = new System.Drawing.Size(32, 32);
-            this.panel30.TabIndex = 19;
+            this.refreshPanel.FillColor = System.Drawing.Color.Empty;
+            this.refreshPanel.Controls.Add(this.refreshPictureBox);
+            this.refreshPanel.ForeColor = System.Drawing.Color.Red;
+            this.refreshPanel.Location = new System.Drawing.Point(97, -1);
+            this.refreshPanel.CornerRadius = 20;
+            this.refreshPanel.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38938);
+            this.refreshPanel.Size = new System.Drawing.Size(32, 32);
+            this.refreshPanel.TabIndex = 19;
             // 
-            // picGoAddress
+            // refreshPictureBox
             // 
-            this.picGoAddress.BackColor = System.Drawing.Color.Transparent;
-            this.picGoAddress.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.picGoAddress.Location = new System.Drawing.Point(8, 8);
-            this.picGoAddress.Name = StringTable.Get(38966);
-            this.picGoAddress.Size = new System.Drawing.Size(16, 16);
-            this.picGoAddress.TabIndex = 13;
-            this.picGoAddress.TabStop = false;
-            this.picGoAddress.Click += new System.EventHandler(this.menuData_Click);
-            this.picGoAddress.MouseLeave += new System.EventHandler(this.picGoAddress_MouseLeave);
-            this.picGoAddress.MouseHover += new System.EventHandler(this.picGoAddress_MouseHover);
+            this.refreshPictureBox.BackColor = System.Drawing.Color.Transparent;
+            this.refreshPictureBox.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+            this.refreshPictureBox.Location = new System.Drawing.Point(8, 8);
+            this.refreshPictureBox.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38966);
+            this.refreshPictureBox.Size = new System.Drawing.Size(16, 16);
+            this.refreshPictureBox.TabIndex = 13;
+            this.refreshPictureBox.TabStop = false;
+            this.refreshPictureBox.Click += new System.EventHandler(this.RefreshButton_Click);
+            this.refreshPictureBox.MouseLeave += new System.EventHandler(this.RefreshPictureBox_MouseLeave);
+            this.refreshPictureBox.MouseHover += new System.EventHandler(this.RefreshPictureBox_MouseEnter);
             // 
-            // pannel3
+            // collectPanel
             // 
-            this.pannel3.SetFillColor(System.Drawing.Color.Empty);
-            this.pannel3.Controls.Add(this.picGoInput);
-            this.pannel3.ForeColor = System.Drawing.Color.Red;
-            this.pannel3.Location = new System.Drawing.Point(129, -1);
-            this.pannel3.SetCornerRadius(20);
-            this.pannel3.Name = StringTable.Get(38990);
-            this.pannel3.Size = new System.Drawing.Size(32, 32);
-            this.pannel3.TabIndex = 19;
+            this.collectPanel.FillColor = System.Drawing.Color.Empty;
+            this.collectPanel.Controls.Add(this.collectPictureBox);
+            this.collectPanel.ForeColor = System.Drawing.Color.Red;
+            this.collectPanel.Location = new System.Drawing.Point(129, -1);
+            this.collectPanel.CornerRadius = 20;
+            this.collectPanel.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38990);
+            this.collectPanel.Size = new System.Drawing.Size(32, 32);
+            this.collectPanel.TabIndex = 19;
             // 
-            // picGoInput
+            // collectPictureBox
             // 
-            this.picGoInput.BackColor = System.Drawing.Color.Transparent;
-            this.picGoInput.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.picGoInput.Location = new System.Drawing.Point(8, 8);
-            this.picGoInput.Name = StringTable.Get(39018);
-            this.picGoInput.Size = new System.Drawing.Size(16, 16);
-            this.picGoInput.TabIndex = 14;
-            this.picGoInput.TabStop = false;
-            this.picGoInput.Click += new System.EventHandler(this.picGoInput_Click);
-            this.picGoInput.MouseLeave += new System.EventHandler(this.picGoInput_MouseLeave);
-            this.picGoInput.MouseHover += new System.EventHandler(this.picGoInput_MouseHover);
+            this.collectPictureBox.BackColor = System.Drawing.Color.Transparent;
+            this.collectPictureBox.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+            this.collectPictureBox.Location = new System.Drawing.Point(8, 8);
+            this.collectPictureBox.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39018);
+            this.collectPictureBox.Size = new System.Drawing.Size(16, 16);
+            this.collectPictureBox.TabIndex = 14;
+            this.collectPictureBox.TabStop = false;
+            this.collectPictureBox.Click += new System.EventHandler(this.ToolButton_Click);
+            this.collectPictureBox.MouseLeave += new System.EventHandler(this.CollectPictureBox_MouseLeave);
+            this.collectPictureBox.MouseHover += new System.EventHandler(this.CollectPictureBox_MouseEnter);
             // 
-            // pannel2
+            // forwardPanel
             // 
-            this.pannel2.SetFillColor(System.Drawing.Color.Empty);
-            this.pannel2.Controls.Add(this.picReflesh);
-            this.pannel2.ForeColor = System.Drawing.Color.Red;
-            this.pannel2.Location = new System.Drawing.Point(65, -1);
-            this.pannel2.SetCornerRadius(20);
-            this.pannel2.Name = StringTable.Get(39042);
-            this.pannel2.Size = new System.Drawing.Size(32, 32);
-            this.pannel2.TabIndex = 18;
+            this.forwardPanel.FillColor = System.Drawing.Color.Empty;
+            this.forwardPanel.Controls.Add(this.forwardPictureBox);
+            this.forwardPanel.ForeColor = System.Drawing.Color.Red;
+            this.forwardPanel.Location = new System.Drawing.Point(65, -1);
+            this.forwardPanel.CornerRadius = 20;
+            this.forwardPanel.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39042);
+            this.forwardPanel.Size = new System.Drawing.Size(32, 32);
+            this.forwardPanel.TabIndex = 18;
             // 
-            // picReflesh
+            // forwardPictureBox
             // 
-            this.picReflesh.BackColor = System.Drawing.Color.Transparent;
-            this.picReflesh.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.picReflesh.Location = new System.Drawing.Point(8, 8);
-            this.picReflesh.Name = StringTable.Get(39070);
-            this.picReflesh.Size = new System.Drawing.Size(16, 16);
-            this.picReflesh.TabIndex = 12;
-            this.picReflesh.TabStop = false;
-            this.picReflesh.Click += new System.EventHandler(this.menuCloseRights_Click);
-            this.picReflesh.MouseLeave += new System.EventHandler(this.picReflesh_MouseLeave);
-            this.picReflesh.MouseHover += new System.EventHandler(this.picReflesh_MouseHover);
+            this.forwardPictureBox.BackColor = System.Drawing.Color.Transparent;
+            this.forwardPictureBox.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+            this.forwardPictureBox.Location = new System.Drawing.Point(8, 8);
+            this.forwardPictureBox.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39070);
+            this.forwardPictureBox.Size = new System.Drawing.Size(16, 16);
+            this.forwardPictureBox.TabIndex = 12;
+            this.forwardPictureBox.TabStop = false;
+            this.forwardPictureBox.Click += new System.EventHandler(this.ForwardButton_Click);
+            this.forwardPictureBox.MouseLeave += new System.EventHandler(this.ForwardPictureBox_MouseLeave);
+            this.forwardPictureBox.MouseHover += new System.EventHandler(this.ForwardPictureBox_MouseEnter);
             // 
-            // pannel1
+            // backPanel
             // 
-            this.pannel1.SetFillColor(System.Drawing.Color.Empty);
-            this.pannel1.Controls.Add(this.picBack);
-            this.pannel1.ForeColor = System.Drawing.Color.Red;
-            this.pannel1.Location = new System.Drawing.Point(33, -1);
-            this.pannel1.SetCornerRadius(20);
-            this.pannel1.Name = StringTable.Get(39094);
-            this.pannel1.Size = new System.Drawing.Size(32, 32);
-            this.pannel1.TabIndex = 17;
+            this.backPanel.FillColor = System.Drawing.Color.Empty;
+            this.backPanel.Controls.Add(this.backPictureBox);
+            this.backPanel.ForeColor = System.Drawing.Color.Red;
+            this.backPanel.Location = new System.Drawing.Point(33, -1);
+            this.backPanel.CornerRadius = 20;
+            this.backPanel.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39094);
+            this.backPanel.Size = new System.Drawing.Size(32, 32);
+            this.backPanel.TabIndex = 17;
             // 
-            // picBack
+            // backPictureBox
             // 
-            this.picBack.BackColor = System.Drawing.Color.Transparent;
-            this.picBack.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.picBack.ImageLocation = StringTable.Get(39312);
-            this.picBack.Location = new System.Drawing.Point(8, 8);
-            this.picBack.Name = StringTable.Get(39116);
-            this.picBack.Size = new System.Drawing.Size(16, 16);
-            this.picBack.TabIndex = 11;
-            this.picBack.TabStop = false;
-            this.picBack.Click += new System.EventHandler(this.menuCloseLefts_Click);
-            this.picBack.MouseLeave += new System.EventHandler(this.picBack_MouseLeave);
-            this.picBack.MouseHover += new System.EventHandler(this.picBack_MouseHover);
+            this.backPictureBox.BackColor = System.Drawing.Color.Transparent;
+            this.backPictureBox.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.backPictureBox.ImageLocation = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39312);
+            this.backPictureBox.Location = new System.Drawing.Point(8, 8);
+            this.backPictureBox.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39116);
+            this.backPictureBox.Size = new System.Drawing.Size(16, 16);
+            this.backPictureBox.TabIndex = 11;
+            this.backPictureBox.TabStop = false;
+            this.backPictureBox.Click += new System.EventHandler(this.BackButton_Click);
+            this.backPictureBox.MouseLeave += new System.EventHandler(this.BackPictureBox_MouseLeave);
+            this.backPictureBox.MouseHover += new System.EventHandler(this.BackPictureBox_MouseEnter);
             // 
-            // pannel
+            // menuPanel
             // 
-            this.pannel.SetFillColor(System.Drawing.Color.Empty);
-            this.pannel.Controls.Add(this.picForward);
-            this.pannel.ForeColor = System.Drawing.Color.Red;
-            this.pannel.Location = new System.Drawing.Point(1, -1);
-            this.pannel.SetCornerRadius(20);
-            this.pannel.Name = StringTable.Get(39134);
-            this.pannel.Size = new System.Drawing.Size(32, 32);
-            this.pannel.TabIndex = 16;
+            this.menuPanel.FillColor = System.Drawing.Color.Empty;
+            this.menuPanel.Controls.Add(this.menuPictureBox);
+            this.menuPanel.ForeColor = System.Drawing.Color.Red;
+            this.menuPanel.Location = new System.Drawing.Point(1, -1);
+            this.menuPanel.CornerRadius = 20;
+            this.menuPanel.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39134);
+            this.menuPanel.Size = new System.Drawing.Size(32, 32);
+            this.menuPanel.TabIndex = 16;
             // 
-            // picForward
+            // menuPictureBox
             // 
-            this.picForward.BackColor = System.Drawing.Color.Transparent;
-            this.picForward.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.picForward.Cursor = System.Windows.Forms.Cursors.Default;
-            this.picForward.Location = new System.Drawing.Point(8, 8);
-            this.picForward.Name = StringTable.Get(39154);
-            this.picForward.Size = new System.Drawing.Size(16, 16);
-            this.picForward.TabIndex = 10;
-            this.picForward.TabStop = false;
-            this.picForward.Click += new System.EventHandler(this.picForward_Click);
-            this.picForward.MouseLeave += new System.EventHandler(this.picForward_MouseLeave);
-            this.picForward.MouseHover += new System.EventHandler(this.picForward_MouseHover);
+            this.menuPictureBox.BackColor = System.Drawing.Color.Transparent;
+            this.menuPictureBox.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.menuPictureBox.Cursor = System.Windows.Forms.Cursors.Default;
+            this.menuPictureBox.Location = new System.Drawing.Point(8, 8);
+            this.menuPictureBox.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39154);
+            this.menuPictureBox.Size = new System.Drawing.Size(16, 16);
+            this.menuPictureBox.TabIndex = 10;
+            this.menuPictureBox.TabStop = false;
+            this.menuPictureBox.Click += new System.EventHandler(this.Ignored_Click);
+            this.menuPictureBox.MouseLeave += new System.EventHandler(this.MenuPictureBox_MouseLeave);
+            this.menuPictureBox.MouseHover += new System.EventHandler(this.MenuPictureBox_MouseEnter);
             // 
             // timer1
             // 
             this.timer1.Enabled = true;
             this.timer1.Interval = 5000;
-            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+            this.timer1.Tick += new System.EventHandler(this.LoadingTimer_Tick);
             // 
             // frmChrome
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(897, 590);
-            this.Controls.Add(this.txtAddress);
-            this.Controls.Add(this.panel30);
-            this.Controls.Add(this.pannel3);
-            this.Controls.Add(this.pannel2);
-            this.Controls.Add(this.pannel1);
-            this.Controls.Add(this.pannel);
-            this.Controls.Add(this.tsFrame);
-            this.Controls.Add(this.label3);
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject(StringTable.Get(8230))));
-            this.Name = StringTable.Get(39170);
+            this.Controls.Add(this.addressTextBox);
+            this.Controls.Add(this.refreshPanel);
+            this.Controls.Add(this.collectPanel);
+            this.Controls.Add(this.forwardPanel);
+            this.Controls.Add(this.backPanel);
+            this.Controls.Add(this.menuPanel);
+            this.Controls.Add(this.tabStrip);
+            this.Controls.Add(this.statusLabel);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(8230))));
+            this.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39170);
             this.Padding = new System.Windows.Forms.Padding(2, 35, 2, 2);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = StringTable.Get(39192);
+            this.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39192);
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmChrome_FormClosing);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmChrome_FormClosed);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmChrome_FormClosing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Form_FormClosed);
             this.Load += new System.EventHandler(this.frmChrome_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmChrome_KeyDown);
-            this.MouseClick += new System.Windows.Forms.MouseEventHandler(this.shield_Click);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Form_KeyDown);
+            this.MouseClick += new System.Windows.Forms.MouseEventHandler(this.HideContextMenus);
             this.Resize += new System.EventHandler(this.frmChrome_Resize);
             this.menuTabHeader.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.tsFrame)).EndInit();
-            this.menuTabMenus.ResumeLayout(false);
-            this.minMenus.ResumeLayout(false);
-            this.panel30.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.picGoAddress)).EndInit();
-            this.pannel3.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.picGoInput)).EndInit();
-            this.pannel2.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.picReflesh)).EndInit();
-            this.pannel1.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.picBack)).EndInit();
-            this.pannel.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.picForward)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tabStrip)).EndInit();
+            this.mainContextMenu.ResumeLayout(false);
+            this.collectContextMenu.ResumeLayout(false);
+            this.refreshPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.refreshPictureBox)).EndInit();
+            this.collectPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.collectPictureBox)).EndInit();
+            this.forwardPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.forwardPictureBox)).EndInit();
+            this.backPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.backPictureBox)).EndInit();
+            this.menuPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.menuPictureBox)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
         }
         #endregion
 
-        private My.Copy.Controls.AlignableTextBox txtAddress;
-        private System.Windows.Forms.PictureBox picGoAddress;
-        private System.Windows.Forms.PictureBox picGoInput;
-        private System.Windows.Forms.PictureBox picReflesh;
-        private System.Windows.Forms.PictureBox picBack;
-        private System.Windows.Forms.PictureBox picForward;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Timer tmrMonitor;
-        private FarsiLibrary.Win.FATabStrip tsFrame;
+        private My.Copy.Controls.AlignableTextBox addressTextBox;
+        private System.Windows.Forms.PictureBox refreshPictureBox;
+        private System.Windows.Forms.PictureBox collectPictureBox;
+        private System.Windows.Forms.PictureBox forwardPictureBox;
+        private System.Windows.Forms.PictureBox backPictureBox;
+        private System.Windows.Forms.PictureBox menuPictureBox;
+        private System.Windows.Forms.Label statusLabel;
+        private System.Windows.Forms.Timer autoExitTimer;
+        private FarsiLibrary.Win.FATabStrip tabStrip;
         private System.Windows.Forms.ContextMenuStrip menuTabHeader;
         private System.Windows.Forms.ToolStripMenuItem menuClose;
         private System.Windows.Forms.ToolStripMenuItem menuCloseOthers;
@@ -754,33 +762,33 @@ namespace My.Copy
         private System.Windows.Forms.ToolStripMenuItem menuTabCloseOthers;
         private System.Windows.Forms.ToolStripMenuItem menuTabCloseLefts;
         private System.Windows.Forms.ToolStripMenuItem menuTabCloseRights;
-        private System.Windows.Forms.ToolStripMenuItem menuTabZoomIn;
+        private System.Windows.Forms.ToolStripMenuItem taobaoMenuItem;
         private System.Windows.Forms.ToolStripMenuItem menuTabZoomOut;
-        private System.Windows.Forms.ToolStripMenuItem menuTabSelectAll;
-        private System.Windows.Forms.ToolStripMenuItem menuTabDownload;
-        private System.Windows.Forms.ToolStripMenuItem menuTabSyncActive;
-        private System.Windows.Forms.ToolStripMenuItem menuTabWindow;
+        private System.Windows.Forms.ToolStripMenuItem pddMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem alibabaMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem siteMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem jdMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripMenuItem4;
-        private System.Windows.Forms.ContextMenuStrip menuTabMenus;
-        private System.Windows.Forms.ToolStripMenuItem menuTabHelp;
-        private System.Windows.Forms.ToolStripMenuItem menuTabCopy;
+        private System.Windows.Forms.ContextMenuStrip mainContextMenu;
+        private System.Windows.Forms.ToolStripMenuItem openTaobaoMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem openSiteMenuItem;
         private System.Windows.Forms.ToolStripMenuItem menuTabPaste;
-        private System.Windows.Forms.ToolStripMenuItem menuTabSave;
+        private System.Windows.Forms.ToolStripMenuItem openJdMenuItem;
         private System.Windows.Forms.ToolStripMenuItem menuTabGo;
-        private System.Windows.Forms.ToolTip ttpToolTip;
-        private System.Windows.Forms.ContextMenuStrip minMenus;
-        private System.Windows.Forms.ToolStripMenuItem itemShow;
-        private System.Windows.Forms.ToolStripMenuItem itemRest;
-        private System.Windows.Forms.ToolStripMenuItem itemMin;
-        private System.Windows.Forms.ToolStripMenuItem itemExit;
-        private System.Windows.Forms.Timer timSyncFrom;
-        private System.Windows.Forms.Timer timSyncTo;
-        private System.Windows.Forms.Timer timAutoUpgrade;
-        private My.Copy.Controls.RoundPanel panel30;
-        private My.Copy.Controls.RoundPanel pannel3;
-        private My.Copy.Controls.RoundPanel pannel2;
-        private My.Copy.Controls.RoundPanel pannel1;
-        private My.Copy.Controls.RoundPanel pannel;
+        private System.Windows.Forms.ToolTip toolTip;
+        private System.Windows.Forms.ContextMenuStrip collectContextMenu;
+        private System.Windows.Forms.ToolStripMenuItem collectItemMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem collectItemMenuItem2;
+        private System.Windows.Forms.ToolStripMenuItem collectMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem collectMenuItem3;
+        private System.Windows.Forms.Timer timerCollect;
+        private System.Windows.Forms.Timer timerCopyUrl;
+        private System.Windows.Forms.Timer timerTask;
+        private piLFf9vwncY5c7ZdSl.RoundRectangleTransparentPanel refreshPanel;
+        private piLFf9vwncY5c7ZdSl.RoundRectangleTransparentPanel collectPanel;
+        private piLFf9vwncY5c7ZdSl.RoundRectangleTransparentPanel forwardPanel;
+        private piLFf9vwncY5c7ZdSl.RoundRectangleTransparentPanel backPanel;
+        private piLFf9vwncY5c7ZdSl.RoundRectangleTransparentPanel menuPanel;
         private System.Windows.Forms.Timer timer1;
     }
 }

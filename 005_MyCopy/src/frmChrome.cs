@@ -27,76 +27,13 @@ namespace My.Copy
     private IntPtr handle;
     private ExtChromiumBrowser auxBrowser;
     private string auxUrl;
-    private ExtChromiumBrowser detailBrowser;
-    private string detailUrl;
-    private string lastUrl;
-    private string lastTitle;
-    private string lastStatus;
-    private bool isBusy;
-    private IContainer components;
-    private Label statusLabel;
-    private Copy.Controls.AlignableTextBox addressTextBox;
-    private Timer autoExitTimer;
-    private ToolTip toolTip;
-    private ToolStripMenuItem menuItem1;
-    private ToolStripMenuItem menuItem2;
-    private ToolStripMenuItem menuItem3;
-    private ToolStripMenuItem menuItem4;
-    private ToolStripSeparator separator1;
-    private ToolStripMenuItem menuItem5;
-    private ToolStripMenuItem menuItem6;
-    private ToolStripMenuItem menuItem7;
-    private ToolStripSeparator separator2;
-    private ToolStripMenuItem menuItem8;
-    private ToolStripSeparator separator3;
-    private ToolStripMenuItem menuItem9;
-    private ToolStripMenuItem menuItem10;
-    private ToolStripMenuItem menuItem11;
-    private ToolStripMenuItem menuItem12;
-    private ContextMenuStrip siteContextMenu;
-    private ToolStripMenuItem taobaoMenuItem;
-    private ToolStripMenuItem pddMenuItem;
-    private ToolStripMenuItem alibabaMenuItem;
-    private ToolStripMenuItem siteMenuItem;
-    private ToolStripSeparator separator4;
-    private ToolStripMenuItem jdMenuItem;
-    private ToolStripMenuItem menuItem13;
-    private ToolStripMenuItem menuItem14;
-    private ToolStripMenuItem menuItem15;
-    private ToolStripMenuItem menuItem16;
-    private ToolStripMenuItem menuItem17;
-    private ToolStripMenuItem openTaobaoMenuItem;
-    private ToolStripMenuItem openSiteMenuItem;
-    private ToolStripMenuItem openJdMenuItem;
-    private FATabStrip tabStrip;
-    private PictureBox forwardPictureBox;
-    private PictureBox refreshPictureBox;
-    private PictureBox collectPictureBox;
-    private PictureBox backPictureBox;
-    private PictureBox menuPictureBox;
-    private piLFf9vwncY5c7ZdSl.BJZ145KK1EQpr7KGES menuPanel;
-    private piLFf9vwncY5c7ZdSl.BJZ145KK1EQpr7KGES backPanel;
-    private piLFf9vwncY5c7ZdSl.BJZ145KK1EQpr7KGES forwardPanel;
-    private piLFf9vwncY5c7ZdSl.BJZ145KK1EQpr7KGES refreshPanel;
-    private piLFf9vwncY5c7ZdSl.BJZ145KK1EQpr7KGES collectPanel;
-    private ContextMenuStrip mainContextMenu;
-    private ToolStripMenuItem mainMenuItem1;
-    private ToolStripMenuItem mainMenuItem2;
-    private ToolStripMenuItem mainMenuItem3;
-    private ToolStripMenuItem mainMenuItem4;
-    private ToolStripMenuItem mainMenuItem5;
-    private ContextMenuStrip collectContextMenu;
-    private ToolStripMenuItem collectMenuItem1;
-    private ToolStripMenuItem collectItemMenuItem;
-    private ToolStripMenuItem collectMenuItem3;
-    private ToolStripMenuItem collectItemMenuItem2;
+    private ExtChromiumBrowser taskBrowser;
+    private string strSourceId;
+    private string strTaskId;
+    private string strDescHtml;
+    private string strDetailHtml;
+    private bool loginPromptShown;
     private ToolStripMenuItem collectMenuItem5;
-    private ToolStripMenuItem collectMenuItem6;
-    private ToolStripMenuItem collectMenuItem7;
-    private Timer timer1;
-    private Timer timer2;
-    private Timer timer3;
-    private Timer timer4;
 
     /// <summary>
     /// Opens the form with no tabs. Every browser tab is created later by OpenUrl.
@@ -111,18 +48,18 @@ namespace My.Copy
       this.handle = new IntPtr();
       this.auxBrowser = (ExtChromiumBrowser) null;
       this.auxUrl = string.Empty;
-      this.detailBrowser = (ExtChromiumBrowser) null;
-      this.detailUrl = string.Empty;
-      this.lastUrl = string.Empty;
-      this.lastTitle = string.Empty;
-      this.lastStatus = string.Empty;
-      this.isBusy = false;
+      this.taskBrowser = (ExtChromiumBrowser) null;
+      this.strSourceId = string.Empty;
+      this.strTaskId = string.Empty;
+      this.strDescHtml = string.Empty;
+      this.strDetailHtml = string.Empty;
+      this.loginPromptShown = false;
       this.components = (IContainer) null;
       // Turns off the WinForms cross-thread check for the whole process. Controls touched from
       // non-UI threads, such as browser event threads, then do not throw
       // InvalidOperationException.
       Control.CheckForIllegalCrossThreadCalls = false;
-      this.e2D5xsyTPP();
+      this.InitializeComponent();
       ToolTip buttonToolTip = new ToolTip();
       buttonToolTip.SetToolTip((Control) this.collectPictureBox, VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(32654));
       buttonToolTip.SetToolTip((Control) this.menuPictureBox, VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(32670));
@@ -168,7 +105,7 @@ namespace My.Copy
       // Pumps pending messages before the current tab is looked up.
       Application.DoEvents();
       // Called before currentBrowser is read, as every navigation handler here does.
-      this.PcSmEOwd4N();
+      this.currentBrowser = this.GetCurrentBrowser();
       if (this.currentBrowser != null)
       {
         // Sign-in data goes to the current tab only when a user name is given. An empty UserName
@@ -242,18 +179,18 @@ namespace My.Copy
       ((Control) extChromiumBrowser).Dock = DockStyle.Fill;
       // All handlers are attached before Load, so early address, title and load events are not
       // missed.
-      extChromiumBrowser.AddressChanged += new EventHandler<AddressChangedEventArgs>(this.IArmr0j84f);
-      extChromiumBrowser.TitleChanged += new EventHandler<TitleChangedEventArgs>(this.TTRmbvGQ3t);
-      extChromiumBrowser.StatusMessage += new EventHandler<StatusMessageEventArgs>(this.GY5m2mB0Lf);
-      extChromiumBrowser.FrameLoadEnd += new EventHandler<FrameLoadEndEventArgs>(this.M0rmJk2B0V);
+      extChromiumBrowser.AddressChanged += new EventHandler<AddressChangedEventArgs>(this.Browser_AddressChanged);
+      extChromiumBrowser.TitleChanged += new EventHandler<TitleChangedEventArgs>(this.Browser_TitleChanged);
+      extChromiumBrowser.StatusMessage += new EventHandler<StatusMessageEventArgs>(this.Browser_StatusMessage);
+      extChromiumBrowser.FrameLoadEnd += new EventHandler<FrameLoadEndEventArgs>(this.Browser_OnLoadEnd);
       extChromiumBrowser.FrameLoadStart += new EventHandler<FrameLoadStartEventArgs>(this.Browser_FrameLoadStart);
       extChromiumBrowser.KeyboardHandler = (IKeyboardHandler) new KeyboardHandler();
-      extChromiumBrowser.BrowserClick += new EventHandler<BrowserClickEventArgs>(this.pJLm0ouZdw);
+      extChromiumBrowser.BrowserClick += new EventHandler<BrowserClickEventArgs>(this.Browser_ContextMenuClick);
       ((Control) extChromiumBrowser).MouseClick += new MouseEventHandler(this.Browser_MouseClick);
       extChromiumBrowser.NewUrl += new EventHandler<NewUrlEventArgs>(this.Browser_NewUrl);
       extChromiumBrowser.AutoLoginEnd += new EventHandler<AutoLoginEndEventArgs>(this.Browser_AutoLoginEnd);
       extChromiumBrowser.JavascriptMessageReceived += new EventHandler<JavascriptMessageReceivedEventArgs>(this.Browser_JavascriptMessageReceived);
-      extChromiumBrowser.ResourceLoadComplete += new EventHandler<ResourceLoadCompleteEventArgs>(this.lOemHR2ShY);
+      extChromiumBrowser.ResourceLoadComplete += new EventHandler<ResourceLoadCompleteEventArgs>(this.Browser_ResourceLoadComplete);
       // Desc and DetailSkip start empty for each new tab.
       extChromiumBrowser.Desc = string.Empty;
       extChromiumBrowser.DetailSkip = string.Empty;
@@ -294,7 +231,7 @@ namespace My.Copy
       try
       {
         // Work is marshalled to the UI thread. Any exception it throws is dropped.
-        ControlInvoker.Invoke(this, new MethodInvoker(this.M1P5AlfiV6));
+        ControlInvoker.Invoke(this, new MethodInvoker(this.CloseContextMenus));
       }
       catch (Exception ex)
       {
@@ -312,8 +249,8 @@ namespace My.Copy
       // Pages that ask for a new window open through OpenUrl, which reuses a blank tab or adds
       // one. The back and forward buttons are then updated from currentBrowser.
       this.OpenUrl(e.Url);
-      this.wKKmSrdsAe(this.backPictureBox, this.currentBrowser.CanGoBack);
-      this.wKKmSrdsAe(this.forwardPictureBox, this.currentBrowser.CanGoForward);
+      this.SetPictureBoxForeColor(this.backPictureBox, this.currentBrowser.CanGoBack);
+      this.SetPictureBoxForeColor(this.forwardPictureBox, this.currentBrowser.CanGoForward);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -322,7 +259,7 @@ namespace My.Copy
       // Only the Enter key navigates.
       if (e.KeyCode != Keys.Return)
         return;
-      ExtChromiumBrowser extChromiumBrowser = this.PcSmEOwd4N();
+      ExtChromiumBrowser extChromiumBrowser = this.GetCurrentBrowser();
       // Enter loads into the current tab only when that tab is blank or shows the placeholder.
       // Otherwise it opens a new tab.
       if (extChromiumBrowser != null && extChromiumBrowser.Address != null && (extChromiumBrowser.Address == VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(1824) || string.IsNullOrEmpty(extChromiumBrowser.Address)))
@@ -345,7 +282,7 @@ namespace My.Copy
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void BackButton_Click(object sender, EventArgs e)
     {
-      this.PcSmEOwd4N();
+      this.currentBrowser = this.GetCurrentBrowser();
       // Does nothing when there is no tab or no history to go back to.
       if (this.currentBrowser == null || !this.currentBrowser.CanGoBack)
         return;
@@ -355,7 +292,7 @@ namespace My.Copy
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void ForwardButton_Click(object sender, EventArgs e)
     {
-      this.PcSmEOwd4N();
+      this.currentBrowser = this.GetCurrentBrowser();
       // Does nothing when there is no tab or no forward history.
       if (this.currentBrowser == null || !this.currentBrowser.CanGoForward)
         return;
@@ -365,7 +302,7 @@ namespace My.Copy
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void RefreshButton_Click(object sender, EventArgs e)
     {
-      this.PcSmEOwd4N();
+      this.currentBrowser = this.GetCurrentBrowser();
       if (this.currentBrowser == null)
         return;
       this.currentBrowser.Reload();
@@ -438,7 +375,7 @@ namespace My.Copy
       this.menuPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.phAaI6xWSW();
       // 227 grey marks the hover state and 240 grey the normal state. The same pair is used for
       // every button panel.
-      this.menuPanel.BGALfhEsWN(Color.FromArgb(227, 227, 227));
+      this.menuPanel.FillColor = Color.FromArgb(227, 227, 227);
       // Screen position of the menu: the form origin plus the panel offset, moved 7 px right and
       // 62 px down. If the toolbar layout changes, these offsets must change too.
       this.mainContextMenu.Show(this.Left + this.menuPanel.Left + 7, this.Top + this.menuPanel.Top + 62);
@@ -448,7 +385,7 @@ namespace My.Copy
     private void MenuPictureBox_MouseLeave(object sender, EventArgs e)
     {
       this.menuPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.o43aNax2mj();
-      this.menuPanel.BGALfhEsWN(Color.FromArgb(240, 240, 240));
+      this.menuPanel.FillColor = Color.FromArgb(240, 240, 240);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -459,7 +396,7 @@ namespace My.Copy
       if (this.currentBrowser != null && this.currentBrowser.CanGoBack)
       {
         this.backPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.aRpaQSL3Le();
-        this.backPanel.BGALfhEsWN(Color.FromArgb(227, 227, 227));
+        this.backPanel.FillColor = Color.FromArgb(227, 227, 227);
       }
       this.CloseContextMenus();
     }
@@ -468,7 +405,7 @@ namespace My.Copy
     private void BackPictureBox_MouseLeave(object sender, EventArgs e)
     {
       this.backPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.M0na8fjPWN();
-      this.backPanel.BGALfhEsWN(Color.FromArgb(240, 240, 240));
+      this.backPanel.FillColor = Color.FromArgb(240, 240, 240);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -478,7 +415,7 @@ namespace My.Copy
       if (this.currentBrowser != null && this.currentBrowser.CanGoForward)
       {
         this.forwardPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.he3a9IKqoq();
-        this.forwardPanel.BGALfhEsWN(Color.FromArgb(227, 227, 227));
+        this.forwardPanel.FillColor = Color.FromArgb(227, 227, 227);
       }
     }
 
@@ -486,7 +423,7 @@ namespace My.Copy
     private void ForwardPictureBox_MouseLeave(object sender, EventArgs e)
     {
       this.forwardPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.SYZa6IFANH();
-      this.forwardPanel.BGALfhEsWN(Color.FromArgb(240, 240, 240));
+      this.forwardPanel.FillColor = Color.FromArgb(240, 240, 240);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -496,7 +433,7 @@ namespace My.Copy
       if (this.currentBrowser != null)
       {
         this.refreshPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.UpccmxAflF();
-        this.refreshPanel.BGALfhEsWN(Color.FromArgb(227, 227, 227));
+        this.refreshPanel.FillColor = Color.FromArgb(227, 227, 227);
       }
     }
 
@@ -504,7 +441,7 @@ namespace My.Copy
     private void RefreshPictureBox_MouseLeave(object sender, EventArgs e)
     {
       this.refreshPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.SYNceeDjpN();
-      this.refreshPanel.BGALfhEsWN(Color.FromArgb(240, 240, 240));
+      this.refreshPanel.FillColor = Color.FromArgb(240, 240, 240);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -515,14 +452,16 @@ namespace My.Copy
       if (this.currentBrowser != null && Common.IsItemUrl(this.currentBrowser.Address))
       {
         this.collectPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.Caqaj0CJ45();
-        this.collectPanel.BGALfhEsWN(Color.FromArgb(227, 227, 227));
+        this.collectPanel.FillColor = Color.FromArgb(227, 227, 227);
+        this.collectItemMenuItem.Visible = true;
+        this.collectItemMenuItem2.Visible = true;
       }
       else
       {
         this.collectItemMenuItem.Visible = false;
         this.collectItemMenuItem2.Visible = false;
       }
-      this.OGU5Cb9esj();
+      this.LoadMenu();
       // The collect menu always opens, at the same offsets as the main menu.
       this.collectContextMenu.Show(this.Left + this.collectPanel.Left + 7, this.Top + this.collectPanel.Top + 62);
     }
@@ -531,7 +470,7 @@ namespace My.Copy
     private void CollectPictureBox_MouseLeave(object sender, EventArgs e)
     {
       this.collectPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.fHjaxtHTDL();
-      this.collectPanel.BGALfhEsWN(Color.FromArgb(240, 240, 240));
+      this.collectPanel.FillColor = Color.FromArgb(240, 240, 240);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -543,6 +482,19 @@ namespace My.Copy
       // The sender and the form are captured in a state object, so the handler body runs on the UI
       // thread.
       ControlInvoker.Invoke(this, new MethodInvoker(state.qCsknSP1w6));
+    }
+
+    /// <summary>
+    /// State of one FrameLoadStart event: the browser that started loading and the form. Its
+    /// method runs the load-start work (Browser_LoadStarted) on the UI thread.
+    /// </summary>
+    private sealed class hgXdTagyXfDPo5A7sr
+    {
+      public object Wyck1KQe5H;
+      public frmChrome jGJk6e4aX8;
+
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      public void qCsknSP1w6() => this.jGJk6e4aX8.Browser_LoadStarted(this.Wyck1KQe5H, EventArgs.Empty);
     }
   }
 }

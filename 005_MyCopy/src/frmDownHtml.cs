@@ -75,6 +75,10 @@ namespace My.Copy
         private static string DownFrameName = null;
         private string ShopId;
         /// <summary>
+        /// 看门狗上次检查时的任务
+        /// </summary>
+        private string watchRunId = string.Empty;
+        /// <summary>
         /// 浏览器缩放
         /// </summary>
         private int boliezoom = 0;
@@ -138,6 +142,7 @@ namespace My.Copy
         {
             // Sets the WebBrowser emulation feature before the designer creates controls.
             My.Common.Utility.SetWebBrowserFeatures(11);
+            InitBrowser();
             InitializeComponent();
             // The response hook is attached once here. Each browser response passes through it to
             // fill DetailSkip, Desc and cookieall.
@@ -655,7 +660,7 @@ namespace My.Copy
                         this.Activate();
                         this.BringToFront();
                         isLoginFrm = true;
-                        MessageBox.Show("请先登录");
+                        System.Windows.Forms.MessageBox.Show("请先登录");
                     }
                     return;
                 }
@@ -953,7 +958,7 @@ namespace My.Copy
             button3.Text = timer1.Enabled.ToString();
             // Rebuilds timer1 when the button caption says paused but the timer is off, as a
             // watchdog. The old timer object is not disposed.
-            if (button1.Text == "暂停" && !timer1.Enabled)
+            if (button2.Text == "暂停" && !timer1.Enabled)
             {
                 timer1 = new System.Windows.Forms.Timer();
                 timer1.Interval = 20000;
@@ -965,7 +970,7 @@ namespace My.Copy
         private void button2_Click(object sender, EventArgs e)
         {
             timer1.Enabled = !timer1.Enabled;
-            if (timer1.Enabled) { button1.Text = "暂停"; } else { button1.Text = "继续"; }
+            if (timer1.Enabled) { button2.Text = "暂停"; } else { button2.Text = "继续"; }
             webBrowser.SetZoomLevel(-1);
         }
 
@@ -1042,8 +1047,26 @@ namespace My.Copy
 
         }
 
+        /// <summary>
+        /// 看门狗：任务两次检查仍未保存则结束
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
         private void timer5_Tick(object sender, EventArgs e)
         {
+            // Runs every 5 minutes. A task that is still the current one at two checks in a row
+            // never reached the save in timer2 (its page did not finish loading, or no one logged
+            // in), and timer1 would take it again on every tick. It is closed as ClearUpData closes
+            // a downloaded one, the browser goes back to about:blank and the next tick, within a
+            // second, takes the next task.
+            if (!string.IsNullOrEmpty(ThisRunId) && ThisRunId == watchRunId)
+            {
+                ClearUpData();
+                ThisRunId = string.Empty;
+                ThisNumIid = string.Empty;
+                webBrowser.Load("about:blank");
+            }
+            watchRunId = ThisRunId;
         }
 
         /// <summary>

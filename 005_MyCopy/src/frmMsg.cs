@@ -202,8 +202,9 @@ private void frmMsg_Load(object sender, EventArgs e)
 private void frmMsg_FormClosing(object sender, FormClosingEventArgs e)
 {
 // Blocks for the 500 ms slide-up hide before the form goes away. The flags are summed as a bitmask
-// because they share no bits.
-AnimateWindow(this.Handle, 500, AW_SLIDE + AW_HIDE + AW_VER_NEGATIVE);
+// because they share no bits. Where user32 has no AnimateWindow (Mono outside Windows) the notice
+// closes without the slide.
+try { AnimateWindow(this.Handle, 500, AW_SLIDE + AW_HIDE + AW_VER_NEGATIVE); } catch (EntryPointNotFoundException) { } catch (DllNotFoundException) { }
 }
 protected override void Dispose(bool disposing)
 {

@@ -9,6 +9,8 @@ using System.Net;
 using System.Linq;
 using System.Text;
 using Newtonsoft.Json;
+using ItemAddRequest = My.Model.HtmlDetail.ItemAddRequest;
+using taobaoBrandQueryResponse = My.Model.HtmlDetail.taobaoBrandQueryResponse;
 
 namespace My.Copy.ThreadCopy
 {
@@ -139,7 +141,7 @@ namespace My.Copy.ThreadCopy
                                .Replace(@"""""""", @"""""")
                                .Replace(@"""""""", @"{}");
             //*** end 把单元属性里面的值替换掉***
-            JsonBody = string.Format(@"jsonString={0}&data={1}", Cid, ItemId, Url.UrlEncode(JsonBody));
+            JsonBody = string.Format(@"jsonString={2}&data={0}&itemId={1}", Cid, ItemId, Url.UrlEncode(JsonBody));
            
             string json = Download.Post("https://rs.1688.com/bonline/submit.htm", JsonBody, pLkcvNQHAu.Cookie, pLkcvNQHAu.XSRFToken);
             return json;
@@ -326,10 +328,11 @@ namespace My.Copy.ThreadCopy
             string json = Download.Post(url, JsonBody, pLkcvNQHAu.Cookie, pLkcvNQHAu.XSRFToken);
 
             // The qualification object is cut up to its first "}", so only a flat object survives,
-            // and a trailing comma is trimmed before it is deserialized.
+            // and a trailing comma is trimmed; the braces the cut drops are put back before it is
+            // deserialized.
             string str = My.Common.StringHelper.GetStrMiddleForWord(json, @"""qualification"":{", "}").Trim().Trim(',');//去掉末尾的逗号
 
-            return JsonHelper.FromJson<My.Model.HtmlDetail.taobaoCatPropResponse.Qualification>(str);
+            return JsonHelper.FromJson<My.Model.HtmlDetail.taobaoCatPropResponse.Qualification>("{" + str + "}");
         }
 
         /// <summary>

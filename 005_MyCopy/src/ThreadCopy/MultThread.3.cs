@@ -31,7 +31,7 @@ namespace My.Copy.ThreadCopy
         private void AddMutilThread(List<ItemProperty> listproperty, string idname, string idname1, Tmall.itemSchemaFieldOption[] options, string optionStr, ref string itemselloptions)
         {
             //初始化设置多线程参数
-            ItemProperty selloption = GetProperty(listproperty, idname1);
+            ItemProperty selloption = GetItemProperty(listproperty, idname1);
             double hasvalue = 0;
             List<material> lstSellPro = new List<material>();
 
@@ -562,7 +562,7 @@ namespace My.Copy.ThreadCopy
                     {
                         if (!string.IsNullOrEmpty(StringHelper.GetStrLeftForWord(delstr[i], "|")))
                             title = title.Replace(StringHelper.GetStrLeftForWord(delstr[i], "|"),
-                                StringHelper.GetStrRightForWord(delstr[i], "|"));
+                                StringHelper.GetStrRightForWord(delstr[i], "|", false));
                     }
                 }
             }
@@ -605,12 +605,12 @@ namespace My.Copy.ThreadCopy
                     if (filterstr[i].IndexOf("~") > 0)
                     {
                         string startstr = StringHelper.GetStrLeftForWord(filterstr[i], "~");
-                        string endstr = StringHelper.GetStrRightForWord(filterstr[i], "~");
+                        string endstr = StringHelper.GetStrRightForWord(filterstr[i], "~", false);
                         // Each pass removes the span of the first start and the first end found
                         // after it. The loop continues while both markers are still found.
                         while (newstr.IndexOf(startstr) > 0 && newstr.IndexOf(endstr) > 0)
                         {
-                            string tempstr = startstr + StringHelper.GetStrLeftForWord(StringHelper.GetStrRightForWord(newstr, startstr), endstr) + endstr;
+                            string tempstr = startstr + StringHelper.GetStrLeftForWord(StringHelper.GetStrRightForWord(newstr, startstr, false), endstr) + endstr;
 
                             newstr = newstr.Replace(tempstr, changestr[i]);
                         }
@@ -629,8 +629,6 @@ namespace My.Copy.ThreadCopy
         protected void GetRule(string name, string value, ref bool required, ref bool propsGet,
              ref bool inputValue, ref bool disableRule)//构建Input type
         {
-            // Every '[' is changed to a space before the checks below.
-            value = value.Replace("[", " ");
             if (name == "required" && value == "true")
             {
                 required = true;

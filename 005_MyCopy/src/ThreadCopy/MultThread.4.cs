@@ -11,13 +11,9 @@ using CefSharp;
 using AutoUpdateLib;
 using System.Security.Cryptography;
 using System.Runtime.CompilerServices;
-using com.taobao.api.domain;
-using NetDimension.Weibo;
-using NetDimension.Weibo.Internal;
 using My.Model.Tmall;
 using System.Web.SessionState;
 using System.Drawing.Imaging;
-using My.Model.TaobaoAPI.Response;
 
 
 
@@ -260,7 +256,7 @@ namespace My.Copy.ThreadCopy
                 }
             }
             DbHelperSQL.ExecuteSql(strsql);
-            CW4cS9boKJ.Invoke(null, new EventArgs());
+            _threadEvent?.Invoke(null, new EventArgs());
             // The run id is cleared only after the row is updated and the event has been raised.
             threadparm.RunId = "";
         }

@@ -1,7 +1,6 @@
 using System.Collections.Concurrent;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using My.BLL.Supper;
 using My.Common;
 using My.Model;
 using My.Model.Tmall;
