@@ -46,6 +46,17 @@ create table AskTaobaoShop (
     Price nvarchar(50)
 );
 
+-- The accounts' stored cookies (ExtChromiumBrowser.AddCooke; the row of frmDownHtml.TB_ShopCookie).
+create table TB_ShopCookie (
+    id integer primary key,
+    ParentId int,
+    Platform nvarchar(50),
+    Domain nvarchar(200),
+    Name nvarchar(200),
+    Value ntext,
+    CreateTime datetime
+);
+
 -- The download queue and its cookies (frmChrome: timerCopyUrl).
 create table tb_Collect (
     Id integer primary key,

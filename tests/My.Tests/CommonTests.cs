@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Collections.Specialized;
 using System.Configuration;
 using System.Data;
 using System.Drawing;
@@ -27,14 +26,6 @@ namespace My.Tests
     {
         private readonly string temp = Path.Combine(Path.GetTempPath(), "CommonTests_" + Guid.NewGuid().ToString("N"));
 
-        /// <summary>
-        /// System.Web's first use in the process swaps ConfigurationManager over to System.Web's
-        /// configuration system, which no longer reads this test assembly's config file (the
-        /// database connection string); each test puts the system found at the start back.
-        /// </summary>
-        private static readonly FieldInfo ConfigSystemField = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
-        private static readonly object StartConfigSystem = ConfigSystemField.GetValue(null);
-
         public CommonTests()
         {
             Directory.CreateDirectory(temp);
@@ -45,7 +36,7 @@ namespace My.Tests
         public void Dispose()
         {
             HttpContext.Current = null;
-            ConfigSystemField.SetValue(null, StartConfigSystem);
+            UseAppConfig();
             AppDomain.CurrentDomain.SetData(".appPath", null);
             AppDomain.CurrentDomain.SetData(".appVPath", null);
             Directory.Delete(temp, true);
@@ -94,27 +85,33 @@ namespace My.Tests
             "{\"1627207:28341quantity\":12}</script></html>";
 
         /// <summary>
-        /// Sets (or, with null, removes) an appSettings value for this process.
+        /// Mono's System.Web, on first use, routes ConfigurationManager away from the test
+        /// assembly's config file (its connection string and appSettings); this lets that happen
+        /// now and puts the client configuration system back, as the other test classes do.
+        /// </summary>
+        private static object UseAppConfig()
+        {
+            GC.KeepAlive(HttpRuntime.AppDomainAppPath);
+            FieldInfo field = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
+            Type client = typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem");
+            if (field.GetValue(null).GetType() != client)
+            {
+                field.SetValue(null, Activator.CreateInstance(client, true));
+            }
+            return field.GetValue(null);
+        }
+
+        /// <summary>
+        /// Sets (or, with null, removes) an appSettings value of the loaded config file.
         /// </summary>
         private static void SetAppSetting(string key, string value)
         {
-            // Any swap to System.Web's configuration system happens now rather than midway.
-            GC.KeepAlive(HttpRuntime.AppDomainAppPath);
-            object system = ConfigSystemField.GetValue(null);
-            PropertyInfo loaded = system.GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Instance);
-            if (loaded != null)
+            object system = UseAppConfig();
+            var config = (Configuration)system.GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(system);
+            config.AppSettings.Settings.Remove(key);
+            if (value != null)
             {
-                // Mono's client system builds AppSettings anew on each read from its loaded configuration.
-                var config = (Configuration)loaded.GetValue(system);
-                config.AppSettings.Settings.Remove(key);
-                if (value != null) config.AppSettings.Settings.Add(key, value);
-            }
-            else
-            {
-                // System.Web's system keeps one AppSettings collection.
-                NameValueCollection settings = ConfigurationManager.AppSettings;
-                typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(settings, false);
-                if (value == null) settings.Remove(key); else settings[key] = value;
+                config.AppSettings.Settings.Add(key, value);
             }
             Assert.Equal(value, ConfigurationManager.AppSettings[key]);
         }

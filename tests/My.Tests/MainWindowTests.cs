@@ -159,7 +159,6 @@ namespace My.Tests
         public void AutoLogin_TheBrowserGetsTheAccountItsCookiesAndFillsTheLoginPage()
         {
             const string login = "http://login.taobao.com/member/login.jhtml";
-            DbHelperSQL.ExecuteSql("create table if not exists TB_ShopCookie (id integer primary key, ParentId int, Platform nvarchar(50), Domain nvarchar(200), Name nvarchar(200), Value ntext, CreateTime datetime)");
             DbHelperSQL.ExecuteSql("insert into TB_ShopCookie(ParentId,Platform,Domain,Name,Value) values(7,'taobao','.taobao.com','cookie2','c7')");
             using (frmChrome form = new frmChrome())
             {

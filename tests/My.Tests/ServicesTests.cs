@@ -34,19 +34,6 @@ namespace My.Tests
         private readonly Server web;
         private readonly IWebProxy proxy = WebRequest.DefaultWebProxy;
 
-        static ServicesTests()
-        {
-            // Mono's System.Web, on its first use (any HttpUtility call), routes ConfigurationManager
-            // to the web configuration, which outside ASP.NET is machine.config alone, so App.config's
-            // appSettings, connectionStrings and DbProviderFactories are no longer seen. Let that
-            // happen now, then give ConfigurationManager the application's configuration back.
-            HttpUtility.UrlEncode("a b");
-            FieldInfo configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
-            Type appConfig = typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem");
-            if (configSystem != null && appConfig != null && configSystem.GetValue(null).GetType() != appConfig)
-                configSystem.SetValue(null, Activator.CreateInstance(appConfig, true));
-        }
-
         public ServicesTests()
         {
             Directory.CreateDirectory(folder);
