@@ -125,7 +125,7 @@ namespace My.Common
                         model.Cid = model.SourceCid = DataConverter.CLng64(StringHelper.GetStrLeftForWord(StringHelper.GetStrRightForWord(html, "cateId\":", false), "\""));
                         model.Desc = StringHelper.GetStrLeftForWord(StringHelper.GetStrRightForWord(html, "descUrl\":", false), ",");
                         model.Title = StringHelper.GetStrLeftForWord(StringHelper.GetStrRightForWord(html, "itemDO:", false), "subtitle").Replace(",", "");
-                        model.Price = StringHelper.GetStrLeftForWord(StringHelper.GetStrRightForWord(html, "price\":{\"price\":{\"priceText\":\"", false), ",");
+                        model.Price = StringHelper.GetStrLeftForWord(StringHelper.GetStrRightForWord(html, "price\":{\"price\":{\"priceText\":\"", false), ",").Replace("\"", "");
                         model.DiscountPrice = StringHelper.GetStrLeftForWord(StringHelper.GetStrRightForWord(html, "extraPrice\":{\"priceText\":\"", false), ",").Replace("\"", "");
                         // For a price range such as "12.00-30.00", only the lower bound "12.00" is
                         // kept.
@@ -1889,8 +1889,8 @@ namespace My.Common
                                 // SKU data is found by the ids joined with ";", with the trailing
                                 // ";" removed.
                                 str = StringHelper.GetStrMiddleForWord(strDesc, PidVids, "\":{\"spec_info_list\":");
-                                ItemSkuList.Price = DataConverter.CDouble(StringHelper.GetStrMiddleForWord(str, "price\":", ","));
-                                ItemSkuList.DiscountPrice = DataConverter.CDouble(StringHelper.GetStrMiddleForWord(str, "discount_price\":", ","));
+                                ItemSkuList.Price = DataConverter.CDouble(StringHelper.GetStrMiddleForWord(str, "price\":", ",")) / 100d;
+                                ItemSkuList.DiscountPrice = DataConverter.CDouble(StringHelper.GetStrMiddleForWord(str, "discount_price\":", ",")) / 100d;
                                 ItemSkuList.Stock = DataConverter.CLng(StringHelper.GetStrMiddleForWord(str, "stock_num\":", ","));
                                 model.ListSku.Add(ItemSkuList);
                             }

@@ -111,9 +111,6 @@ namespace My.Common
 
             try
             {
-                //当客户端发送数据过来是，执行callback，这里由于采用是异步，故不会造成线程阻塞。
-                client.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(OnDataReceived), client);
-
                 //创建每个连接的会话
                 Session clientSession = new Session();
                 clientSession.SockeClient = client;
@@ -130,6 +127,9 @@ namespace My.Common
                     }
                     sessionList.Add(clientSession.IP, clientSession);
                 }
+
+                //当客户端发送数据过来是，执行callback，这里由于采用是异步，故不会造成线程阻塞。
+                client.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(OnDataReceived), client);
 
                 //等待新的客户端连接，实现异步请求
                 socket.BeginAccept(new AsyncCallback(OnClientConnected), socket);

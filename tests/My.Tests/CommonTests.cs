@@ -205,6 +205,12 @@ namespace My.Tests
         }
 
         [Fact]
+        public void CreateItemXml_TaobaoPageWithOnePrice_KeepsThePrice()
+        {
+            Assert.Equal("99.00", CreateItem(TaobaoPage.Replace("99.00-120.00", "99.00"), "612345678901.xml").Price);
+        }
+
+        [Fact]
         public void CreateItemXml_TmallRenderDetailPage_FillsItem()
         {
             string html = "<html><script>{\"render\":\"detail\"} sid=2200123\"\n" +
@@ -293,7 +299,7 @@ namespace My.Tests
             Assert.Equal(new[] { "品牌=ACME", "发货地=深圳" }, item.ListPro.Select(p => p.Name + "=" + p.Value));
             Assert.Equal(new[] { "颜色:101 白色 https://img.example/w.jpg", "颜色:102 黑色 " },
                 item.ListSkuPro.Select(p => p.PidVid + " " + p.ValueName + " " + p.ImgUrl));
-            Assert.Equal(new[] { "颜色:101; 19900 15900 7", "颜色:102; 20900 16900 0" },
+            Assert.Equal(new[] { "颜色:101; 199 159 7", "颜色:102; 209 169 0" },
                 item.ListSku.Select(s => s.PidVid + " " + s.Price + " " + s.DiscountPrice + " " + s.Stock));
         }
 
@@ -510,24 +516,30 @@ namespace My.Tests
             TextReader input = Console.In;
             var reader = new WaitingReader();
             Console.SetIn(reader);
-            var server = new Thread(() => new My.Common.WebSocket().start(port)) { IsBackground = true };
+            var socket = new My.Common.WebSocket();
+            object sessions = typeof(My.Common.WebSocket).GetField("sessionList", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(socket);
+            var server = new Thread(() => socket.start(port)) { IsBackground = true };
             server.Start();
             try
             {
                 using (var client = new TcpClient())
                 {
-                    for (int i = 0; !client.Connected; i++)
-                    {
-                        try { client.Connect(IPAddress.Loopback, port); }
-                        catch (SocketException) { if (i > 50) throw; Thread.Sleep(100); }
-                    }
-                    client.ReceiveTimeout = 5000;
-                    // The server starts receiving before it registers the session; give it that moment.
-                    Thread.Sleep(300);
-                    NetworkStream stream = client.GetStream();
+                    NetworkStream stream;
                     byte[] hello = Encoding.ASCII.GetBytes("GET / HTTP/1.1\r\nHost: 127.0.0.1\r\nUpgrade: websocket\r\nConnection: Upgrade\r\n" +
                         "Sec-WebSocket-Key: dGhlIHNhbXBsZSBub25jZQ==\r\nSec-WebSocket-Version: 13\r\n\r\n");
-                    stream.Write(hello, 0, hello.Length);
+                    // The client sends at once, while the server is still registering its session.
+                    lock (sessions)
+                    {
+                        for (int i = 0; !client.Connected; i++)
+                        {
+                            try { client.Connect(IPAddress.Loopback, port); }
+                            catch (SocketException) { if (i > 50) throw; Thread.Sleep(100); }
+                        }
+                        stream = client.GetStream();
+                        stream.Write(hello, 0, hello.Length);
+                        Thread.Sleep(300);
+                    }
+                    client.ReceiveTimeout = 5000;
                     string answer = Encoding.ASCII.GetString(ReadAtLeast(stream, 1));
                     Assert.StartsWith("HTTP/1.1 101 Switching Protocols", answer);
                     Assert.Contains("Sec-WebSocket-Accept: s3pPLMBiTxaQ9kYGzzhZRbK+xOo=\r\n\r\n", answer);
