@@ -29,4 +29,16 @@ namespace Top.Api.Request
             return new Dictionary<string, string> { { "item_id", ItemId?.ToString() }, { "xml_data", XmlData } };
         }
     }
+
+    public class PictureDeleteRequest : ITopRequest<PictureDeleteResponse>
+    {
+        public string PictureIds { get; set; }
+
+        public string GetApiName() { return "taobao.picture.delete"; }
+
+        public IDictionary<string, string> GetParameters()
+        {
+            return new Dictionary<string, string> { { "picture_ids", PictureIds } };
+        }
+    }
 }

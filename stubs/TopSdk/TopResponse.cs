@@ -48,4 +48,10 @@ namespace Top.Api.Response
         [XmlElement("result")]
         public string Result { get; set; }
     }
+
+    public class PictureDeleteResponse : TopResponse
+    {
+        [XmlElement("success")]
+        public bool Success { get; set; }
+    }
 }

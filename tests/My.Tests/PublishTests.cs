@@ -47,13 +47,6 @@ namespace My.Tests
             {
                 WebRequest.RegisterPrefix(host, new Loopback());
             }
-            // As in ServicesTests: Mono's System.Web, on first use (the code calls HttpUtility), routes
-            // ConfigurationManager away from App.config; let that happen now and put it back.
-            HttpUtility.UrlEncode("a b");
-            FieldInfo configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
-            Type appConfig = typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem");
-            if (configSystem != null && appConfig != null && configSystem.GetValue(null).GetType() != appConfig)
-                configSystem.SetValue(null, Activator.CreateInstance(appConfig, true));
         }
 
         private class Loopback : IWebRequestCreate
