@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.Text.RegularExpressions;
 
 namespace My.Common
 {
@@ -49,12 +50,12 @@ namespace My.Common
         }
 
         /// <summary>
-        /// 转换为float
+        /// 转换为float: the first number found in the text ("棉80" gives 80)
         /// </summary>
         public static float GetFloat(object value)
         {
             float result;
-            float.TryParse(Convert.ToString(value, CultureInfo.InvariantCulture), NumberStyles.Float, CultureInfo.InvariantCulture, out result);
+            float.TryParse(Regex.Match(Convert.ToString(value, CultureInfo.InvariantCulture) ?? string.Empty, @"-?\d+(\.\d+)?").Value, NumberStyles.Float, CultureInfo.InvariantCulture, out result);
             return result;
         }
     }
