@@ -4,14 +4,11 @@ using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using CefSharp;
 using My.Common;
 using My.Copy;
-using WebStandIn;
 using Xunit;
 
 namespace My.Tests
@@ -23,38 +20,12 @@ namespace My.Tests
     /// through DbHelperSQL, so the tests share the database collection.
     /// </summary>
     [Collection("Database")]
-    public class CollectTests : IDisposable
+    public class CollectTests : SiteTest
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "CollectTests_" + Guid.NewGuid().ToString("N"));
-        private readonly Server web;
-        private readonly IWebProxy proxy = WebRequest.DefaultWebProxy;
-
-        public CollectTests()
+        public CollectTests() : base("collect")
         {
-            Directory.CreateDirectory(folder);
-            AppDomain.CurrentDomain.SetData("DataDirectory", folder);
-            web = new Server(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "collect", "web"), 0, null);
-            web.Start();
-            WebRequest.DefaultWebProxy = new WebProxy(web.ProxyUrl);
             frmDownHtml.ThisRunId = string.Empty;
             frmDownHtml.ThisNumIid = string.Empty;
-        }
-
-        public void Dispose()
-        {
-            WebRequest.DefaultWebProxy = proxy;
-            web.Dispose();
-            try { Directory.Delete(folder, true); } catch (IOException) { }
-        }
-
-        private static object Call(object form, string method, params object[] args)
-        {
-            return form.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
 
         /// <summary>Pumps the form's messages until the condition holds or the time is up.</summary>

@@ -5,15 +5,12 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using CefSharp;
 using FarsiLibrary.Win;
 using My.Common;
 using My.Copy;
-using WebStandIn;
 using Xunit;
 
 namespace My.Tests
@@ -25,37 +22,10 @@ namespace My.Tests
     /// is a temp file through DbHelperSQL.
     /// </summary>
     [Collection("Database")]
-    public class MainWindowTests : IDisposable
+    public class MainWindowTests : SiteTest
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "MainWindowTests_" + Guid.NewGuid().ToString("N"));
-        private readonly string root = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "mainwindow", "web");
-        private readonly Server web;
-        private readonly IWebProxy proxy = WebRequest.DefaultWebProxy;
-
-        public MainWindowTests()
+        public MainWindowTests() : base("mainwindow")
         {
-            Directory.CreateDirectory(folder);
-            AppDomain.CurrentDomain.SetData("DataDirectory", folder);
-            web = new Server(root, 0, null);
-            web.Start();
-            WebRequest.DefaultWebProxy = new WebProxy(web.ProxyUrl);
-        }
-
-        public void Dispose()
-        {
-            WebRequest.DefaultWebProxy = proxy;
-            web.Dispose();
-            try { Directory.Delete(folder, true); } catch (IOException) { }
-        }
-
-        private static object Call(object form, string method, params object[] args)
-        {
-            return typeof(frmChrome).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
-        }
-
-        private static T Field<T>(object form, string name)
-        {
-            return (T)typeof(frmChrome).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
 
         /// <summary>Pumps the form's messages until the condition holds or the time is up.</summary>

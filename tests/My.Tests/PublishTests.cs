@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
-using System.Configuration;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -31,14 +30,13 @@ namespace My.Tests
     /// process proxy can't carry to a plain listener.
     /// </summary>
     [Collection("Database")]
-    public class PublishTests : IDisposable
+    public class PublishTests : SiteTest
     {
         private const string PropertyService = "http://taltenix.service.example";
         private static int port;
         private static readonly string data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "publish");
         private readonly HttpListener listener = new HttpListener();
         private readonly List<KeyValuePair<string, NameValueCollection>> posts = new List<KeyValuePair<string, NameValueCollection>>();
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "PublishTests_" + Guid.NewGuid().ToString("N"));
         private long nextId = 600000000001;
 
         static PublishTests()
@@ -59,22 +57,10 @@ namespace My.Tests
             }
         }
 
-        /// <summary>Sets (or, with null, removes) an appSettings value of the loaded App.config.</summary>
-        private static void SetAppSetting(string key, string value)
-        {
-            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            var config = (System.Configuration.Configuration)system.GetType().GetProperty("Configuration", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(system);
-            config.AppSettings.Settings.Remove(key);
-            if (value != null)
-                config.AppSettings.Settings.Add(key, value);
-        }
-
-        public PublishTests()
+        public PublishTests() : base(null)
         {
             // The property service's address is the product server setting TaltenixOA2.
             SetAppSetting("TaltenixOA2", PropertyService);
-            Directory.CreateDirectory(folder);
-            AppDomain.CurrentDomain.SetData("DataDirectory", folder);
             System.Net.Sockets.TcpListener free = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
             free.Start();
             port = ((IPEndPoint)free.LocalEndpoint).Port;
@@ -84,11 +70,11 @@ namespace My.Tests
             listener.BeginGetContext(Serve, null);
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             listener.Close();
             SetAppSetting("TaltenixOA2", null);
-            try { Directory.Delete(folder, true); } catch (IOException) { }
+            base.Dispose();
         }
 
         private void Serve(IAsyncResult result)
@@ -204,10 +190,10 @@ namespace My.Tests
                 {
                     form.Show();
                     form.OpenUrl(page);
-                    FATabStrip tabs = (FATabStrip)typeof(frmChrome).GetField("tabStrip", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                    FATabStrip tabs = Field<FATabStrip>(form, "tabStrip");
                     Assert.True(PumpUntil(() => tabs.SelectedItem != null && !((ExtChromiumBrowser)tabs.SelectedItem.Controls[0]).IsLoading && ((ExtChromiumBrowser)tabs.SelectedItem.Controls[0]).Address == page));
 
-                    typeof(frmChrome).GetMethod("PublishItem_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                    Call(form, "PublishItem_Click", null, EventArgs.Empty);
 
                     // The page's item goes out to 1688 and the window shows the new id when the thread ends.
                     Assert.True(PumpUntil(() => Application.OpenForms.OfType<frmMsg>().Any(m => m.Controls.OfType<Label>().Any(l => l.Text == "600000000001"))));

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Specialized;
-using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
 using System.Diagnostics;
@@ -8,7 +7,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
 using System.Web;
 using System.Web.Hosting;
@@ -27,40 +25,18 @@ namespace My.Tests
     /// process-wide.
     /// </summary>
     [Collection("Database")]
-    public class ServicesTests : IDisposable
+    public class ServicesTests : SiteTest
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "ServicesTests_" + Guid.NewGuid().ToString("N"));
-        private readonly string webRoot = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "services", "web");
-        private readonly Server web;
-        private readonly IWebProxy proxy = WebRequest.DefaultWebProxy;
-
-        public ServicesTests()
+        public ServicesTests() : base("services", "web.log")
         {
-            Directory.CreateDirectory(folder);
-            AppDomain.CurrentDomain.SetData("DataDirectory", folder);
-            web = new Server(webRoot, 0, Path.Combine(folder, "web.log"));
-            web.Start();
-            WebRequest.DefaultWebProxy = new WebProxy(web.ProxyUrl);
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            WebRequest.DefaultWebProxy = proxy;
-            web.Dispose();
             SetAppSetting("TaltenixOA2", null);
             SetAppSetting("SMS106Url", null);
             HttpContext.Current = null;
-            try { Directory.Delete(folder, true); } catch (IOException) { }
-        }
-
-        /// <summary>Sets (or, with null, removes) an appSettings value of the loaded App.config.</summary>
-        private static void SetAppSetting(string key, string value)
-        {
-            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            var config = (System.Configuration.Configuration)system.GetType().GetProperty("Configuration", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(system);
-            config.AppSettings.Settings.Remove(key);
-            if (value != null)
-                config.AppSettings.Settings.Add(key, value);
+            base.Dispose();
         }
 
         private RecordedRequest Last(string urlStart)
