@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using System.Text.RegularExpressions;
 
 namespace My.Common
 {
@@ -54,9 +53,7 @@ namespace My.Common
         /// </summary>
         public static float GetFloat(object value)
         {
-            float result;
-            float.TryParse(Regex.Match(Convert.ToString(value, CultureInfo.InvariantCulture) ?? string.Empty, @"-?\d+(\.\d+)?").Value, NumberStyles.Float, CultureInfo.InvariantCulture, out result);
-            return result;
+            return (float)StringHelper.GetDouble(Convert.ToString(value, CultureInfo.InvariantCulture));
         }
     }
 

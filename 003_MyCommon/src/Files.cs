@@ -138,11 +138,7 @@ namespace My.Common
                 {
                     Directory.CreateDirectory(dir);
                 }
-                using (WebClient client = new WebClient())
-                {
-                    client.DownloadFile(url, Path.Combine(dir, fileName));
-                }
-                return true;
+                return Download.DownloadFile(url, Path.Combine(dir, fileName));
             }
             catch (Exception)
             {

@@ -4,6 +4,7 @@ using CefSharp.WinForms;
 using My.Common;
 using System;
 using System.Collections.Generic;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Resources;
@@ -292,8 +293,8 @@ namespace My.Copy
             if (System.Windows.Forms.MessageBox.Show("确定删除该商品吗？", "确认操作", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 string sNumIid = GetOnlineProdectUrl(currentBrowser.Address);
-                string sSql = "DELETE FROM Item WHERE UserId=" + MainUserId + " and NumIid = '" + (sNumIid ?? "").Replace("'", "''") + "'";
-                int iResult = DbHelperSQL.ExecuteSql(sSql);
+                string sSql = "DELETE FROM Item WHERE UserId=" + MainUserId + " and NumIid = @NumIid";
+                int iResult = DbHelperSQL.ExecuteSql(sSql, new SqlParameter("@NumIid", sNumIid ?? ""));
                 frmMsg frm = new frmMsg(this, "删除选中商品成功！");
             }
         }

@@ -298,11 +298,11 @@ namespace My.Copy
             string lower = (url ?? string.Empty).ToLower();
             if (lower.Contains("tmall.com"))
             {
-                return "tmall";
+                return Common.PcTaobao;
             }
             if (lower.Contains("1688.com"))
             {
-                return "1688";
+                return Common.Type1688;
             }
             if (lower.Contains("yangkeduo.com") || lower.Contains("pinduoduo.com"))
             {
@@ -312,7 +312,7 @@ namespace My.Copy
             {
                 return "jd";
             }
-            return "taobao";
+            return Common.Taobao;
         }
 
         private void MainContextMenu_MouseLeave(object sender, EventArgs e)
