@@ -57,7 +57,6 @@ namespace Aliyun.Acs.Core
 
     public class CommonResponse
     {
-        public int HttpStatus { get; set; }
         public string Data { get; set; }
     }
 
@@ -100,7 +99,7 @@ namespace Aliyun.Acs.Core
             }
             using (response)
             using (var reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
-                return new CommonResponse { HttpStatus = (int)response.StatusCode, Data = reader.ReadToEnd() };
+                return new CommonResponse { Data = reader.ReadToEnd() };
         }
 
         /// <summary>Base64 of HMAC-SHA1 (key: secret + "&") over "METHOD&%2F&" + the encoded canonical query.</summary>

@@ -10,7 +10,7 @@ using System.Text;
 
 namespace Microsoft.Office.Interop.Excel
 {
-    public enum XlSaveAsAccessMode { xlNoChange = 1, xlShared = 2, xlExclusive = 3 }
+    public enum XlSaveAsAccessMode { xlExclusive }
 
     public class Application
     {
@@ -100,13 +100,6 @@ namespace Microsoft.Office.Interop.Excel
 
         public object this[int RowIndex, int ColumnIndex]
         {
-            get
-            {
-                SortedDictionary<int, object> line;
-                object value = null;
-                if (workbook.Cells.TryGetValue(RowIndex, out line)) line.TryGetValue(ColumnIndex, out value);
-                return value;
-            }
             set
             {
                 SortedDictionary<int, object> line;
@@ -137,7 +130,6 @@ namespace Microsoft.Office.Interop.Excel
 
         public object ColumnWidth
         {
-            get { object width; workbook.ColumnWidths.TryGetValue(column ?? 0, out width); return width; }
             set { workbook.ColumnWidths[column ?? 0] = value; }
         }
     }

@@ -4,13 +4,8 @@ namespace Top.Api.Security
 {
     public class SecurityClient
     {
-        public ITopClient Client { get; }
-        public string RandomNumber { get; }
-
         public SecurityClient(ITopClient client, string randomNumber)
         {
-            Client = client;
-            RandomNumber = randomNumber;
         }
     }
 }

@@ -21,7 +21,7 @@ namespace Top.Api.Parser
         public T Parse(string body)
         {
             XElement root = XDocument.Parse(body).Root;
-            return TopFields.Fill<T>(body, name =>
+            return TopFields.Fill<T>(name =>
             {
                 XElement element = root.Element(name);
                 return element == null ? null : element.Value;
@@ -35,7 +35,7 @@ namespace Top.Api.Parser
         {
             var all = new JavaScriptSerializer { MaxJsonLength = int.MaxValue }.DeserializeObject(body) as Dictionary<string, object>;
             var root = all != null && all.Count == 1 ? all.Values.First() as Dictionary<string, object> : all;
-            return TopFields.Fill<T>(body, name =>
+            return TopFields.Fill<T>(name =>
             {
                 object value;
                 return root != null && root.TryGetValue(name, out value) && value != null ? Convert.ToString(value) : null;
@@ -45,10 +45,9 @@ namespace Top.Api.Parser
 
     internal static class TopFields
     {
-        public static T Fill<T>(string body, Func<string, string> read) where T : TopResponse
+        public static T Fill<T>(Func<string, string> read) where T : TopResponse
         {
             T response = Activator.CreateInstance<T>();
-            response.Body = body;
             foreach (PropertyInfo property in typeof(T).GetProperties())
             {
                 var name = property.GetCustomAttribute<XmlElementAttribute>();

@@ -19,9 +19,6 @@ namespace Top.Api
         [XmlElement("sub_msg")]
         public string SubErrMsg { get; set; }
 
-        /// <summary>The reply as it came back.</summary>
-        public string Body { get; set; }
-
         public bool IsError
         {
             get { return !string.IsNullOrEmpty(ErrCode) || !string.IsNullOrEmpty(SubErrCode); }
@@ -51,7 +48,5 @@ namespace Top.Api.Response
 
     public class PictureDeleteResponse : TopResponse
     {
-        [XmlElement("success")]
-        public bool Success { get; set; }
     }
 }

@@ -62,24 +62,13 @@ namespace My.Tests
         {
             public int XCoord { get; set; }
             public int YCoord { get; set; }
-            public ContextMenuType TypeFlags { get; set; }
             public string LinkUrl { get; set; } = string.Empty;
-            public string UnfilteredLinkUrl { get; set; } = string.Empty;
             public string SourceUrl { get; set; } = string.Empty;
-            public bool HasImageContents { get; set; }
             public string PageUrl { get; set; } = string.Empty;
-            public string FrameUrl { get; set; } = string.Empty;
-            public string FrameCharset { get; set; } = string.Empty;
             public ContextMenuMediaType MediaType { get; set; }
-            public ContextMenuMediaState MediaStateFlags { get; set; }
             public string SelectionText { get; set; } = string.Empty;
-            public string MisspelledWord { get; set; } = string.Empty;
-            public List<string> DictionarySuggestions { get; set; } = new List<string>();
             public bool IsEditable { get; set; }
-            public bool IsSpellCheckEnabled { get; set; }
             public ContextMenuEditState EditStateFlags { get; set; }
-            public bool IsCustomMenu { get; set; }
-            public bool IsDisposed { get; set; }
         }
 
         [Fact]

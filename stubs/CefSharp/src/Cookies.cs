@@ -14,7 +14,6 @@ namespace CefSharp
         public string Value { get; set; }
         public string Domain { get; set; }
         public string Path { get; set; }
-        public bool Secure { get; set; }
         public bool HttpOnly { get; set; }
         public DateTime? Expires { get; set; }
     }
@@ -66,7 +65,6 @@ namespace CefSharp
                 Value = cookie.Value ?? string.Empty,
                 Domain = string.IsNullOrEmpty(cookie.Domain) ? uri.Host : cookie.Domain,
                 Path = string.IsNullOrEmpty(cookie.Path) ? "/" : cookie.Path,
-                Secure = cookie.Secure,
                 HttpOnly = cookie.HttpOnly,
                 Expires = cookie.Expires
             });

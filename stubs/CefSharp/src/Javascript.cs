@@ -1,7 +1,6 @@
-// Stand-in for CefSharp's JavaScript binding (JavascriptObjectRepository, BindingOptions,
-// JavascriptResponse). There is no JavaScript engine: a script is recorded, and only plain calls
-// of the form name.method(literal, ...) on a registered object, or CefSharp.PostMessage(literal),
-// are carried out.
+// Stand-in for CefSharp's JavaScript binding (JavascriptObjectRepository, BindingOptions).
+// There is no JavaScript engine: a script is recorded, and only plain calls of the form
+// name.method(literal, ...) on a registered object, or CefSharp.PostMessage(literal), are carried out.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -25,13 +24,6 @@ namespace CefSharp
         public bool LegacyBindingEnabled { get; set; }
     }
 
-    public class JavascriptResponse
-    {
-        public bool Success { get; set; }
-        public string Message { get; set; }
-        public object Result { get; set; }
-    }
-
     public class JavascriptObjectRepository
     {
         private readonly Dictionary<string, object> objects = new Dictionary<string, object>();
@@ -43,14 +35,6 @@ namespace CefSharp
             lock (objects)
             {
                 objects[name] = objectToBind;
-            }
-        }
-
-        public bool IsBound(string name)
-        {
-            lock (objects)
-            {
-                return objects.ContainsKey(name);
             }
         }
 
@@ -69,11 +53,9 @@ namespace CefSharp
     {
         private static readonly Regex CallPattern = new Regex(@"^\s*([A-Za-z_$][\w$]*)\.([A-Za-z_$][\w$]*)\s*\((.*)\)\s*$", RegexOptions.Singleline);
 
-        /// <summary>Runs each plain call in the script; ran tells whether any call was carried out.</summary>
-        internal static object Run(string script, JavascriptObjectRepository repository, Action<object> postMessage, out bool ran)
+        /// <summary>Runs each plain call in the script.</summary>
+        internal static void Run(string script, JavascriptObjectRepository repository, Action postMessage)
         {
-            ran = false;
-            object result = null;
             foreach (string statement in Split(script ?? string.Empty, ';'))
             {
                 Match match = CallPattern.Match(statement);
@@ -86,9 +68,7 @@ namespace CefSharp
                 string methodName = match.Groups[2].Value;
                 if (objectName == "CefSharp" && methodName == "PostMessage" && args.Count == 1)
                 {
-                    postMessage(args[0]);
-                    ran = true;
-                    result = null;
+                    postMessage();
                     continue;
                 }
                 object target = repository.Find(objectName);
@@ -112,10 +92,8 @@ namespace CefSharp
                         ? (type.IsValueType ? Activator.CreateInstance(type) : null)
                         : Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
                 }
-                result = method.Invoke(target, values);
-                ran = true;
+                method.Invoke(target, values);
             }
-            return result;
         }
 
         /// <summary>Splits at the separator where it stands outside quotes and brackets.</summary>

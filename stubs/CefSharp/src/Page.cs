@@ -150,33 +150,27 @@ namespace CefSharp
 
     internal class StandInRequest : IRequest
     {
-        internal StandInRequest(ulong identifier, string url, string method)
+        internal StandInRequest(ulong identifier, string url)
         {
             Identifier = identifier;
             Url = url;
-            Method = method;
             Headers = new NameValueCollection();
         }
 
         public ulong Identifier { get; private set; }
         public string Url { get; private set; }
-        public string Method { get; private set; }
         public NameValueCollection Headers { get; private set; }
     }
 
     internal class StandInResponse : IResponse
     {
-        internal StandInResponse(int statusCode, string statusText, string mimeType, string charset)
+        internal StandInResponse(int statusCode, string charset)
         {
             StatusCode = statusCode;
-            StatusText = statusText;
-            MimeType = mimeType;
             Charset = charset;
         }
 
         public int StatusCode { get; private set; }
-        public string StatusText { get; private set; }
-        public string MimeType { get; private set; }
         public string Charset { get; private set; }
     }
 
@@ -194,27 +188,16 @@ namespace CefSharp
     {
         public int XCoord { get; set; }
         public int YCoord { get; set; }
-        public ContextMenuType TypeFlags { get; set; }
         public string LinkUrl { get; set; }
-        public string UnfilteredLinkUrl { get; set; }
         public string SourceUrl { get; set; }
-        public bool HasImageContents { get; set; }
         public string PageUrl { get; set; }
-        public string FrameUrl { get; set; }
-        public string FrameCharset { get; set; }
         public ContextMenuMediaType MediaType { get; set; }
-        public ContextMenuMediaState MediaStateFlags { get; set; }
         public string SelectionText { get; set; }
-        public string MisspelledWord { get; set; }
-        public List<string> DictionarySuggestions { get; set; }
         public bool IsEditable { get; set; }
-        public bool IsSpellCheckEnabled { get; set; }
         public ContextMenuEditState EditStateFlags { get; set; }
-        public bool IsCustomMenu { get; set; }
-        public bool IsDisposed { get; set; }
     }
 
-    /// <summary>The default entries of the page menu; the owner's handler may clear them.</summary>
+    /// <summary>The page menu handed to the owner's handler; the stand-in adds no entries of its own.</summary>
     internal class MenuModel : IMenuModel
     {
         internal readonly List<CefMenuItem> Items = new List<CefMenuItem>();

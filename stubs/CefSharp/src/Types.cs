@@ -24,9 +24,7 @@ namespace CefSharp
     public interface IFrame
     {
         bool IsMain { get; }
-        string Url { get; }
         void ExecuteJavaScriptAsync(string code, string scriptUrl = "about:blank", int startLine = 1);
-        Task<JavascriptResponse> EvaluateScriptAsync(string script, TimeSpan? timeout = null);
         Task<string> GetSourceAsync();
         void ViewSource();
     }
@@ -35,36 +33,29 @@ namespace CefSharp
     {
         ulong Identifier { get; }
         string Url { get; }
-        string Method { get; }
         NameValueCollection Headers { get; }
     }
 
     public interface IResponse
     {
         int StatusCode { get; }
-        string StatusText { get; }
-        string MimeType { get; }
         string Charset { get; }
     }
 
     public enum UrlRequestStatus
     {
-        Unknown = 0,
         Success,
-        IoPending,
-        Canceled,
         Failed
     }
 
-    /// <summary>Network error numbers as Chromium reports them in LoadError.</summary>
+    /// <summary>Network errors as reported in LoadError.</summary>
     public enum CefErrorCode
     {
-        None = 0,
-        Failed = -2,
-        Aborted = -3,
-        TimedOut = -7,
-        ConnectionRefused = -102,
-        NameNotResolved = -105
+        Failed,
+        Aborted,
+        TimedOut,
+        ConnectionRefused,
+        NameNotResolved
     }
 
     public enum FilterStatus
@@ -77,77 +68,50 @@ namespace CefSharp
     public enum KeyType
     {
         RawKeyDown,
-        KeyDown,
-        KeyUp,
-        Char
+        KeyUp
     }
 
     [Flags]
     public enum CefEventFlags
     {
-        None = 0,
         ShiftDown = 1 << 1,
         ControlDown = 1 << 2,
-        AltDown = 1 << 3,
-        LeftMouseButton = 1 << 4,
-        RightMouseButton = 1 << 6
+        AltDown = 1 << 3
     }
 
     public enum WindowOpenDisposition
     {
-        Unknown,
-        CurrentTab,
-        NewForegroundTab,
-        NewBackgroundTab,
-        NewPopup,
-        NewWindow
+        NewForegroundTab
     }
 
     [Flags]
     public enum ContextMenuEditState
     {
         None = 0,
-        CanUndo = 1 << 0,
-        CanRedo = 1 << 1,
         CanCut = 1 << 2,
         CanCopy = 1 << 3,
         CanPaste = 1 << 4,
-        CanDelete = 1 << 5,
         CanSelectAll = 1 << 6
     }
 
-    [Flags]
     public enum ContextMenuMediaState
     {
-        None = 0
     }
 
     public enum ContextMenuMediaType
     {
         None,
-        Image,
-        Video,
-        Audio,
-        File,
-        Plugin
+        Image
     }
 
-    [Flags]
     public enum ContextMenuType
     {
-        None = 0,
-        Page = 1 << 0,
-        Frame = 1 << 1,
-        Link = 1 << 2,
-        Media = 1 << 3,
-        Selection = 1 << 4,
-        Editable = 1 << 5
     }
 
     public enum CefMenuCommand
     {
-        NotFound = -1,
-        Back = 100,
+        NotFound,
+        Back,
         Forward,
         Reload,
         ViewSource,
@@ -159,7 +123,6 @@ namespace CefSharp
     public class CefMenuItem
     {
         public CefMenuCommand CommandId { get; set; }
-        public string Label { get; set; }
     }
 
     public interface IMenuModel
@@ -172,24 +135,13 @@ namespace CefSharp
     {
         int XCoord { get; }
         int YCoord { get; }
-        ContextMenuType TypeFlags { get; }
         string LinkUrl { get; }
-        string UnfilteredLinkUrl { get; }
         string SourceUrl { get; }
-        bool HasImageContents { get; }
         string PageUrl { get; }
-        string FrameUrl { get; }
-        string FrameCharset { get; }
         ContextMenuMediaType MediaType { get; }
-        ContextMenuMediaState MediaStateFlags { get; }
         string SelectionText { get; }
-        string MisspelledWord { get; }
-        System.Collections.Generic.List<string> DictionarySuggestions { get; }
         bool IsEditable { get; }
-        bool IsSpellCheckEnabled { get; }
         ContextMenuEditState EditStateFlags { get; }
-        bool IsCustomMenu { get; }
-        bool IsDisposed { get; }
     }
 
     public interface IPopupFeatures
@@ -207,8 +159,6 @@ namespace CefSharp
     public enum CefPdfPrintMarginType
     {
         Default,
-        None,
-        Minimum,
         Custom
     }
 

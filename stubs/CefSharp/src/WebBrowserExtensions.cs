@@ -1,5 +1,5 @@
 // Stand-in for CefSharp's WebBrowserExtensions: the browser calls 005 makes through extension
-// methods (page source, scripts, view source, editing commands, zoom, PDF, cookie manager),
+// methods (page source, view source, editing commands, zoom, PDF, cookie manager),
 // carried out by the stand-in ChromiumWebBrowser.
 using System;
 using System.Threading.Tasks;
@@ -12,21 +12,6 @@ namespace CefSharp
         public static Task<string> GetSourceAsync(this IWebBrowser browser)
         {
             return browser.GetBrowser().MainFrame.GetSourceAsync();
-        }
-
-        public static void ExecuteScriptAsync(this IWebBrowser browser, string script)
-        {
-            browser.GetBrowser().MainFrame.ExecuteJavaScriptAsync(script);
-        }
-
-        public static Task<JavascriptResponse> EvaluateScriptAsync(this IWebBrowser browser, string script, TimeSpan? timeout = null)
-        {
-            return browser.GetBrowser().MainFrame.EvaluateScriptAsync(script, timeout);
-        }
-
-        public static IFrame GetMainFrame(this IWebBrowser browser)
-        {
-            return browser.GetBrowser().MainFrame;
         }
 
         public static void ViewSource(this IWebBrowser browser)

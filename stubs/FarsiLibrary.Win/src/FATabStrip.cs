@@ -11,24 +11,8 @@ namespace FarsiLibrary.Win
 {
     public delegate void TabStripItemChangedHandler(TabStripItemChangedEventArgs e);
 
-    public enum FATabStripItemChangeTypes
-    {
-        Added,
-        Removed,
-        Changed,
-        SelectionChanged
-    }
-
     public class TabStripItemChangedEventArgs : EventArgs
     {
-        public TabStripItemChangedEventArgs(FATabStripItem item, FATabStripItemChangeTypes changeType)
-        {
-            Item = item;
-            ChangeType = changeType;
-        }
-
-        public FATabStripItem Item { get; private set; }
-        public FATabStripItemChangeTypes ChangeType { get; private set; }
     }
 
     /// <summary>One page of the strip; its title is shown in the header row.</summary>
@@ -148,7 +132,7 @@ namespace FarsiLibrary.Win
                     selectedItem.BringToFront();
                 }
                 Invalidate();
-                TabStripItemSelectionChanged?.Invoke(new TabStripItemChangedEventArgs(selectedItem, FATabStripItemChangeTypes.SelectionChanged));
+                TabStripItemSelectionChanged?.Invoke(new TabStripItemChangedEventArgs());
             }
         }
 
@@ -200,7 +184,7 @@ namespace FarsiLibrary.Win
                 SelectedItem = Items.Count == 0 ? null : Items[Math.Max(0, Math.Min(index - 1, Items.Count - 1))];
                 if (Items.Count == 0)
                 {
-                    TabStripItemSelectionChanged?.Invoke(new TabStripItemChangedEventArgs(null, FATabStripItemChangeTypes.SelectionChanged));
+                    TabStripItemSelectionChanged?.Invoke(new TabStripItemChangedEventArgs());
                 }
             }
             Invalidate();

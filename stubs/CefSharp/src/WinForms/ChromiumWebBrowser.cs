@@ -36,7 +36,6 @@ namespace CefSharp.WinForms
         private int navigation;
         private string source = string.Empty;
         private string pageTitle = string.Empty;
-        private string pageCharset = string.Empty;
         private List<PageItem> items = new List<PageItem>();
         private string selectionText = string.Empty;
         private int firstLine;
@@ -66,7 +65,6 @@ namespace CefSharp.WinForms
         public event EventHandler<StatusMessageEventArgs> StatusMessage;
         public event EventHandler<FrameLoadStartEventArgs> FrameLoadStart;
         public event EventHandler<FrameLoadEndEventArgs> FrameLoadEnd;
-        public event EventHandler<LoadingStateChangedEventArgs> LoadingStateChanged;
         public event EventHandler<LoadErrorEventArgs> LoadError;
         public event EventHandler<JavascriptMessageReceivedEventArgs> JavascriptMessageReceived;
 
@@ -84,8 +82,6 @@ namespace CefSharp.WinForms
         {
             get { lock (sync) { return historyIndex >= 0 && historyIndex < history.Count - 1; } }
         }
-
-        public bool IsBrowserInitialized { get; private set; }
 
         public bool ActivateBrowserOnCreation { get; set; }
 
@@ -179,12 +175,6 @@ namespace CefSharp.WinForms
             base.Dispose(disposing);
         }
 
-        protected override void OnHandleCreated(EventArgs e)
-        {
-            base.OnHandleCreated(e);
-            IsBrowserInitialized = true;
-        }
-
         private void Navigate(string url, bool addToHistory)
         {
             if (context == null)
@@ -229,8 +219,7 @@ namespace CefSharp.WinForms
         /// <summary>Runs on the worker: the events of one navigation, in the order a browser raises them.</summary>
         private void LoadPage(int id, string url)
         {
-            Raise(id, () => LoadingStateChanged?.Invoke(this, new LoadingStateChangedEventArgs(browser, CanGoForward, CanGoBack, true)));
-            Raise(id, () => AddressChanged?.Invoke(this, new AddressChangedEventArgs(browser, url)));
+            Raise(id, () => AddressChanged?.Invoke(this, new AddressChangedEventArgs(url)));
             Resource page = Fetch(id, url, true, string.Empty, finalUrl =>
             {
                 if (finalUrl != url)
@@ -243,9 +232,9 @@ namespace CefSharp.WinForms
                         }
                     }
                     Address = finalUrl;
-                    Raise(id, () => AddressChanged?.Invoke(this, new AddressChangedEventArgs(browser, finalUrl)));
+                    Raise(id, () => AddressChanged?.Invoke(this, new AddressChangedEventArgs(finalUrl)));
                 }
-                Raise(id, () => FrameLoadStart?.Invoke(this, new FrameLoadStartEventArgs(browser, mainFrame, finalUrl)));
+                Raise(id, () => FrameLoadStart?.Invoke(this, new FrameLoadStartEventArgs(mainFrame, finalUrl)));
             });
             if (!IsCurrent(id))
             {
@@ -254,8 +243,7 @@ namespace CefSharp.WinForms
             if (page.Error != null)
             {
                 IsLoading = !IsCurrent(id);
-                Raise(id, () => LoadError?.Invoke(this, new LoadErrorEventArgs(browser, mainFrame, page.ErrorCode, page.Error, url)));
-                Raise(id, () => LoadingStateChanged?.Invoke(this, new LoadingStateChangedEventArgs(browser, CanGoForward, CanGoBack, false)));
+                Raise(id, () => LoadError?.Invoke(this, new LoadErrorEventArgs(mainFrame, page.ErrorCode, url)));
                 return;
             }
             Uri baseUri;
@@ -265,7 +253,6 @@ namespace CefSharp.WinForms
             {
                 source = page.Text;
                 pageTitle = title;
-                pageCharset = page.Response.Charset;
                 items = HtmlReader.Items(page.Text, baseUri);
                 selectionText = string.Empty;
                 firstLine = 0;
@@ -288,8 +275,7 @@ namespace CefSharp.WinForms
                 Fetch(id, resource, false, baseUri == null ? string.Empty : baseUri.GetLeftPart(UriPartial.Authority), null);
             }
             IsLoading = !IsCurrent(id);
-            Raise(id, () => FrameLoadEnd?.Invoke(this, new FrameLoadEndEventArgs(browser, mainFrame, page.FinalUrl, page.Response.StatusCode)));
-            Raise(id, () => LoadingStateChanged?.Invoke(this, new LoadingStateChangedEventArgs(browser, CanGoForward, CanGoBack, false)));
+            Raise(id, () => FrameLoadEnd?.Invoke(this, new FrameLoadEndEventArgs(mainFrame, page.FinalUrl, page.Response.StatusCode)));
         }
 
         /// <summary>
@@ -298,7 +284,7 @@ namespace CefSharp.WinForms
         /// </summary>
         private Resource Fetch(int id, string url, bool isNavigation, string requestInitiator, Action<string> onResponse)
         {
-            StandInRequest request = new StandInRequest((ulong)Interlocked.Increment(ref lastRequestIdentifier), url, "GET");
+            StandInRequest request = new StandInRequest((ulong)Interlocked.Increment(ref lastRequestIdentifier), url);
             Uri uri;
             Uri.TryCreate(url, UriKind.Absolute, out uri);
             CookieManager jar = (CookieManager)Cef.GetGlobalCookieManager();
@@ -342,7 +328,7 @@ namespace CefSharp.WinForms
             }
             if (handler != null)
             {
-                IResponse response = resource.Response ?? new StandInResponse(0, resource.Error, string.Empty, string.Empty);
+                IResponse response = resource.Response ?? new StandInResponse(0, string.Empty);
                 UrlRequestStatus status = resource.Error == null ? UrlRequestStatus.Success : UrlRequestStatus.Failed;
                 Raise(id, () => handler.OnResourceLoadComplete(this, browser, mainFrame, request, response, status, resource.Body.Length));
             }
@@ -380,7 +366,7 @@ namespace CefSharp.WinForms
             }
             if (uri.Scheme == "about")
             {
-                resource.Response = new StandInResponse(200, "OK", "text/html", string.Empty);
+                resource.Response = new StandInResponse(200, string.Empty);
                 return resource;
             }
             Uri current = uri;
@@ -446,7 +432,6 @@ namespace CefSharp.WinForms
                 using (webResponse)
                 {
                     int statusCode = 200;
-                    string statusText = "OK";
                     HttpWebResponse httpResponse = webResponse as HttpWebResponse;
                     if (httpResponse != null)
                     {
@@ -458,13 +443,11 @@ namespace CefSharp.WinForms
                                 Value = received.Value,
                                 Domain = string.IsNullOrEmpty(received.Domain) ? current.Host : received.Domain,
                                 Path = string.IsNullOrEmpty(received.Path) ? "/" : received.Path,
-                                Secure = received.Secure,
                                 HttpOnly = received.HttpOnly,
                                 Expires = received.Expired ? DateTime.Now.AddSeconds(-1) : received.Expires == DateTime.MinValue ? (DateTime?)null : received.Expires
                             });
                         }
                         statusCode = (int)httpResponse.StatusCode;
-                        statusText = httpResponse.StatusDescription;
                         string location = httpResponse.Headers["Location"];
                         if (statusCode >= 300 && statusCode < 400 && !string.IsNullOrEmpty(location))
                         {
@@ -489,7 +472,6 @@ namespace CefSharp.WinForms
                         }
                         resource.Body = body.ToArray();
                     }
-                    string mimeType = string.Empty;
                     string charset = string.Empty;
                     foreach (string part in (webResponse.ContentType ?? string.Empty).Split(';'))
                     {
@@ -498,13 +480,9 @@ namespace CefSharp.WinForms
                         {
                             charset = value.Substring("charset=".Length).Trim('"', '\'');
                         }
-                        else if (value.Contains("/"))
-                        {
-                            mimeType = value;
-                        }
                     }
                     resource.FinalUrl = current == uri ? url : current.AbsoluteUri;
-                    resource.Response = new StandInResponse(statusCode, statusText, mimeType, charset);
+                    resource.Response = new StandInResponse(statusCode, charset);
                     return resource;
                 }
             }
@@ -643,13 +621,13 @@ namespace CefSharp.WinForms
             get { lock (sync) { return source; } }
         }
 
-        internal void RecordScript(string code, out bool ran, out object result)
+        internal void RecordScript(string code)
         {
             lock (scripts)
             {
                 scripts.Add(code);
             }
-            result = ScriptRunner.Run(code, JavascriptObjectRepository, message => Call(() => JavascriptMessageReceived?.Invoke(this, new JavascriptMessageReceivedEventArgs(browser, mainFrame, message))), out ran);
+            ScriptRunner.Run(code, JavascriptObjectRepository, () => Call(() => JavascriptMessageReceived?.Invoke(this, new JavascriptMessageReceivedEventArgs())));
         }
 
         /// <summary>The page title and text, one line per block, for select-all and PDF output.</summary>
@@ -780,7 +758,7 @@ namespace CefSharp.WinForms
             Cursor = item != null && item.LinkUrl != null ? Cursors.Hand : Cursors.Default;
             Invalidate();
             string status = item == null ? string.Empty : item.LinkUrl ?? item.ImageUrl ?? string.Empty;
-            Call(() => StatusMessage?.Invoke(this, new StatusMessageEventArgs(browser, status)));
+            Call(() => StatusMessage?.Invoke(this, new StatusMessageEventArgs(status)));
         }
 
         protected override void OnMouseWheel(MouseEventArgs e)
@@ -842,24 +820,13 @@ namespace CefSharp.WinForms
                 XCoord = x,
                 YCoord = y,
                 PageUrl = Address ?? string.Empty,
-                FrameUrl = Address ?? string.Empty,
-                FrameCharset = pageCharset,
                 LinkUrl = isLink ? item.LinkUrl : string.Empty,
-                UnfilteredLinkUrl = isLink ? item.LinkUrl : string.Empty,
                 SourceUrl = isImage ? item.ImageUrl : string.Empty,
-                HasImageContents = isImage,
                 MediaType = isImage ? ContextMenuMediaType.Image : ContextMenuMediaType.None,
                 SelectionText = selectionText,
-                MisspelledWord = string.Empty,
-                DictionarySuggestions = new List<string>(),
-                EditStateFlags = ContextMenuEditState.CanSelectAll | (hasSelection ? ContextMenuEditState.CanCopy : ContextMenuEditState.None),
-                TypeFlags = ContextMenuType.Page | (isLink ? ContextMenuType.Link : 0) | (isImage ? ContextMenuType.Media : 0) | (hasSelection ? ContextMenuType.Selection : 0)
+                EditStateFlags = ContextMenuEditState.CanSelectAll | (hasSelection ? ContextMenuEditState.CanCopy : ContextMenuEditState.None)
             };
             MenuModel model = new MenuModel();
-            model.Items.Add(new CefMenuItem { CommandId = CefMenuCommand.Back, Label = "Back" });
-            model.Items.Add(new CefMenuItem { CommandId = CefMenuCommand.Forward, Label = "Forward" });
-            model.Items.Add(new CefMenuItem { CommandId = CefMenuCommand.Reload, Label = "Reload" });
-            model.Items.Add(new CefMenuItem { CommandId = CefMenuCommand.ViewSource, Label = "View source" });
             MenuHandler?.OnBeforeContextMenu(this, browser, mainFrame, parameters, model);
         }
 
@@ -917,40 +884,16 @@ namespace CefSharp.WinForms
             get { return true; }
         }
 
-        public string Url
-        {
-            get { return owner.Address; }
-        }
-
         public void ExecuteJavaScriptAsync(string code, string scriptUrl = "about:blank", int startLine = 1)
         {
-            bool ran;
-            object result;
             try
             {
-                owner.RecordScript(code, out ran, out result);
+                owner.RecordScript(code);
             }
             catch (Exception ex)
             {
                 Trace.WriteLine(ex);
             }
-        }
-
-        public Task<JavascriptResponse> EvaluateScriptAsync(string script, TimeSpan? timeout = null)
-        {
-            bool ran;
-            object result;
-            try
-            {
-                owner.RecordScript(script, out ran, out result);
-            }
-            catch (Exception ex)
-            {
-                return Task.FromResult(new JavascriptResponse { Success = false, Message = (ex.InnerException ?? ex).Message });
-            }
-            return Task.FromResult(ran
-                ? new JavascriptResponse { Success = true, Result = result }
-                : new JavascriptResponse { Success = false, Message = "Script recorded, not run: the stand-in browser has no JavaScript engine" });
         }
 
         public Task<string> GetSourceAsync()
