@@ -175,6 +175,18 @@ namespace My.Copy
             }
         }
 
+        /// <summary>  
+        /// 浏览器FrameLoadEnd事件处理  
+        /// </summary>  
+        /// <param name="b">事件的原始发送者</param>  
+        /// <param name="e">包含事件数据的 FrameLoadEndEventArgs</param>  
+        private void Browser_FrameLoadEnd(Object b, FrameLoadEndEventArgs e)
+        {
+            Invoke(new System.Windows.Forms.MethodInvoker(delegate ()
+            {
+            }));
+        }
+
         /// <summary>
         /// 获取当前打开的标签页
         /// </summary>
@@ -639,28 +651,6 @@ namespace My.Copy
                     Invoke(new System.Windows.Forms.MethodInvoker(delegate ()
                     {
                         CefMenuItem model = tmp.Tag as CefMenuItem;
-                        // The browser's own menu entries run as the matching entries of this menu.
-                        switch (model == null ? CefMenuCommand.NotFound : model.CommandId)
-                        {
-                            case CefMenuCommand.Back:
-                                BackButton_Click(b, e);
-                                break;
-                            case CefMenuCommand.Forward:
-                                ForwardButton_Click(b, e);
-                                break;
-                            case CefMenuCommand.Reload:
-                                RefreshButton_Click(b, e);
-                                break;
-                            case CefMenuCommand.ViewSource:
-                                ViewSource_Click(b, e);
-                                break;
-                            case CefMenuCommand.Copy:
-                                CopySelection_Click(b, e);
-                                break;
-                            case CefMenuCommand.SelectAll:
-                                SelectAll_Click(b, e);
-                                break;
-                        }
                     }));
                 }
             }

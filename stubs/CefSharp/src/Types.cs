@@ -108,21 +108,9 @@ namespace CefSharp
     {
     }
 
-    public enum CefMenuCommand
-    {
-        NotFound,
-        Back,
-        Forward,
-        Reload,
-        ViewSource,
-        Copy,
-        SelectAll
-    }
-
     /// <summary>One entry of a page's context menu model.</summary>
     public class CefMenuItem
     {
-        public CefMenuCommand CommandId { get; set; }
     }
 
     public interface IMenuModel

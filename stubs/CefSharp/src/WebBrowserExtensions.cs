@@ -46,7 +46,6 @@ namespace CefSharp
 
         public static void ShowDevTools(this IWebBrowser browser)
         {
-            Stand(browser).ShowRequestLog();
         }
 
         public static void SetZoomLevel(this IWebBrowser browser, double zoomLevel)

@@ -28,7 +28,6 @@ namespace CefSharp.WinForms
         private readonly object sync = new object();
         private readonly List<string> history = new List<string>();
         private readonly List<string> scripts = new List<string>();
-        private readonly List<string> requestLog = new List<string>();
         private readonly StandInFrame mainFrame;
         private readonly StandInBrowser browser;
         private SynchronizationContext context;
@@ -309,10 +308,6 @@ namespace CefSharp.WinForms
             }
 
             Resource resource = Download(url, uri, jar);
-            lock (requestLog)
-            {
-                requestLog.Add((resource.Error ?? resource.Response.StatusCode.ToString()) + " " + url);
-            }
             if (resource.Error == null && onResponse != null)
             {
                 onResponse(resource.FinalUrl);
@@ -669,19 +664,6 @@ namespace CefSharp.WinForms
             form.Show();
         }
 
-        /// <summary>What DevTools would show here: the requests made and the scripts handed over.</summary>
-        internal void ShowRequestLog()
-        {
-            StringBuilder text = new StringBuilder();
-            lock (requestLog)
-            {
-                requestLog.ForEach(line => text.AppendLine(line));
-            }
-            text.AppendLine();
-            ExecutedScripts.ToList().ForEach(line => text.AppendLine(line));
-            ShowText("DevTools - " + Address, text.ToString());
-        }
-
         private Font PageFont()
         {
             return new Font(Font.FontFamily, (float)Math.Max(4, Font.Size * Math.Pow(1.2, zoomLevel)));
@@ -720,7 +702,6 @@ namespace CefSharp.WinForms
             int lineHeight = LineHeight;
             using (Font font = PageFont())
             using (Font bold = new Font(font, FontStyle.Bold))
-            using (Font underline = new Font(font, FontStyle.Underline))
             {
                 if (selectionText.Length > 0)
                 {
@@ -733,7 +714,7 @@ namespace CefSharp.WinForms
                     {
                         PageItem item = items[i];
                         Brush brush = item.LinkUrl != null || item.Script != null ? Brushes.Blue : Brushes.DarkGreen;
-                        g.DrawString(item.Text, i == hoverIndex ? underline : font, brush, 12, y + 2);
+                        g.DrawString(item.Text, font, brush, 12, y + 2);
                     }
                 }
             }
@@ -756,7 +737,6 @@ namespace CefSharp.WinForms
             }
             hoverIndex = index;
             Cursor = item != null && item.LinkUrl != null ? Cursors.Hand : Cursors.Default;
-            Invalidate();
             string status = item == null ? string.Empty : item.LinkUrl ?? item.ImageUrl ?? string.Empty;
             Call(() => StatusMessage?.Invoke(this, new StatusMessageEventArgs(status)));
         }
