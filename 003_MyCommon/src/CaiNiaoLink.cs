@@ -94,13 +94,10 @@ namespace My.Common
             return result;
         }
 
-        /// <summary>
-        /// cpCode and waybillCode are accepted here, but the body sent is always "{}".
-        /// </summary>
         public static TmsWaybillDiscardResponse TmsWaybillDiscard(string AccessToken, string cpCode, string waybillCode)
         {
             var result = new TmsWaybillDiscardResponse();
-            result = JsonHelper.FromJson<TmsWaybillDiscardResponse>(PostToGateway(AccessToken, "{}", "tms.waybill.discard"));
+            result = JsonHelper.FromJson<TmsWaybillDiscardResponse>(PostToGateway(AccessToken, Newtonsoft.Json.JsonConvert.SerializeObject(new { CpCode = cpCode, WaybillCode = waybillCode }), "tms.waybill.discard"));
             return result;
         }
 

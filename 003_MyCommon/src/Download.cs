@@ -215,12 +215,10 @@ namespace My.Common
                                 sreader.Close();
                                 break;
                             }
-                        // The body is decoded with Encoding.Default, the machine's ANSI code page,
-                        // so the result depends on the Windows regional settings.
                         case "big5":
                             {
                                 Stream streamReceive1 = myWebResponse1.GetResponseStream();
-                                StreamReader sreader1 = new StreamReader(streamReceive1, System.Text.Encoding.Default);
+                                StreamReader sreader1 = new StreamReader(streamReceive1, System.Text.Encoding.GetEncoding("big5"));
                                 strResult = sreader1.ReadToEnd().ToString().Trim();
                                 streamReceive1.Close();
                                 streamReceive1.Dispose();

@@ -9,7 +9,7 @@ namespace My.Common
 {
     /// <summary>
     /// This class keeps the connection settings and builds one FtpWebRequest per call. Port is
-    /// stored but never placed in the URIs built below.
+    /// placed after the server in the URIs built below.
     /// </summary>
     public class FtpHelper : IDisposable
     {
@@ -114,12 +114,12 @@ namespace My.Common
         {
             // The path is joined with a single "/" and is not escaped, so a leading "/" in it
             // gives "//".
-            return GetFileList("ftp://" + this.ServerIP + "/" + path, WebRequestMethods.Ftp.ListDirectory);
+            return GetFileList("ftp://" + this.ServerIP + ":" + this.Port + "/" + path, WebRequestMethods.Ftp.ListDirectory);
         }
 
         public string[] GetFileList()
         {
-            return GetFileList("ftp://" + this.ServerIP + "/", WebRequestMethods.Ftp.ListDirectory);
+            return GetFileList("ftp://" + this.ServerIP + ":" + this.Port + "/", WebRequestMethods.Ftp.ListDirectory);
         }
         public bool Download(string ftpFilePath, string ftpFileName, string clientFilePath, string clientFileName)
         {
@@ -150,7 +150,7 @@ namespace My.Common
                     System.IO.File.Delete(strClient);
                 }
 
-                strFtp = "ftp://" + this.ServerIP + "/" + strServer;
+                strFtp = "ftp://" + this.ServerIP + ":" + this.Port + "/" + strServer;
 
                 reqFTP = Create(strFtp);
 

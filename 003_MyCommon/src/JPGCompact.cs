@@ -339,8 +339,8 @@ namespace My.Common
 						string tempP = newPath + System.DateTime.Now.ToFileTime().ToString() + ".jpg";
 						//保存截取图片 临时文件
 						cloneBitmap.Save(tempP);
-						// Re-encodes at quality 80 until the slice is at most 1 MB; the file being
-						// checked only moves on when the compression call succeeds.
+						// Re-encodes at quality 80 until the slice is at most 1 MB; a failed
+						// compression stops the loop and keeps the last file.
 						while (Files.GetFileSize(tempP) > 1024.0 * 1024 * 1)//1M
 						{
 							Thread.Sleep(200);
@@ -349,6 +349,10 @@ namespace My.Common
 							if (CompressPicture(tempP, tempP2, 80))
 							{
 								tempP = tempP2;
+							}
+							else
+							{
+								break;
 							}
 						}
 						arry.Add(tempP);

@@ -362,8 +362,8 @@ namespace My.Common
             {
                 Console.WriteLine(ex.StackTrace);
                 Console.WriteLine(ex.Message);
+                return false;
             }
-            // The result is true whether the request succeeded or threw.
             return true;
         }
 

@@ -141,7 +141,7 @@ namespace My.Common
                         }
                         model.org_auth_indu_cer_code = StringHelper.GetStrLeftForWord(StringHelper.GetStrRightForWord(html, "valLabel:'", false), "'");
                         model.org_auth_tri_c_code = StringHelper.GetStrLeftForWord(StringHelper.GetStrRightForWord(html, "contractUrl:\"", false), "\"");
-                        str = StringHelper.GetStrLeftForWord(StringHelper.GetStrRightForWord(html, "picsPath\":[\"", false), "]");
+                        str = StringHelper.GetStrLeftForWord(StringHelper.GetStrRightForWord(html, "picsPath\":[\"", false), "\"]");
                         // The picture list is split on the quoted separator. At most six images
                         // are kept, and the first one kept becomes PicUrl.
                         string[] strstr = StringHelper.SplitStr(str, "\",\"");
@@ -555,10 +555,8 @@ namespace My.Common
                                                 else
                                                 {
                                                     // For material composition with a "%" after the
-                                                    // first character, one ItemProperty object is
-                                                    // changed twice and added twice. Both list entries
-                                                    // point to the same object, so both end up showing
-                                                    // the second name, value and OrderId.
+                                                    // first character, two properties are added: the
+                                                    // part before the "%" and the part after it.
                                                     if (strName.IndexOf("材质成分") >= 0 && strValue.IndexOf("%") > 0)
                                                     {
                                                         ItemProperty.Name = "份量";
@@ -566,6 +564,7 @@ namespace My.Common
                                                         ItemProperty.Value = StringHelper.GetStrLeftForWord(strValue, "%");
                                                         model.ListPro.Add(ItemProperty);
 
+                                                        ItemProperty = new ItemProperty();
                                                         ItemProperty.Name = "原料";
                                                         ItemProperty.OrderId = iOrderi++;
                                                         ItemProperty.Value = StringHelper.GetStrRightForWord(strValue, "%", false);
@@ -728,7 +727,7 @@ namespace My.Common
                                     }
                                     else
                                     {
-                                        // Same double-add on one object as in the JSON path above.
+                                        // Same split into two properties as in the JSON path above.
                                         if (strName.IndexOf("材质成分") >= 0 && strValue.IndexOf("%") > 0)
                                         {
                                             ItemProperty.Name = "份量";
@@ -736,6 +735,7 @@ namespace My.Common
                                             ItemProperty.Value = StringHelper.GetStrLeftForWord(strValue, "%");
                                             model.ListPro.Add(ItemProperty);
 
+                                            ItemProperty = new ItemProperty();
                                             ItemProperty.Name = "原料";
                                             ItemProperty.OrderId = iOrderi++;
                                             ItemProperty.Value = StringHelper.GetStrRightForWord(strValue, "%", false);
@@ -2034,14 +2034,9 @@ namespace My.Common
                     if (!String.IsNullOrEmpty(Xml2))
                     {
                         Files.WriteFile(fileName, Xml2);
-                        // A failed upload is retried once, and the result of that retry is
-                        // ignored. Only an upload that succeeds the first time increments the
-                        // publish counter.
-                        if (!Download.UploadPath(fileName))
-                        {
-                            Download.UploadPath(fileName);
-                        }
-                        else//上传成功清除文件
+                        // A failed upload is retried once. An upload that succeeds on either try
+                        // increments the publish counter.
+                        if (Download.UploadPath(fileName) || Download.UploadPath(fileName))//上传成功清除文件
                         {
                             if (!String.IsNullOrEmpty(PublishId))
                             {

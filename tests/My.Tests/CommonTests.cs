@@ -137,12 +137,12 @@ namespace My.Tests
         /// Runs CreateItemXml on a page whose item file the test does not keep: without a category
         /// database the page stops before its item XML file, and with one the file is removed.
         /// </summary>
-        private static Item CreateItem(string html, string itemFile)
+        private static Item CreateItem(string html, string itemFile, string publishId = "")
         {
             string[] made = MissingItemFolders();
             try
             {
-                return Utility.CreateItemXml(html, "", "");
+                return Utility.CreateItemXml(html, "", "", publishId);
             }
             finally
             {
@@ -176,7 +176,7 @@ namespace My.Tests
                 Assert.Equal("88.00", item.DiscountPrice);
                 Assert.Equal(25, item.Num);
                 Assert.Equal("http://img.example/1.jpg", item.PicUrl);
-                Assert.Equal(2, item.ItemImgs.Count);
+                Assert.Equal(new[] { "http://img.example/1.jpg", "http://img.example/2.jpg" }, item.ItemImgs.Select(i => i.OtherServerUrl));
                 Assert.Equal(new[] { "品牌=ACME", "材质=棉&麻", "省份=浙江杭州", "城市=西湖区" }, item.ListPro.Select(p => p.Name + "=" + p.Value));
                 Assert.Equal(new[] { "1627207:28341 颜色 白色 http://img.example/w.jpg 0001", "1627207:28340 颜色 黑色  0002" },
                     item.ListSkuPro.Select(p => p.PidVid + " " + p.ProName + " " + p.ValueName + " " + p.ImgUrl + " " + p.OrderId));
@@ -238,6 +238,53 @@ namespace My.Tests
                 item.ListSkuPro.Select(p => p.ProName + " " + p.ValueName + " " + p.ImgUrl));
             Assert.Equal(new[] { ";红色; 299 199 5", ";蓝色; 299 0 3" },
                 item.ListSku.Select(s => s.Name + " " + s.Price + " " + s.DiscountPrice + " " + s.Stock));
+        }
+
+        [Fact]
+        public void CreateItemXml_TmallPcPage_SplitsTheMaterialAndCountsARetriedUpload()
+        {
+            // A tmall_pc_detail_pc page whose itemInfoInitVO has no data object: its fields are read with text markers.
+            string html = "<html><script>TMALL_PC_DETAIL_PC type: 'b',523456789012,\"itemInfoInitVO\":{}\n" +
+                "itemAttributes:[{name:'材质成分',value:'棉80%涤纶20%',c:1}]detailPicurl:\n" +
+                "(\"#J_Cart\").data(\"catId\",50010850)<a href=\"http://dsc.taobaocdn.com/desc.example/523456789012\"></a></script></html>";
+            DbHelperSQL.ExecuteSql("insert into PublishMages(PublishId,OptFinshNum) values('P1',0)");
+            // The product server answers the first upload with a failure and the retry with "Success".
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            var listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            int uploads = 0;
+            new Thread(() =>
+            {
+                foreach (string answer in new[] { "Busy", "Success" })
+                {
+                    HttpListenerContext context = listener.GetContext();
+                    new StreamReader(context.Request.InputStream).ReadToEnd();
+                    Interlocked.Increment(ref uploads);
+                    byte[] reply = Encoding.UTF8.GetBytes(answer);
+                    context.Response.OutputStream.Write(reply, 0, reply.Length);
+                    context.Response.Close();
+                }
+            }) { IsBackground = true }.Start();
+            SetAppSetting("TaltenixOA2", "http://127.0.0.1:" + port);
+            try
+            {
+                Item item = CreateItem(html, "523456789012.xml", "P1");
+
+                // Material composition "a%b" gives two properties, the part before the "%" and the part after it.
+                Assert.Equal(new[] { "份量=棉80", "原料=涤纶20%" }, item.ListPro.Select(p => p.Name + "=" + p.Value));
+                // The retried upload succeeded, so the publish counts the item.
+                Assert.Equal(2, uploads);
+                Assert.Equal(1, Convert.ToInt32(DbHelperSQL.GetSingle("select OptFinshNum from PublishMages where PublishId='P1'")));
+            }
+            finally
+            {
+                SetAppSetting("TaltenixOA2", null);
+                listener.Close();
+            }
         }
 
         [Fact]

@@ -163,8 +163,9 @@ namespace My.Tests
         [Fact]
         public void HttpsSmsSends_AskTheirGatewaysForATunnel()
         {
-            // The stand-in speaks plain http, so only the tunnel request of these https sends is seen.
-            Assert.True(new SMS().HuaWeiSendSMS("S1", "小店", "13800000000", "8ff55eac", "{\"code\":\"23\"}"));
+            // The stand-in speaks plain http, so only the tunnel request of these https sends is seen,
+            // and the failed send gives false.
+            Assert.False(new SMS().HuaWeiSendSMS("S1", "小店", "13800000000", "8ff55eac", "{\"code\":\"23\"}"));
             Assert.Contains(web.Requests, r => r.Method == "CONNECT" && r.Url == "https://api.rtc.huaweicloud.com:10443/");
             new SMS2().SendSMS(new string[0]);
             Assert.Contains(web.Requests, r => r.Method == "CONNECT" && r.Url == "https://smsapi.a1000.net:443/");
@@ -182,8 +183,7 @@ namespace My.Tests
             try
             {
                 WaitForPort(port);
-                // The port goes with the server address; FtpHelper keeps its port argument but does not use it.
-                var helper = new FtpHelper("127.0.0.1:" + port, "anonymous", "guest@example.com", port);
+                var helper = new FtpHelper("127.0.0.1", "anonymous", "guest@example.com", port);
                 Assert.Equal(new[] { "b.txt", "pics" }, helper.GetFileList().OrderBy(n => n));
                 Assert.Equal(new[] { "a.txt" }, helper.GetFileList("pics"));
                 Assert.True(helper.Download("pics/", "a.txt", folder + "/", "a.txt"));
@@ -214,14 +214,26 @@ namespace My.Tests
             }
         }
 
+        private class PlainHttp : IWebRequestCreate
+        {
+            public WebRequest Create(Uri uri)
+            {
+                return WebRequest.CreateHttp("http://" + uri.Host + uri.PathAndQuery);
+            }
+        }
+
         [Fact]
         public void CaiNiaoLink_SignsTheBodyAndPostsToItsHttpsGateway()
         {
             // Base64 of the MD5 of "{}" followed by the secret.
             Assert.Equal("J8SGV63kTJ6xp21HyGMAbg==", CaiNiaoLink.DoSign("{}", "utf-8", "secret"));
-            // The gateway is https only: the tunnel is asked for and the failed post gives no result.
-            Assert.Null(CaiNiaoLink.TmsWaybillDiscard("token", "YTO", "YT1"));
-            Assert.Contains(web.Requests, r => r.Method == "CONNECT" && r.Url == "https://link.cainiao.com:443/");
+            // The gateway is https only; here its address is posted to the stand-in over plain http.
+            WebRequest.RegisterPrefix("https://link.cainiao.com/", new PlainHttp());
+            Assert.NotNull(CaiNiaoLink.TmsWaybillDiscard("token", "YTO", "YT1"));
+            NameValueCollection form = HttpUtility.ParseQueryString(Last("http://link.cainiao.com/api/opentac/gateway.do").Body, Encoding.UTF8);
+            Assert.Equal("{\"CpCode\":\"YTO\",\"WaybillCode\":\"YT1\"}", form["param"]);
+            Assert.Equal("tms.waybill.discard", form["method"]);
+            Assert.Equal(CaiNiaoLink.DoSign(form["param"], "utf-8", Utility.CaiNiaoAppSecret), form["sign"]);
         }
 
         [Fact]
