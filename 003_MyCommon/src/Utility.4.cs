@@ -996,6 +996,7 @@ namespace My.Common
                                         ItemProperty.Value = StringHelper.GetStrLeftForWord(strValue, "%");
                                         model.ListPro.Add(ItemProperty);
 
+                                        ItemProperty = new ItemProperty();
                                         ItemProperty.Name = "原料";
                                         ItemProperty.OrderId = iOrderi++;
                                         ItemProperty.Value = StringHelper.GetStrRightForWord(strValue, "%", false);

@@ -503,16 +503,15 @@ namespace My.Common
         public static SecurityClient GetSecurityClient(string appkey)
         {
             // "TK", "TK1" and "TK2" pick the Eval, Copy and Discount credentials. Any other value,
-            // including null, falls back to the Print credentials. Every client uses
-            // EvalRandomNumber as its security seed.
+            // including null, falls back to the Print credentials, each with its own random number.
             if (appkey == "TK")
                 return new SecurityClient(new DefaultTopClient("http://api.taobao.com/rest/api3.do", EvalAppKey, EvalAppSecret), EvalRandomNumber);
             else if (appkey == "TK1")
-                return new SecurityClient(new DefaultTopClient("http://api.taobao.com/rest/api3.do", CopyAppKey, CopyAppSecret), EvalRandomNumber);
+                return new SecurityClient(new DefaultTopClient("http://api.taobao.com/rest/api3.do", CopyAppKey, CopyAppSecret), CopyRandomNumber);
             else if (appkey == "TK2")
-                return new SecurityClient(new DefaultTopClient("http://api.taobao.com/rest/api3.do", DiscountAppKey, DiscountAppSecret), EvalRandomNumber);
+                return new SecurityClient(new DefaultTopClient("http://api.taobao.com/rest/api3.do", DiscountAppKey, DiscountAppSecret), DiscountRandomNumber);
             else
-                return new SecurityClient(new DefaultTopClient("http://api.taobao.com/rest/api3.do", PrintAppKey, PrintAppSecret), EvalRandomNumber);
+                return new SecurityClient(new DefaultTopClient("http://api.taobao.com/rest/api3.do", PrintAppKey, PrintAppSecret), PrintRandomNumber);
         }
 
         /// <summary>

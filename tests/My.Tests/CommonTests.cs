@@ -247,6 +247,10 @@ namespace My.Tests
             string html = "<html><script>TMALL_PC_DETAIL_PC type: 'b',523456789012,\"itemInfoInitVO\":{}\n" +
                 "itemAttributes:[{name:'材质成分',value:'棉80%涤纶20%',c:1}]detailPicurl:\n" +
                 "(\"#J_Cart\").data(\"catId\",50010850)<a href=\"http://dsc.taobaocdn.com/desc.example/523456789012\"></a></script></html>";
+            // The older layout, without itemInfoInitVO, splits the material the same way.
+            Item older = CreateItem("<html><script>TMALL_PC_DETAIL_PC type: 'b',523456789012,itemId:50010850,\n" +
+                "attributes:[{k:'材质成分',v:'棉80%涤纶20%'},shopId:1<a href=\"http://dsc.taobaocdn.com/desc.example/523456789012\"></a></script></html>", "523456789012.xml");
+            Assert.Equal(new[] { "份量=棉80", "原料=涤纶20%" }, older.ListPro.Select(p => p.Name + "=" + p.Value));
             DbHelperSQL.ExecuteSql("insert into PublishMages(PublishId,OptFinshNum) values('P1',0)");
             // The product server answers the first upload with a failure and the retry with "Success".
             var probe = new TcpListener(IPAddress.Loopback, 0);
