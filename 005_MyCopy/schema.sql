@@ -203,7 +203,7 @@ create table TB_Match3to4CateChild (
     RuleId bigint,
     cate_4_id nvarchar(50),
     pic_url nvarchar(500),
-    upDown int
+    upDown int default 1
 );
 
 create table EXP_ordlist (

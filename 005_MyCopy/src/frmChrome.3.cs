@@ -213,8 +213,24 @@ namespace My.Copy
         }
 
         /// <summary>
-        /// Stores the item on screen as a row of the Item table under its number, and fills the
-        /// current item's fields from the page, so a later edit writes the same values.
+        /// Fills the current item's fields from the page on screen; the add and the edit write them.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        async System.Threading.Tasks.Task FillItemFromPage()
+        {
+            string content = await currentBrowser.GetSourceAsync();
+            Model.Item item = Utility.CreateItemXml(content + currentBrowser.DetailSkip + currentBrowser.Desc, "", strCookie, "");
+            Common.sTitle = item.Title;
+            Common.sCid = item.Cid.ToString();
+            Common.sPrice = item.Price;
+            Common.sNum = item.Num.ToString();
+            Common.sDesc = item.Desc;
+            Common.sDetailUrl = currentBrowser.Address;
+            Common.sPicPath = item.PicUrl;
+        }
+
+        /// <summary>
+        /// Stores the item on screen as a row of the Item table under its number.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         async void tsmiAdd_Click(object sender, EventArgs e)
@@ -222,15 +238,7 @@ namespace My.Copy
             try
             {
                 string sNumIid = GetOnlineProdectUrl(currentBrowser.Address);
-                string content = await currentBrowser.GetSourceAsync();
-                Model.Item item = Utility.CreateItemXml(content + currentBrowser.DetailSkip + currentBrowser.Desc, "", strCookie, "");
-                Common.sTitle = item.Title;
-                Common.sCid = item.Cid.ToString();
-                Common.sPrice = item.Price;
-                Common.sNum = item.Num.ToString();
-                Common.sDesc = item.Desc;
-                Common.sDetailUrl = currentBrowser.Address;
-                Common.sPicPath = item.PicUrl;
+                await FillItemFromPage();
                 string sSql = "INSERT INTO Item (UserId,NumIid,Title,Cid,Price,Num,[Desc],Detail_url,Pic_path) values(@UserId,@NumIid,@Title,@Cid,@Price,@Num,@Desc,@Detail_url,@Pic_path)";
                 int iResult = DbHelperSQL.ExecuteSql(sSql, new System.Data.SqlClient.SqlParameter[]
                 {
@@ -256,11 +264,12 @@ namespace My.Copy
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        void tsmiEdit_Click(object sender, EventArgs e)
+        async void tsmiEdit_Click(object sender, EventArgs e)
         {
             try
             {
                 string sNumIid = GetOnlineProdectUrl(currentBrowser.Address);
+                await FillItemFromPage();
                 string sSql = "UPDATE item set Title=" + SqlLiteral(Common.sTitle) + ",Cid=" + SqlLiteral(Common.sCid) + ",Price=" + SqlLiteral(Common.sPrice) + ",Approve_status=" + SqlLiteral(Common.sApproveStatus) + ",Location=" + SqlLiteral(Common.sLocation) + ",Template_id=" + SqlLiteral(Common.sTemplateId) + ",Desc=" + SqlLiteral(Common.sDesc) + ",Detail_url=" + SqlLiteral(Common.sDetailUrl) + ",Num=" + SqlLiteral(Common.sNum) + ",FreightPayer=" + SqlLiteral(Common.sFreightPayer) + ",HasDiscount=" + SqlLiteral(Common.sHasDiscount) + ",PostageId=" + SqlLiteral(Common.sPostageId) + ",IsVirtual=" + SqlLiteral(Common.sIsVirtual) + ",InputPids=" + SqlLiteral(Common.sInputPids) + ",InputStr=" + SqlLiteral(Common.sInputStr) + ",ExtendProDesc=" + SqlLiteral(Common.sExtendProDesc) + ",Video=" + SqlLiteral(Common.sVideo) + ",Wap_desc=" + SqlLiteral(Common.sWapDesc) + ",IsAddAfter=" + SqlLiteral(Common.sIsAddAfter) + ",Pic_path=" + SqlLiteral(Common.sPicPath) + ",Spec_items=" + SqlLiteral(Common.sSpecItems) + ",Property_alias=" + SqlLiteral(Common.sProperty_alias) + ",Props_name=" + SqlLiteral(Common.sPropsName) + ",Sku_spec_ids=" + SqlLiteral(Common.sSkuSpecIds) + ",Sku_ids=" + SqlLiteral(Common.sSkuIds) + ",Spec_sku_items=" + SqlLiteral(Common.sSpecSkuItems) + ",Sku_properties=" + SqlLiteral(Common.sSkuProperties) + " where UserId =" + MainUserId + " and NumIid = '" + (sNumIid ?? "").Replace("'", "''") + "'";
                 int iResult = DbHelperSQL.ExecuteSql(sSql);
                 // The update may run off the UI thread, so the menu refresh is marshalled back to

@@ -492,6 +492,7 @@ namespace My.Copy
 						{
 							OpenCollectUrl(listurl);
 							timerCopyUrl.Enabled = false;
+							return;
 						}
 						else
 						{

@@ -709,9 +709,8 @@ namespace My.Copy
                             }
                         }
                         // The parameter set is saved as page source + Desc + DetailSkip joined as
-                        // one string. The last argument is empty here, whereas DownloadItems
-                        // passes PublishId.
-                        My.Common.Utility.CreateItemXml(source + webBrowser.Desc + webBrowser.DetailSkip, ThisRunId, cookieall, "");
+                        // one string.
+                        My.Common.Utility.CreateItemXml(source + webBrowser.Desc + webBrowser.DetailSkip, ThisRunId, cookieall, ThisPublishId);
                     }
                     else if (source.ToLower().IndexOf("detail.tmall.com") >= 0 || source.ToLower().IndexOf("detail.m.tmall.com") >= 0)
                     {
@@ -731,7 +730,7 @@ namespace My.Copy
                                 }
                             }
                         }
-                        My.Common.Utility.CreateItemXml(source + webBrowser.Desc + webBrowser.DetailSkip, ThisRunId, cookieall, "");
+                        My.Common.Utility.CreateItemXml(source + webBrowser.Desc + webBrowser.DetailSkip, ThisRunId, cookieall, ThisPublishId);
                     }
                     else if (source.IndexOf("1688.com") >= 0)
                     {
@@ -750,15 +749,15 @@ namespace My.Copy
                         }
                         // For 1688 pages, Desc is not included; only the page and the detail text
                         // are saved.
-                        My.Common.Utility.CreateItemXml(source + webBrowser.DetailSkip, ThisRunId, cookieall, "");
+                        My.Common.Utility.CreateItemXml(source + webBrowser.DetailSkip, ThisRunId, cookieall, ThisPublishId);
                     }
                     else if (source.ToLower().IndexOf("tjhhovjek") >= 0)
                     {
-                        My.Common.Utility.CreateItemXml(source, ThisRunId, cookieall, "");
+                        My.Common.Utility.CreateItemXml(source, ThisRunId, cookieall, ThisPublishId);
                     }
                     else if (source.IndexOf("ebay") >= 0)
                     {
-                        My.Common.Utility.CreateItemXml(source, ThisRunId, cookieall, "");
+                        My.Common.Utility.CreateItemXml(source, ThisRunId, cookieall, ThisPublishId);
                     }
                 }
                 // The default outcome is IsResult=1; the branches below switch it to 2 when the
@@ -1029,8 +1028,7 @@ namespace My.Copy
                                     foreach (string strCateId in arrUpShelf)
                                     {
                                         // The "if not exists" guard prevents duplicate child rows.
-                                        // Its check also requires upDown=1, which the insert does
-                                        // not set.
+                                        // Its check also requires upDown=1, the column's default.
                                         My.Common.DbHelperSQL.ExecuteSql(string.Format("  if not exists(select * from TB_Match3to4CateChild where cate_3_id={0} and clidCateId={1} and RuleId={2} and cate_4_id='{3}' and pic_url='{4}' and upDown=1 )" +
                                        " BEGIN  INSERT INTO TB_Match3to4CateChild(cate_3_id,clidCateId,RuleId,cate_4_id,pic_url) VALUES({0},{1},{2},'{3}','{4}') END ", DrOne["ECate"].ToString(), tvalo.ToString(), DrOne["TBCateId"].ToString(), SqlText(strCateId), SqlText(PUrl)));
                                     }

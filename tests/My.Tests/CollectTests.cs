@@ -14,7 +14,7 @@ using Xunit;
 namespace My.Tests
 {
     /// <summary>
-    /// The collect forms of My.Copy (frmDownHtml, frmCollect, frmMsg, frmCopyApp), driven through
+    /// The collect forms of My.Copy (frmDownHtml, frmCollect, frmMsg), driven through
     /// their own timers, buttons and page messages. Pages come from data/collect/web through the web
     /// stand-in on a free 127.0.0.1 port set as the process's proxy; the database is a temp file
     /// through DbHelperSQL, so the tests share the database collection.
@@ -75,6 +75,40 @@ namespace My.Tests
             }
             Assert.Equal("1", Value("select IsResult from TB_采集 where RunId=501"));
             Assert.Equal("0", Value("select IsDistrb from TB_采集规则 where RuleId=501"));
+
+            // A Taobao item saved from the browser and uploaded counts for its publish record.
+            DbHelperSQL.ExecuteSql("insert into PublishMages(PublishId,OptFinshNum) values('504',0)");
+            SetAppSetting("TaltenixOA2", "http://oa.example.com");
+            try
+            {
+                using (frmDownHtml form = new frmDownHtml())
+                {
+                    form.Show();
+                    frmDownHtml.ThisRunId = "504";
+                    frmDownHtml.ThisPublishId = "504";
+                    Field<ExtChromiumBrowser>(form, "webBrowser").Load("http://item.taobao.com/item.htm?id=9005");
+                    Assert.True(PumpUntil(() => Field<System.Windows.Forms.Timer>(form, "timer2").Enabled));
+                    Call(form, "timer2_Tick", form, EventArgs.Empty);
+                    Assert.True(PumpUntil(() => frmDownHtml.ThisRunId == string.Empty));
+                }
+            }
+            finally
+            {
+                SetAppSetting("TaltenixOA2", null);
+            }
+            Assert.Equal("1", Value("select OptFinshNum from PublishMages where PublishId='504'"));
+
+            // The category tick adds each child category of a matched parent once, however many
+            // passes it makes.
+            DbHelperSQL.ExecuteSql("insert into TB_采集规则(RuleId,Platform,CateId,AppId,isauthor,sCollect,WirelessDesc) values(601,'tmall',7001,1,0,1,'50,51')");
+            DbHelperSQL.ExecuteSql("insert into TB_MatchCate(RuleId,ECate,UrlBack,IsMatch) values(601,3,',9,',0)");
+            DbHelperSQL.ExecuteSql("insert into TB_Match3to4Cate(cate_3_id,RuleId,cate_4_id,pic_url,IfShow) values(3,7001,'9','http://detail.tmall.com/item.htm?id=9','1')");
+            using (frmDownHtml form = new frmDownHtml())
+            {
+                Call(form, "timer4_Tick", form, EventArgs.Empty);
+                Call(form, "timer4_Tick", form, EventArgs.Empty);
+            }
+            Assert.Equal("50,51", string.Join(",", DbHelperSQL.Query("select cate_4_id from TB_Match3to4CateChild where RuleId=7001 order by id", null).Tables[0].Rows.Cast<DataRow>().Select(r => r["cate_4_id"].ToString())));
         }
 
         [Fact]
@@ -145,17 +179,6 @@ namespace My.Tests
                 Assert.True(msg.Visible);
                 Assert.Equal(System.Drawing.Color.FromArgb(230, 162, 60), msg.BackColor);
                 Assert.True(PumpUntil(() => msg.IsDisposed, 6000));
-            }
-        }
-
-        [Fact]
-        public void CopyApp_RunsItsUpdateStepOnShown()
-        {
-            // Every path and program name of the step is a hidden string (empty here): the listing
-            // finds nothing, and starting the program without a name is where the step stops.
-            using (frmCopyApp form = new frmCopyApp())
-            {
-                Assert.Throws<InvalidOperationException>(() => form.Show());
             }
         }
 

@@ -200,8 +200,11 @@ namespace My.Tests
         public void ItemMenu_AddsEditsAndDeletesTheCurrentItem()
         {
             const string item = "http://item.taobao.com/item.htm?id=11111111";
+            const string second = "http://detail.tmall.com/item.htm?id=22222222";
             using (frmChrome form = Open(item, 42))
             {
+                FATabStrip tabs = Field<FATabStrip>(form, "tabStrip");
+                TextBox address = Field<TextBox>(form, "addressTextBox");
                 DbHelperSQL.ExecuteSql("insert into Item(UserId,NumIid,Title) values(42,'other','其他')");
                 ToolStripMenuItem add = Field<ToolStripMenuItem>(form, "menuTabNew");
                 ToolStripMenuItem edit = Field<ToolStripMenuItem>(form, "menuTabRest");
@@ -216,9 +219,20 @@ namespace My.Tests
                 Assert.False(add.Available);
                 Assert.True(edit.Available && delete.Available);
 
-                My.Copy.Common.sTitle = "新标题";
+                // A second item is added in a second tab.
+                address.Text = second;
+                Call(form, "AddressTextBox_KeyDown", address, new KeyEventArgs(Keys.Return));
+                Assert.True(PumpUntil(() => tabs.Items.Count == 2 && Browser(tabs.Items[1]).Address == second && !Browser(tabs.Items[1]).IsLoading && Browser(tabs.Items[1]).Title != null));
+                Call(form, "tsmiAdd_Click", add, EventArgs.Empty);
+                Assert.True(PumpUntil(() => Convert.ToString(DbHelperSQL.GetSingle("select Title from Item where UserId=42 and NumIid='" + second + "'")) == "蓝色连衣裙"));
+
+                // Back in the first tab, the edit writes the item on screen there, not the last one added.
+                tabs.SelectedItem = tabs.Items[0];
+                DbHelperSQL.ExecuteSql("update Item set Title='旧标题',Detail_url='' where UserId=42 and NumIid='" + item + "'");
                 Call(form, "tsmiEdit_Click", edit, EventArgs.Empty);
-                Assert.Equal("新标题", Convert.ToString(DbHelperSQL.GetSingle("select Title from Item where UserId=42 and NumIid='" + item + "'")));
+                Assert.True(PumpUntil(() => Convert.ToString(DbHelperSQL.GetSingle("select Title from Item where UserId=42 and NumIid='" + item + "'")) != "旧标题"));
+                System.Data.DataRow edited = DbHelperSQL.Query("select Title,Detail_url from Item where UserId=42 and NumIid='" + item + "'", null).Tables[0].Rows[0];
+                Assert.Equal(new[] { "红色连衣裙", item }, new[] { edited["Title"].ToString(), edited["Detail_url"].ToString() });
 
                 // The confirmation is answered Yes; only the item on screen goes.
                 System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 200 };
@@ -233,7 +247,7 @@ namespace My.Tests
                 Call(form, "tsmiDeleteItem_Click", delete, EventArgs.Empty);
                 answer.Stop();
                 Assert.Equal(0, Convert.ToInt32(DbHelperSQL.GetSingle("select count(*) from Item where UserId=42 and NumIid='" + item + "'")));
-                Assert.Equal(1, Convert.ToInt32(DbHelperSQL.GetSingle("select count(*) from Item where UserId=42 and NumIid='other'")));
+                Assert.Equal(2, Convert.ToInt32(DbHelperSQL.GetSingle("select count(*) from Item where UserId=42 and NumIid in ('other','" + second + "')")));
             }
         }
         [Fact]
@@ -328,6 +342,7 @@ namespace My.Tests
         {
             const string listUrl = "http://item.taobao.com/item.htm?id=777";
             DbHelperSQL.ExecuteSql("insert into tb_CollectCookies(MainUserId,Domain,ItemName,ItemValue,LastCollectTime) values(46,'.taobao.com','cna','q1',@Now)", new SqlParameter("@Now", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")));
+            DbHelperSQL.ExecuteSql("insert into tb_Collect(CollectId,CollectUrl,MainUserId,Status) values('c0','http://item.taobao.com/item.htm?id=778',46,1)");
             DbHelperSQL.ExecuteSql("insert into tb_Collect(CollectId,CollectUrl,MainUserId,Status) values('c1','http://item.taobao.com/item.htm?id=777',46,1)");
             frmChrome.strCookie = null;
             using (frmChrome form = new frmChrome())
@@ -337,7 +352,9 @@ namespace My.Tests
                 Call(form, "timerCopyUrl_Tick", form, EventArgs.Empty);
                 Assert.Equal("cna=q1;", frmChrome.strCookie);
                 Assert.Contains(web.Requests, r => r.Url == listUrl && r.Headers.Any(h => h.Key.Equals("Cookie", StringComparison.OrdinalIgnoreCase) && h.Value.Contains("cna=q1")));
-                // Without its description the item is taken in the browser: the queue waits for it.
+                // Without its description the newest item is taken in the browser: the queue waits
+                // for it, and the older row is left for a later tick.
+                Assert.DoesNotContain(web.Requests, r => r.Url.Contains("id=778"));
                 Assert.Equal("c1", Field<string>(form, "strTaskId"));
                 Assert.False(Field<System.Windows.Forms.Timer>(form, "timerCopyUrl").Enabled);
                 Assert.Equal(listUrl, Field<ExtChromiumBrowser>(form, "taskBrowser").Address);
