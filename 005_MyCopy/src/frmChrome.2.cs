@@ -538,10 +538,12 @@ namespace My.Copy
                 multThread.PublishItem(Utility.CreateItemXml(parm.Html + browser.DetailSkip + browser.Desc, "", parm.Cookie));
             }) { IsBackground = true }.Start();
         }
-        private void UploadMainImage_Click(Object b, EventArgs e)
+        private async void UploadMainImage_Click(Object b, EventArgs e)
         {
-            // The picture becomes the current item's main image; the item edit writes it.
-            Common.sPicPath = contextMenuParams.SourceUrl;
+            // The picture becomes the main image of the item on screen; the item add or edit writes it.
+            string sourceUrl = contextMenuParams.SourceUrl;
+            await FillItemFromPage();
+            Common.sPicPath = sourceUrl;
         }
         private void SaveAsPdf_Click(Object b, EventArgs e)
         {

@@ -213,11 +213,16 @@ namespace My.Copy
         }
 
         /// <summary>
-        /// Fills the current item's fields from the page on screen; the add and the edit write them.
+        /// Fills the current item's fields from the page on screen, unless they already describe it;
+        /// the add and the edit write them.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         async System.Threading.Tasks.Task FillItemFromPage()
         {
+            if (Common.sDetailUrl == currentBrowser.Address)
+            {
+                return;
+            }
             string content = await currentBrowser.GetSourceAsync();
             Model.Item item = Utility.CreateItemXml(content + currentBrowser.DetailSkip + currentBrowser.Desc, "", strCookie, "");
             Common.sTitle = item.Title;

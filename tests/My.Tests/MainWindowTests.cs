@@ -229,10 +229,16 @@ namespace My.Tests
                 // Back in the first tab, the edit writes the item on screen there, not the last one added.
                 tabs.SelectedItem = tabs.Items[0];
                 DbHelperSQL.ExecuteSql("update Item set Title='旧标题',Detail_url='' where UserId=42 and NumIid='" + item + "'");
+                // A picture chosen from the image menu there becomes that item's main image.
+                const string chosen = "http://img.alicdn.com/bao/side.jpg";
+                Call(form, "Browser_ContextMenuClick", Browser(tabs.Items[0]), new BrowserClickEventArgs(Browser(tabs.Items[0]), new MenuParams { PageUrl = item, SourceUrl = chosen, MediaType = ContextMenuMediaType.Image }));
+                Field<ContextMenuStrip>(form, "menuTabHeader").Close();
+                Call(form, "UploadMainImage_Click", form, EventArgs.Empty);
+                Assert.True(PumpUntil(() => My.Copy.Common.sPicPath == chosen));
                 Call(form, "tsmiEdit_Click", edit, EventArgs.Empty);
                 Assert.True(PumpUntil(() => Convert.ToString(DbHelperSQL.GetSingle("select Title from Item where UserId=42 and NumIid='" + item + "'")) != "旧标题"));
-                System.Data.DataRow edited = DbHelperSQL.Query("select Title,Detail_url from Item where UserId=42 and NumIid='" + item + "'", null).Tables[0].Rows[0];
-                Assert.Equal(new[] { "红色连衣裙", item }, new[] { edited["Title"].ToString(), edited["Detail_url"].ToString() });
+                System.Data.DataRow edited = DbHelperSQL.Query("select Title,Detail_url,Pic_path from Item where UserId=42 and NumIid='" + item + "'", null).Tables[0].Rows[0];
+                Assert.Equal(new[] { "红色连衣裙", item, chosen }, new[] { edited["Title"].ToString(), edited["Detail_url"].ToString(), edited["Pic_path"].ToString() });
 
                 // The confirmation is answered Yes; only the item on screen goes.
                 System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 200 };
