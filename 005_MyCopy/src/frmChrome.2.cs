@@ -542,8 +542,15 @@ namespace My.Copy
         {
             // The picture becomes the main image of the item on screen; the item add or edit writes it.
             string sourceUrl = contextMenuParams.SourceUrl;
-            await FillItemFromPage();
-            Common.sPicPath = sourceUrl;
+            try
+            {
+                await FillItemFromPage();
+                Common.sPicPath = sourceUrl;
+            }
+            catch (Exception ex)
+            {
+                Error.WriteError(ex);
+            }
         }
         private void SaveAsPdf_Click(Object b, EventArgs e)
         {
