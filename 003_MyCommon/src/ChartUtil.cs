@@ -135,7 +135,7 @@ namespace My.Common
 
             // 300 / (n * 2) is integer division, truncated before it becomes a float. For example,
             // 4 rows give 37, not 37.5. Each bar is followed by a gap of the same width.
-            float width1 = 300 / (data.Rows.Count * 2);
+            float width1 = data.Rows.Count == 0 ? 0 : 300 / (data.Rows.Count * 2);
             // The first bar starts half a bar width to the right of the y-axis at x = 50.
             PointF start = new PointF((50 + (width1 / 2)), 0);
             float height1 = data.Rows.Count;
