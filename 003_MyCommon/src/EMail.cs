@@ -10,8 +10,8 @@ namespace My.Common
     public class EMail
     {
         /// <summary>
-        /// A null IP or a null recipient throws here, and the catch below absorbs it. Every failure
-        /// is silent and the caller gets no result.
+        /// A null IP or a null recipient throws here, and the catch below passes it on. Every failure
+        /// reaches the caller as an exception.
         /// </summary>
         public static void SendEmail(string IP, string from, string to, string subject, string body)
         {
@@ -42,8 +42,9 @@ namespace My.Common
             }
             catch (Exception ex)
             {
-                // The wrapped exception is never thrown, so any error stops here.
-                Exception eee = new Exception(ex.Message);
+                // The wrapped exception is thrown, so any error reaches the caller.
+                Exception eee = new Exception(ex.Message, ex);
+                throw eee;
             }
 
         }
@@ -146,8 +147,8 @@ namespace My.Common
             msg.Fields.Add("http://schemas.microsoft.com/cdo/configuration/sendusername", "mailer163@mail.example");
             ///发送邮箱密码
             msg.Fields.Add("http://schemas.microsoft.com/cdo/configuration/sendpassword", "YOUR_163_MAIL_PASSWORD");
-            ///SMTP服务器名称
-            msg.Fields.Add("http://schemas.microsoft.com/cdo/configuration/smtpserver", "25");
+            ///SMTP服务器端口
+            msg.Fields.Add("http://schemas.microsoft.com/cdo/configuration/smtpserverport", "25");
             //发送邮件方式
             msg.Fields.Add("http://schemas.microsoft.com/cdo/configuration/sendusing", "2");
             // This sets the shared static host for every System.Web.Mail send in the process,
@@ -194,7 +195,8 @@ namespace My.Common
                 SmtpClient MyMail = new SmtpClient("smtp.163.com");
                 //设置邮箱账户和授权密码（授权密码通过邮箱申请）
                 MyMail.Credentials = new System.Net.NetworkCredential("notice163@mail.example", "YOUR_163_AUTH_CODE");
-                // EnableSsl is left false here, unlike UseQQSendTheMail and Use126SendTheMail.
+                // EnableSsl is set here, as in UseQQSendTheMail and Use126SendTheMail.
+                MyMail.EnableSsl = true;
                 MyMail.DeliveryMethod = System.Net.Mail.SmtpDeliveryMethod.Network;
 
                 //发送邮件
@@ -227,10 +229,11 @@ namespace My.Common
                 msg.BodyEncoding = System.Text.Encoding.GetEncoding("utf-8");
                 msg.Priority = System.Net.Mail.MailPriority.High;
                 SmtpClient mySmtpClient = new SmtpClient("smtp.qq.com");
-                // SmtpClient only supports STARTTLS, not implicit TLS, and EnableSsl is not set
-                // here. Whether the send succeeds depends on the server's behaviour on this port.
+                // SmtpClient only supports STARTTLS, not implicit TLS, so the standard SMTP port
+                // is used with EnableSsl set, as in UseQQSendTheMail.
                 // Any failure returns false.
-                mySmtpClient.Port = 465;
+                mySmtpClient.Port = 25;
+                mySmtpClient.EnableSsl = true;
                 mySmtpClient.Credentials = new System.Net.NetworkCredential("mailer@mail.example", "YOUR_QQ_MAIL_AUTH_CODE");
                 mySmtpClient.Send(msg);
                 return true;
