@@ -57,10 +57,9 @@ namespace My.Common
                 Files.WriteAppend(path, sbError.ToString());
 
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                //如果出现异常再次记录
-                WriteError(ex);
+                //写入日志本身失败时不再记录
             }
         }
 

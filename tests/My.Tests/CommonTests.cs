@@ -657,6 +657,12 @@ namespace My.Tests
             }
             Assert.Contains("Error Message:" + marker, text);
             Assert.Contains(marker + " sql", text);
+
+            // A log that cannot be written is left unwritten; the failure is not logged again.
+            using (new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.None))
+            {
+                Error.WriteError(new InvalidOperationException(marker + " locked"));
+            }
         }
 
         [Fact]
