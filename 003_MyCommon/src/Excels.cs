@@ -54,6 +54,10 @@ namespace My.Common
             StreamWriter that_StreamWriter = new StreamWriter(filename, false, Encoding.GetEncoding("UTF-8"));
             that_StreamWriter.Write(sw.ToString());
             that_StreamWriter.Close();
+
+            //将excel内容输出到客户端
+            resp.Write(sw.ToString());
+            resp.End();
         }
 
         /// <summary>
@@ -188,12 +192,12 @@ namespace My.Common
             excel.Workbooks.Add(true);
             //向excel中写入表头部数据
             excel.Cells[1, 1] = "姓名";
-            excel.Cells[2, 1] = "岗位";
-            excel.Cells[3, 1] = "所属部门";
-            excel.Cells[4, 1] = "会员卡号";
-            excel.Cells[5, 1] = "入职日期";
-            excel.Cells[6, 1] = "获取时间";
-            excel.Cells[7, 1] = "获取等级";
+            excel.Cells[1, 2] = "岗位";
+            excel.Cells[1, 3] = "所属部门";
+            excel.Cells[1, 4] = "会员卡号";
+            excel.Cells[1, 5] = "入职日期";
+            excel.Cells[1, 6] = "获取时间";
+            excel.Cells[1, 7] = "获取等级";
 
             excel.Rows[1].Font.Name = "宋体";
             excel.Rows[1].Font.Size = 15;
@@ -210,7 +214,7 @@ namespace My.Common
             {
                 for (int j = 0; j < dt.Columns.Count; j++)
                 {
-                    excel.Cells[j + 1, i + 2] = dt.Rows[i][j]; //向excel中写入表体数据 
+                    excel.Cells[i + 2, j + 1] = dt.Rows[i][j]; //向excel中写入表体数据 
                 }
             }
             object missing = System.Reflection.Missing.Value;
@@ -233,17 +237,17 @@ missing, missing, missing, missing, missing);//保存此次写入到excel中的�
 
             //向excel中写入表头部数据
             excel.Cells[1, 1] = "统计日期";
-            excel.Cells[2, 1] = "统计时间";
-            excel.Cells[3, 1] = "代表条码";
-            excel.Cells[4, 1] = "测试类型";
-            excel.Cells[5, 1] = "预估日期";
-            excel.Cells[6, 1] = "实际完成";
-            excel.Cells[7, 1] = "执行补货";
-            excel.Cells[8, 1] = "补货数量";
-            excel.Cells[9, 1] = "出样日期";
-            excel.Cells[10, 1] = "样品反馈";
-            excel.Cells[11, 1] = "测试反馈";
-            excel.Cells[12, 1] = "备注";
+            excel.Cells[1, 2] = "统计时间";
+            excel.Cells[1, 3] = "代表条码";
+            excel.Cells[1, 4] = "测试类型";
+            excel.Cells[1, 5] = "预估日期";
+            excel.Cells[1, 6] = "实际完成";
+            excel.Cells[1, 7] = "执行补货";
+            excel.Cells[1, 8] = "补货数量";
+            excel.Cells[1, 9] = "出样日期";
+            excel.Cells[1, 10] = "样品反馈";
+            excel.Cells[1, 11] = "测试反馈";
+            excel.Cells[1, 12] = "备注";
 
             excel.Columns[1].EntireColumn.ColumnWidth = 12;
             excel.Columns[2].EntireColumn.ColumnWidth = 10;
@@ -262,7 +266,7 @@ missing, missing, missing, missing, missing);//保存此次写入到excel中的�
             {
                 for (int j = 0; j < dt.Columns.Count; j++)
                 {
-                    excel.Cells[j + 1, i + 2] = dt.Rows[i][j]; //向excel中写入表体数据 
+                    excel.Cells[i + 2, j + 1] = dt.Rows[i][j]; //向excel中写入表体数据 
                 }
             }
             object missing = System.Reflection.Missing.Value;

@@ -267,7 +267,7 @@ namespace My.Tests
         }
 
         [Fact]
-        public void Excels_WritesTheReportColumnByColumn()
+        public void Excels_WritesTheReportRowByRow()
         {
             // The export is a web page's: its file goes under the site's folder (here the temp folder).
             AppDomain.CurrentDomain.SetData(".appVPath", "/");
@@ -282,9 +282,9 @@ namespace My.Tests
             string file = Directory.GetFiles(folder, "BadEvalRecordExcels*.xlsx").Single();
             Assert.EndsWith(Path.GetFileName(file), relative);
             string[] lines = File.ReadAllLines(file);
-            Assert.Equal("姓名\t张三\t李四", lines[0]);
-            Assert.Equal("岗位\t店长\t客服", lines[1]);
-            Assert.Equal("获取等级\t\t", lines[6]);
+            Assert.Equal("姓名\t岗位\t所属部门\t会员卡号\t入职日期\t获取时间\t获取等级", lines[0]);
+            Assert.Equal("张三\t店长\t\t\t\t\t", lines[1]);
+            Assert.Equal("李四\t客服\t\t\t\t\t", lines[2]);
         }
 
         /// <summary>A page request of a site whose root is the given folder.</summary>
