@@ -34,8 +34,9 @@ using My.Model;
             {
                 StringBuilder builder = new StringBuilder();
                 string port = HttpContext.Current.Request.ServerVariables["SERVER_PORT"].ToString();
-                builder.Append("http://" + HttpContext.Current.Request.ServerVariables["SERVER_NAME"].ToString());
-                if ((port != "80"))
+                bool secure = HttpContext.Current.Request.IsSecureConnection;
+                builder.Append((secure ? "https://" : "http://") + HttpContext.Current.Request.ServerVariables["SERVER_NAME"].ToString());
+                if ((port != (secure ? "443" : "80")))
                 {
                     builder.Append(":" + port);
                 }
