@@ -42,11 +42,11 @@ namespace My.Common
                     // that contains both takes the zl form.
                     if (Platform.ToLower().IndexOf("zl") >= 0)
                     {
-                        return string.Format("http://item.taobao.com/item.htm?id={0}&zl={1}", Platform,NumIid);
+                        return string.Format("http://item.taobao.com/item.htm?id={0}&zl={1}", NumIid, Platform);
                     }
                     else if (Platform.ToLower().IndexOf("ntb") >= 0)
                     {
-                        return string.Format("http://item.taobao.com/item.htm?id={0}&ntb={1}", Platform, NumIid);
+                        return string.Format("http://item.taobao.com/item.htm?id={0}&ntb={1}", NumIid, Platform);
                     }
                     // An unrecognised platform yields the bare NumIid rather than a link.
                     return NumIid;
@@ -115,9 +115,9 @@ namespace My.Common
         /// <returns></returns>
         public static string FilterHtmlDesc(string Desc)
         {
-            // Without RegexOptions.Singleline '.' stops at a line break, so only scripts written
-            // on one line are removed.
-            Desc = System.Text.RegularExpressions.Regex.Replace(Desc, "<script[^>]*?>.*?</script>", "");
+            // With RegexOptions.Singleline '.' also matches a line break, so scripts written
+            // over several lines are removed too.
+            Desc = System.Text.RegularExpressions.Regex.Replace(Desc, "<script[^>]*?>.*?</script>", "", RegexOptions.Singleline);
             Desc = System.Text.RegularExpressions.Regex.Replace(Desc, "<p>[/\\s]+?</p>", "");
             Desc = System.Text.RegularExpressions.Regex.Replace(Desc, "<p>[/\\s]+?</p>", "");
 
