@@ -133,7 +133,7 @@ namespace My.Common
 								{
 									List<StyleValue> listAttrs = new List<StyleValue>();
 									newKey = mAttr.Replace(kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(50), kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(55876));
-									newKey = mAttr.Replace(kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(11592), kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(55876));
+									newKey = newKey.Replace(kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(11592), kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(55876));
 									var sr = newKey.Split(new char[] { ';' });
 									foreach (var item in sr)
 									{
@@ -205,8 +205,8 @@ namespace My.Common
 									else if (!string.IsNullOrEmpty(values[j]))
 									{
 										// The first piece gets no separator prefix only when the
-										// current value has no separator at all.
-										if (j == 0 && value.IndexOf(kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(26)) == -1)
+										// current value does not start with the separator.
+										if (j == 0 && !value.StartsWith(kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(26)))
 										{
 											cacheval += values[j];
 										}
