@@ -462,8 +462,8 @@ namespace My.Common
         public static T CreateItem<T>(DataRow row)
         {
             // Every column in the row must match a public property with the same name on T, or
-            // SetValue is called on null. A DBNull cell is written as an empty string, which fits
-            // only string properties; other property types throw. Exceptions are rethrown
+            // SetValue is called on null. A DBNull cell is written as an empty string for string
+            // properties and as null (the type's default) for others. Exceptions are rethrown
             // unchanged.
             T obj = default(T);
             if (row != null)
@@ -479,7 +479,7 @@ namespace My.Common
 
                         if (value.GetType().Name == "DBNull")
                         {
-                            prop.SetValue(obj, "", null);
+                            prop.SetValue(obj, prop.PropertyType == typeof(string) ? (object)"" : null, null);
                         }
                         else
                         {
@@ -735,7 +735,8 @@ namespace My.Common
                     maxmodulext = maxmodulext.Replace("&gt;", ">");
                     maxmodulext = maxmodulext.Replace("&lt;", "<");
 
-                    resultString = resultString.Replace(maxmodulext, itemdesc);
+                    if (maxmodulext != "")
+                        resultString = resultString.Replace(maxmodulext, itemdesc);
                 }
                 else if (RunType == "Discount")
                 {
@@ -775,7 +776,7 @@ namespace My.Common
                 }
                 // The moduleTitle layout was extracted with its own tag, so the tag is renamed to
                 // match the modules wrapper that the update request expects.
-                resultString = resultString.Replace("<moduleTitle>","<modules>");
+                resultString = resultString.Replace("<moduleTitle>","<modules>").Replace("</moduleTitle>","</modules>");
                 TmallItemSchemaIncrementUpdateRequest UpdateRequest = new TmallItemSchemaIncrementUpdateRequest();
                 UpdateRequest.ItemId = NumIid;
                 // keyIds is written directly before the modules element in the update XML.
