@@ -66,9 +66,10 @@ namespace My.Common
             for (int i = 0; i < length; i++)
             {
                 Random rand = new Random(seeks[i]);
-                // A lower bound of 10^length means every drawn number has more digits than the
-                // code. For length 4, draws start at 10000.
-                int pownum = 1 * (int)Math.Pow(10, length);
+                // A lower bound of 10^length, capped at 10^9 so it fits in an int, means every
+                // drawn number is positive with at least as many digits as the code. For length 4,
+                // draws start at 10000.
+                int pownum = 1 * (int)Math.Pow(10, Math.Min(length, 9));
                 randMembers[i] = rand.Next(pownum, Int32.MaxValue);
             }
             //抽取随机数字
