@@ -159,10 +159,10 @@ namespace My.Common
         public static void UpdateValue(string filePath, string elementName, string elementValue)
         {
             filePath = Files.PathToMapPath(filePath);
-            if (GetElementFormXml(filePath, elementName) != "")
+            var xmlDoc = LoadXmlDoc(filePath);
+            var nl = xmlDoc.GetElementsByTagName(elementName);
+            if (nl.Count > 0)
             {
-                var xmlDoc = LoadXmlDoc(filePath);
-                var nl = xmlDoc.GetElementsByTagName(elementName);
                 var xn = nl[0];
                 xn.InnerText = elementValue;
                 var xw = new XmlTextWriter(new StreamWriter(filePath)) {Formatting = Formatting.Indented};
