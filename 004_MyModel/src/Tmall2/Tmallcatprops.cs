@@ -32,7 +32,7 @@ namespace My.Model.Tmall2
         /// the element name given here, and the type argument fixes the item type the serializer
         /// expects.
         /// </summary>
-        [XmlArrayItem("field[]", typeof(fieldComplexvaluesField), IsNullable = false)]
+        [XmlArrayItem("field", typeof(fieldComplexvaluesField[]), IsNullable = false)]
         [XmlArray("complex-values")]
         public fieldComplexvaluesField[][] complexvalues
         {
