@@ -112,7 +112,7 @@ public class AlignableTextBox : TextBox
             Size size = TextRenderer.MeasureText("Æ", textBox.Font);
             if (VerticalAlign == VerticalAlignment.Top)
             {
-                lParam.Y = lParam.Top - (lParam.Bottom - lParam.Top - size.Height) / 2;
+                lParam.Y = lParam.Top;
             }
             else if (VerticalAlign == VerticalAlignment.Center)
             {
@@ -120,7 +120,7 @@ public class AlignableTextBox : TextBox
             }
             else if (VerticalAlign == VerticalAlignment.Bottom)
             {
-                lParam.Y = lParam.Top + (lParam.Bottom - lParam.Top - size.Height) / 2 - 2;
+                lParam.Y = lParam.Top + (lParam.Bottom - lParam.Top - size.Height) - 2;
             }
 
             SendMessage(textBox.Handle, 180, IntPtr.Zero, ref lParam);
