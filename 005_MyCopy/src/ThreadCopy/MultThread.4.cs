@@ -47,7 +47,7 @@ namespace My.Copy.ThreadCopy
             }
             else if (label.IndexOf("明天") >= 0 || label == "定时抢拍:0秒后")
             {
-                time = DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd");
+                time = DateTime.Now.AddDays(1).ToString("yyyy-MM-dd");
                 // The check appends ":00", but the value stored is the hour text without it.
                 if (DataValidator.IsDateTime(value.Replace("点", ":00").Replace(":0", "") + ":00"))
                 {
@@ -61,10 +61,10 @@ namespace My.Copy.ThreadCopy
             }
             else if (label.IndexOf("今天") >= 0)
             {
-                time = DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd");
+                time = DateTime.Now.ToString("yyyy-MM-dd");
                 if (DataValidator.IsDateTime(value.Replace("点", ":00").Replace(":0", ":00").Replace("分", "")))
                 {
-                    time = value.Replace("点", ":00").Replace(":0", ":00").Replace("分", "");
+                    value = value.Replace("点", ":00").Replace(":0", ":00").Replace("分", "");
                 }
                 else
                 {
