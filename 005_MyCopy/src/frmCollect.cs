@@ -252,7 +252,7 @@ namespace My.Copy
             // MainUserId is an int, so formatting it into the SQL text can only insert digits.
             // row_number is applied after distinct, so duplicate rows count once toward the 10,000
             // limit.
-            string sql = string.Format("select shopid,ratesum,sku,skuname,url,sellernick from(select distinct *,rn=row_number() over(order by ratesum desc) from collect_url where mainUserId = {0} and ratesum >= 0 )t where rn <= 10000 ORDER BY rn ASC", MainUserId);
+            string sql = string.Format("select shopid,ratesum,sku,skuname,url,sellernick from(select *,rn=row_number() over(order by ratesum desc) from (select distinct shopid,ratesum,sku,skuname,url,sellernick from collect_url where mainUserId = {0} and ratesum >= 0 )d )t where rn <= 10000 ORDER BY rn ASC", MainUserId);
             DataSet dataSet = DbHelperSQL.Query(sql, null);
             bool flag = dataSet != null;
             if (flag)

@@ -187,6 +187,7 @@ namespace My.Tests
         {
             string insert = "insert into collect_url(mainUserId,shopid,ratesum) values(@mainUserId,@shopid,@ratesum)";
             DbHelperSQL.ExecuteSql(insert, new SqlParameter("@mainUserId", 7), new SqlParameter("@shopid", "s5"), new SqlParameter("@ratesum", 5));
+            DbHelperSQL.ExecuteSql(insert, new SqlParameter("@mainUserId", 7), new SqlParameter("@shopid", "s5"), new SqlParameter("@ratesum", 5));
             DbHelperSQL.ExecuteSql(insert, new SqlParameter("@mainUserId", 7), new SqlParameter("@shopid", "s50"), new SqlParameter("@ratesum", 50));
             DbHelperSQL.ExecuteSql(insert, new SqlParameter("@mainUserId", 7), new SqlParameter("@shopid", "sneg"), new SqlParameter("@ratesum", -1));
             DbHelperSQL.ExecuteSql(insert, new SqlParameter("@mainUserId", 8), new SqlParameter("@shopid", "other"), new SqlParameter("@ratesum", 9));
