@@ -375,6 +375,8 @@ namespace My.Copy
                                 string json = string.Empty;
                                 Desc = string.Empty;
                                 DetaikSkip = string.Empty;
+                                webBrowser.Desc = string.Empty;
+                                webBrowser.DetailSkip = string.Empty;
                                 string url = string.Empty;
                                 string fileshop = string.Empty;
                                 string fileFullName = Application.StartupPath + @"\DownOutHtml\";
@@ -562,8 +564,9 @@ namespace My.Copy
                                     }
                                 }
                             }
-                            catch (Exception)
+                            catch (Exception ex)
                             {
+                                Error.WriteError(ex);
                             }
                         }
                     }
@@ -681,7 +684,8 @@ namespace My.Copy
                 {
                 }
                 // The page is only saved when none of these not-found, delisted, restricted,
-                // captcha or busy markers appear. The IsResult update below still runs either way.
+                // captcha or busy markers appear. The IsResult=1 update below is skipped for the
+                // restricted, captcha and busy markers.
                 if (source.IndexOf("页面不存在") == -1 && source.IndexOf("商品已下架") == -1 && source.IndexOf("亲，宝贝不存在") == -1 && source.IndexOf("访问受限") == -1 && source.IndexOf("验证码") == -1 && source.IndexOf("系统繁忙") == -1)
                 {
                     if (source.IndexOf("item.taobao.com") >= 0)
@@ -761,9 +765,9 @@ namespace My.Copy
                     }
                 }
                 // The default outcome is IsResult=1; the branches below switch it to 2 when the
-                // page reports the item as delisted, an error or a denial, so a task is marked
-                // done either way and is not fetched again by the timer1 query, which only picks
-                // IsResult=0 rows.
+                // page reports the item as delisted, an error or a denial. A restricted, captcha or
+                // busy page leaves IsResult=0, so the timer1 query, which only picks IsResult=0
+                // rows, fetches the task again.
                 string sql = string.Format("update TB_采集 set IsResult=1 where RunId={0}", ThisRunId);
                 if (source.IndexOf("宝贝已下架") >= 0 || source.IndexOf("此商品已下架") >= 0)
                 {
@@ -775,7 +779,7 @@ namespace My.Copy
                     sql = string.Format("update TB_采集 set IsResult=2 where RunId={0}", ThisRunId);
                     DbHelperSQL.ExecuteSql(sql);
                 }
-                else
+                else if (source.IndexOf("访问受限") == -1 && source.IndexOf("验证码") == -1 && source.IndexOf("系统繁忙") == -1)
                 {
                     DbHelperSQL.ExecuteSql(sql);
                 }
@@ -836,7 +840,10 @@ namespace My.Copy
             // with other URLs are ignored.
             if (e.Url == this.webBrowser.Address.ToString())
             {
-                timer2.Enabled = true;
+                this.BeginInvoke(new Action(() =>
+                {
+                    timer2.Enabled = true;
+                }));
             }
         }
 

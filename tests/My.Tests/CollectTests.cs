@@ -61,6 +61,8 @@ namespace My.Tests
             using (frmDownHtml form = new frmDownHtml())
             {
                 form.Show();
+                // The description kept from an earlier item is not saved with this one.
+                Field<ExtChromiumBrowser>(form, "webBrowser").DetailSkip = "<p>earlier item</p>";
                 Call(form, "timer1_Tick", form, EventArgs.Empty);
                 Assert.Equal("501", frmDownHtml.ThisRunId);
                 // The HTTP pass fetched the page and its description and handed them to
@@ -97,6 +99,20 @@ namespace My.Tests
                 SetAppSetting("TaltenixOA2", null);
             }
             Assert.Equal("1", Value("select OptFinshNum from PublishMages where PublishId='504'"));
+
+            // A page that asks for a captcha saves nothing and leaves the task to be fetched again.
+            AddTask(505, "9006");
+            using (frmDownHtml form = new frmDownHtml())
+            {
+                form.Show();
+                frmDownHtml.ThisRunId = "505";
+                frmDownHtml.ThisPublishId = "505";
+                Field<ExtChromiumBrowser>(form, "webBrowser").Load("http://sec.taobao.com/query.htm");
+                Assert.True(PumpUntil(() => Field<System.Windows.Forms.Timer>(form, "timer2").Enabled));
+                Call(form, "timer2_Tick", form, EventArgs.Empty);
+                Assert.True(PumpUntil(() => frmDownHtml.ThisRunId == string.Empty));
+            }
+            Assert.Equal("0", Value("select IsResult from TB_采集 where RunId=505"));
 
             // The category tick adds each child category of a matched parent once, however many
             // passes it makes.
