@@ -73,6 +73,7 @@ internal class RoundRectangleTransparentPanel : Panel
     protected override void OnResize(EventArgs eventargs)
     {
         // The path depends on the panel size, so a resize repaints everything.
+        base.OnResize(eventargs);
         Refresh();
     }
 
