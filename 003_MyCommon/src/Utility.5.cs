@@ -20,12 +20,12 @@ namespace My.Common
 			if (listMates == null)
 			{
 				listMates = new List<CateMates> { };
-				DataSet dataSet = DbHelperSQL.Query(kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(55728));
+				DataSet dataSet = DbHelperSQL.Query(StringStore.Get(55728));
 				foreach (DataRow row in dataSet.Tables[0].Rows)
 				{
 					CateMates item = new CateMates();
-					item.CId = DataConverter.CLng64(row[kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(55824)].ToString());
-					item.EName = row[kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(54906)].ToString();
+					item.CId = DataConverter.CLng64(row[StringStore.Get(55824)].ToString());
+					item.EName = row[StringStore.Get(54906)].ToString();
 					// The score starts at zero and is filled in by GetMatchedCateId on each
 					// lookup.
 					item.Mates = 0;
@@ -64,18 +64,18 @@ namespace My.Common
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static string RemoveEmptyTags(string value, string cateName)
 		{
-			var regex = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(26) + cateName + kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(55834) + cateName + kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(44);
+			var regex = StringStore.Get(26) + cateName + StringStore.Get(55834) + cateName + StringStore.Get(44);
 			MatchCollection matches = Regex.Matches(value, regex);
 			// The matches come from the input as it was before any removal. Replace deletes every
 			// occurrence of the matched text, so a later match may already be gone from value, and
 			// its Replace then has no effect.
 			foreach (Match match in matches)
 			{
-				string mText = match.Value.ToString().Replace(kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(55854), kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(40044)).Replace(kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(28436), "").Replace(kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(146), "");
+				string mText = match.Value.ToString().Replace(StringStore.Get(55854), StringStore.Get(40044)).Replace(StringStore.Get(28436), "").Replace(StringStore.Get(146), "");
 				// Exactly two occurrences of the opening token mean the match is a single opening
 				// tag plus its closing tag with nothing nested between them. Only then is the
 				// whole match removed.
-				if (mText.IndexOf(kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(55866) + cateName + kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(44)) >= 0 && StringHelper.IndexOfCount(mText, kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(26)) == 2)
+				if (mText.IndexOf(StringStore.Get(55866) + cateName + StringStore.Get(44)) >= 0 && StringHelper.IndexOfCount(mText, StringStore.Get(26)) == 2)
 				{
 
 					value = value.Replace(match.Value.ToString(), "");
@@ -85,11 +85,11 @@ namespace My.Common
 					// When the match holds nested tags, only the innermost cateName tag is kept,
 					// from the last opening token onward. It is removed only if that tag is itself
 					// empty.
-					var mTexts = StringHelper.GetStrLastRightForWord(match.Value.ToString(), kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(26) + cateName, false);
-					mTexts = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(26) + cateName + mTexts;
-					if (mTexts.IndexOf(kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(55866) + cateName + kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(44)) >= 0)
+					var mTexts = StringHelper.GetStrLastRightForWord(match.Value.ToString(), StringStore.Get(26) + cateName, false);
+					mTexts = StringStore.Get(26) + cateName + mTexts;
+					if (mTexts.IndexOf(StringStore.Get(55866) + cateName + StringStore.Get(44)) >= 0)
 					{
-						if (StringHelper.IndexOfCount(mTexts, kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(26)) == 2)
+						if (StringHelper.IndexOfCount(mTexts, StringStore.Get(26)) == 2)
 						{
 							value = value.Replace(mTexts, "");
 						}
@@ -108,7 +108,7 @@ namespace My.Common
 				merged = false;
 				// The split removes the separator token, so each piece is the text after one
 				// occurrence of it. That is why key1 and key2 put the token back in front.
-				string[] values = StringHelper.SplitStr(value, kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(26));
+				string[] values = StringHelper.SplitStr(value, StringStore.Get(26));
 				for (int i = 0; i < values.Length; i++)
 				{
 					if (i < values.Length - 1)
@@ -118,27 +118,27 @@ namespace My.Common
 						if (values[i].Contains(cateName) && values[i + 1].Contains(cateName))
 						{
 							//判断是否接连出现的，
-							if (!values[i].Contains(kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(26)) && !values[i + 1].Contains(kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(26)) && !values[i].Contains(kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(9610) + cateName + kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(44)) && !values[i + 1].Contains(kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(9610) + cateName + kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(44)))
+							if (!values[i].Contains(StringStore.Get(26)) && !values[i + 1].Contains(StringStore.Get(26)) && !values[i].Contains(StringStore.Get(9610) + cateName + StringStore.Get(44)) && !values[i + 1].Contains(StringStore.Get(9610) + cateName + StringStore.Get(44)))
 							{
-								var key1 = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(26) + values[i];
-								var key2 = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(26) + values[i + 1];
+								var key1 = StringStore.Get(26) + values[i];
+								var key2 = StringStore.Get(26) + values[i + 1];
 								string key = string.Empty;
 								//获取2个属性名称间的属性值
-								key = StringHelper.GetStrRightForWord(key1, kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(44), false) + StringHelper.GetStrRightForWord(key2, kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(44), false);
+								key = StringHelper.GetStrRightForWord(key1, StringStore.Get(44), false) + StringHelper.GetStrRightForWord(key2, StringStore.Get(44), false);
 								// Attributes from the second piece come after those from the
 								// first, so if a style name appears in both, the loop below keeps
 								// the second piece's value.
-								var mAttr = GetAttribute(key1) + kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(1338) + GetAttribute(key2);
+								var mAttr = GetAttribute(key1) + StringStore.Get(1338) + GetAttribute(key2);
 								if (!string.IsNullOrEmpty(mAttr))
 								{
 									List<StyleValue> listAttrs = new List<StyleValue>();
-									newKey = mAttr.Replace(kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(50), kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(55876));
-									newKey = newKey.Replace(kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(11592), kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(55876));
+									newKey = mAttr.Replace(StringStore.Get(50), StringStore.Get(55876));
+									newKey = newKey.Replace(StringStore.Get(11592), StringStore.Get(55876));
 									var sr = newKey.Split(new char[] { ';' });
 									foreach (var item in sr)
 									{
-										var name = StringHelper.GetStrLeftForWord(item, kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(1066));
-										var value1 = StringHelper.GetStrRightForWord(item, kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(1066), false).Replace(kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(66), kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(10526));
+										var name = StringHelper.GetStrLeftForWord(item, StringStore.Get(1066));
+										var value1 = StringHelper.GetStrRightForWord(item, StringStore.Get(1066), false).Replace(StringStore.Get(66), StringStore.Get(10526));
 										// Items without a name or without a value are dropped.
 										// That includes the empty piece left by a trailing ';'.
 										if (!string.IsNullOrEmpty(name) && !string.IsNullOrEmpty(value1))
@@ -169,19 +169,19 @@ namespace My.Common
 									newKey = string.Empty;
 									foreach (var item in listAttrs)
 									{
-										newKey += string.Format(kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(55890), item.Name, item.Value);
+										newKey += string.Format(StringStore.Get(55890), item.Name, item.Value);
 									}
-									newKey = newKey.Replace(kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(55876), kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(11592));
+									newKey = newKey.Replace(StringStore.Get(55876), StringStore.Get(11592));
 								}
 								// When neither piece had attributes, the merged tag is written
 								// without a style part.
 								if (string.IsNullOrEmpty(newKey))
 								{
-									key = string.Format(kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(55910), cateName) + key;
+									key = string.Format(StringStore.Get(55910), cateName) + key;
 								}
 								else
 								{
-									key = string.Format(kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(55924), cateName, newKey) + key;
+									key = string.Format(StringStore.Get(55924), cateName, newKey) + key;
 								}
 								string cacheval = string.Empty;
 								bool isadd = false;
@@ -198,7 +198,7 @@ namespace My.Common
 									else if (j == i + 1)
 									{
 									}
-									else if (j > i && values[j].Contains(kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(9610) + cateName) && !isadd)
+									else if (j > i && values[j].Contains(StringStore.Get(9610) + cateName) && !isadd)
 									{
 										isadd = true;
 									}
@@ -206,13 +206,13 @@ namespace My.Common
 									{
 										// The first piece gets no separator prefix only when the
 										// current value does not start with the separator.
-										if (j == 0 && !value.StartsWith(kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(26)))
+										if (j == 0 && !value.StartsWith(StringStore.Get(26)))
 										{
 											cacheval += values[j];
 										}
 										else
 										{
-											cacheval = cacheval + kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(26) + values[j];
+											cacheval = cacheval + StringStore.Get(26) + values[j];
 										}
 									}
 								}
@@ -228,7 +228,7 @@ namespace My.Common
 				}
 			}
 			// This cleanup runs once, after all merging is finished.
-			value = value.Replace(kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(55962), "").Replace(kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(1344), kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(1338)).Replace(kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(40026), kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(8752));
+			value = value.Replace(StringStore.Get(55962), "").Replace(StringStore.Get(1344), StringStore.Get(1338)).Replace(StringStore.Get(40026), StringStore.Get(8752));
 			return value;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -237,13 +237,13 @@ namespace My.Common
 			var newKey = string.Empty;
 			// Returns an empty string when the key has no attribute marker or neither delimiter
 			// pair matches. A merge with no attributes on either side depends on this.
-			if (key.IndexOf(kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(56000)) >= 0)
+			if (key.IndexOf(StringStore.Get(56000)) >= 0)
 			{
-				newKey = StringHelper.GetStrMiddleForWord(key, kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(56014), kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(66));
+				newKey = StringHelper.GetStrMiddleForWord(key, StringStore.Get(56014), StringStore.Get(66));
 				if (string.IsNullOrEmpty(newKey))
 				{
 					// A second delimiter pair is tried when the first yields nothing.
-					newKey = StringHelper.GetStrMiddleForWord(key, kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(56032), kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(10526));
+					newKey = StringHelper.GetStrMiddleForWord(key, StringStore.Get(56032), StringStore.Get(10526));
 				}
 			}
 			return newKey;
@@ -253,79 +253,79 @@ namespace My.Common
 		{
 			// The static constructor sets every service key and address before any member of
 			// Utility is used.
-			TaobaoSecurityUrl = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(39876);
+			TaobaoSecurityUrl = StringStore.Get(39876);
 			_SendBox = false;
-			WaterAppKey = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(56050);
-			WaterAppSecret = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(56070);
-			WaterArticleCode = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(56138);
-			EvalAppKey = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(56158);
-			EvalAppSecret = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(56178);
-			EvalArticleCode = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(56246);
-			EvalRandomNumber = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(56270);
-			EvalUrl = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(56362);
-			CopyAppKey = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(56436);
-			CopyAppSecret = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(56456);
-			CopyArticleCode = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(56524);
-			CopyRandomNumber = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(56548);
-			PrintAppKey = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(56640);
-			PrintAppSecret = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(56660);
-			PrintArticleCode = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(56728);
-			PrintRandomNumber = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(56752);
-			PrintUrl = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(56844);
-			DiscountAppKey = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(56920);
-			DiscountAppSecret = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(56940);
-			DiscountArticleCode = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(57008);
-			DiscountRandomNumber = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(57032);
-			DiscountUrl = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(57124);
-			PicDelAppKey = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(57198);
-			PicDelAppSecret = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(57218);
-			PicDelArticleCode = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(56524);
-			PicDelRandomNumber = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(56548);
-			ShareAppKey = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(57286);
-			ShareAppSecret = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(57306);
-			ShareArticleCode = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(57374);
-			LotteryAppKey = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(57416);
-			LotteryAppSecret = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(57436);
-			YunDianOrderAppkey = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(57504);
-			YunDianOrderAppSecret = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(57524);
-			YunDianOrderArticleCode = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(57592);
-			YunDianItemAppkey = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(57616);
-			YunDianItemAppSecret = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(57636);
-			YunDianItemArticleCode = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(57592);
-			SMSAppkey = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(57704);
-			SMSAppSecret = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(57724);
-			SMSArticleCode = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(57592);
-			TaokeAppkey = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(57792);
-			TaokeAppSecret = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(57812);
-			CaiNiaoAppkey = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(45422);
-			CaiNiaoAppSecret = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(45438);
-			CaiNiaoUrl = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(3490);
-			PinddCopyAppkey = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(57880);
-			PinddCopyAppSecret = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(57948);
-			PinddCopyUrl = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(58032);
+			WaterAppKey = StringStore.Get(56050);
+			WaterAppSecret = StringStore.Get(56070);
+			WaterArticleCode = StringStore.Get(56138);
+			EvalAppKey = StringStore.Get(56158);
+			EvalAppSecret = StringStore.Get(56178);
+			EvalArticleCode = StringStore.Get(56246);
+			EvalRandomNumber = StringStore.Get(56270);
+			EvalUrl = StringStore.Get(56362);
+			CopyAppKey = StringStore.Get(56436);
+			CopyAppSecret = StringStore.Get(56456);
+			CopyArticleCode = StringStore.Get(56524);
+			CopyRandomNumber = StringStore.Get(56548);
+			PrintAppKey = StringStore.Get(56640);
+			PrintAppSecret = StringStore.Get(56660);
+			PrintArticleCode = StringStore.Get(56728);
+			PrintRandomNumber = StringStore.Get(56752);
+			PrintUrl = StringStore.Get(56844);
+			DiscountAppKey = StringStore.Get(56920);
+			DiscountAppSecret = StringStore.Get(56940);
+			DiscountArticleCode = StringStore.Get(57008);
+			DiscountRandomNumber = StringStore.Get(57032);
+			DiscountUrl = StringStore.Get(57124);
+			PicDelAppKey = StringStore.Get(57198);
+			PicDelAppSecret = StringStore.Get(57218);
+			PicDelArticleCode = StringStore.Get(56524);
+			PicDelRandomNumber = StringStore.Get(56548);
+			ShareAppKey = StringStore.Get(57286);
+			ShareAppSecret = StringStore.Get(57306);
+			ShareArticleCode = StringStore.Get(57374);
+			LotteryAppKey = StringStore.Get(57416);
+			LotteryAppSecret = StringStore.Get(57436);
+			YunDianOrderAppkey = StringStore.Get(57504);
+			YunDianOrderAppSecret = StringStore.Get(57524);
+			YunDianOrderArticleCode = StringStore.Get(57592);
+			YunDianItemAppkey = StringStore.Get(57616);
+			YunDianItemAppSecret = StringStore.Get(57636);
+			YunDianItemArticleCode = StringStore.Get(57592);
+			SMSAppkey = StringStore.Get(57704);
+			SMSAppSecret = StringStore.Get(57724);
+			SMSArticleCode = StringStore.Get(57592);
+			TaokeAppkey = StringStore.Get(57792);
+			TaokeAppSecret = StringStore.Get(57812);
+			CaiNiaoAppkey = StringStore.Get(45422);
+			CaiNiaoAppSecret = StringStore.Get(45438);
+			CaiNiaoUrl = StringStore.Get(3490);
+			PinddCopyAppkey = StringStore.Get(57880);
+			PinddCopyAppSecret = StringStore.Get(57948);
+			PinddCopyUrl = StringStore.Get(58032);
 			// DiscountToolID and PageSize are fixed numeric settings. PageSize gives 40 rows per
 			// page.
 			DiscountToolID = 2778001L;
 			PageSize = 40;
-			AliCopyAppKey = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(58120);
-			AliCopyAppSecret = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(58138);
-			AliCopyUrl = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(58164);
-			AliItemAppKey = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(58246);
-			AliItemAppSecret = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(58266);
-			AliItemUrl = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(58334);
-			AliOrderAppKey = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(58430);
-			AliOrderAppSecret = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(58450);
-			AliOrderUrl = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(58518);
-			AliDyzsAppKey = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(58606);
-			AliDyzsAppSecret = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(58624);
-			AliDyzsUrl = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(58652);
-			AliSqlConnect = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(58736);
-			LzdAppkey = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(59144);
-			LzdAppSecret = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(59160);
-			LzdUrl = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(59228);
-			ShopeeAppkey = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(59330);
-			ShopeeAppSecret = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(38610);
-			ShopeeUrl = kUnMNTosHP97OYOpxI.BdneDpBe9javDwfGOi.n7xLdf2BIE(59348);
+			AliCopyAppKey = StringStore.Get(58120);
+			AliCopyAppSecret = StringStore.Get(58138);
+			AliCopyUrl = StringStore.Get(58164);
+			AliItemAppKey = StringStore.Get(58246);
+			AliItemAppSecret = StringStore.Get(58266);
+			AliItemUrl = StringStore.Get(58334);
+			AliOrderAppKey = StringStore.Get(58430);
+			AliOrderAppSecret = StringStore.Get(58450);
+			AliOrderUrl = StringStore.Get(58518);
+			AliDyzsAppKey = StringStore.Get(58606);
+			AliDyzsAppSecret = StringStore.Get(58624);
+			AliDyzsUrl = StringStore.Get(58652);
+			AliSqlConnect = StringStore.Get(58736);
+			LzdAppkey = StringStore.Get(59144);
+			LzdAppSecret = StringStore.Get(59160);
+			LzdUrl = StringStore.Get(59228);
+			ShopeeAppkey = StringStore.Get(59330);
+			ShopeeAppSecret = StringStore.Get(38610);
+			ShopeeUrl = StringStore.Get(59348);
 			// Keeping this null defers the database read to the first category lookup.
 			listMates = null;
 		}
