@@ -1,9 +1,9 @@
 // The obfuscator's start-up call, made first in frmChrome's constructor; it has nothing to do.
-namespace pimJXkxbuYji2rlMCjG
+namespace My.Copy
 {
-    internal static class Y9jg9HxjC24lkZAPMNn
+    internal static class ObfuscatorRuntime
     {
-        public static void u95WqPkzZYO0N()
+        public static void Initialize()
         {
         }
     }

@@ -1,10 +1,10 @@
-// The hidden string store of My.Copy (the Designer's StringTable.Get calls point here too). The
-// store's content is not part of the sources: every string comes back empty.
-namespace VW603HxSG5k1Hgbg0eS
+// The hidden string store of My.Copy. The store's content is not part of the sources: every string
+// comes back empty.
+namespace My.Copy
 {
-    internal static class MF4f61xfyyufEC4dv8y
+    internal static class StringTable
     {
-        public static string m0AdOMBcah(int id)
+        public static string Get(int id)
         {
             return string.Empty;
         }

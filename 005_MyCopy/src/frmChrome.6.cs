@@ -124,7 +124,7 @@ namespace My.Copy
                                         // moves on.
                                         System.Threading.Thread.Sleep(1000);
                                         Application.DoEvents();
-                                        frmMsg msg = new frmMsg(this, VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(68020), frmMsg.enumType.Success);
+                                        frmMsg msg = new frmMsg(this, StringTable.Get(68020), frmMsg.enumType.Success);
                                         msg.Show();
                                         // Checked again because Excute may already have cleared
                                         // IsCollecting after a not-found page or a short last
@@ -372,31 +372,31 @@ namespace My.Copy
 
         private void TopMsg()
         {
-            frmMsg frm = new frmMsg(this, VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39210), frmMsg.enumType.Warning);
+            frmMsg frm = new frmMsg(this, StringTable.Get(39210), frmMsg.enumType.Warning);
             frm.Show();
         }
 
         private void TopMsgCollecting()
         {
-            frmMsg frm = new frmMsg(this, VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39210), frmMsg.enumType.Warning);
+            frmMsg frm = new frmMsg(this, StringTable.Get(39210), frmMsg.enumType.Warning);
             frm.Show();
         }
 
         private void TopMsg(int collectNumber)
         {
-            frmMsg frm = new frmMsg(this, VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38784), collectNumber);
+            frmMsg frm = new frmMsg(this, StringTable.Get(38784), collectNumber);
             frm.Show();
         }
 
         private void TopMsgCollected()
         {
-            frmMsg frm = new frmMsg(this, VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38784) + items.Count.ToString() + VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39224), frmMsg.enumType.Success);
+            frmMsg frm = new frmMsg(this, StringTable.Get(38784) + items.Count.ToString() + StringTable.Get(39224), frmMsg.enumType.Success);
             frm.Show();
         }
 
         private void TopMsgPage()
         {
-            frmMsg frm = new frmMsg(this, VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39230) + collectForm.CurrentPage.ToString() + VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39244), frmMsg.enumType.Warning);
+            frmMsg frm = new frmMsg(this, StringTable.Get(39230) + collectForm.CurrentPage.ToString() + StringTable.Get(39244), frmMsg.enumType.Warning);
             frm.Show();
         }
     }

@@ -14,13 +14,13 @@ namespace My.Copy
         {
             if (this.currentBrowser != null)
             {
-                if ((Common.IsTaobaoShopHome(this.currentBrowser.Address) || (this.currentBrowser.Address).Contains(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(22606)) || (this.currentBrowser.Address).Contains(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(22650))) || Common.Is1688ShopSearchUrl(this.currentBrowser.Address))
+                if ((Common.IsTaobaoShopHome(this.currentBrowser.Address) || (this.currentBrowser.Address).Contains(StringTable.Get(22606)) || (this.currentBrowser.Address).Contains(StringTable.Get(22650))) || Common.Is1688ShopSearchUrl(this.currentBrowser.Address))
                 {
                     frmCollect.CollectUrl = this.currentBrowser.Address;
                 }
                 else
                 {
-                    if ((this.currentBrowser.Address).Contains(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(22470)) || Common.Is1688SearchUrl(this.currentBrowser.Address))
+                    if ((this.currentBrowser.Address).Contains(StringTable.Get(22470)) || Common.Is1688SearchUrl(this.currentBrowser.Address))
                     {
                         frmCollect.CollectUrl = this.currentBrowser.Address;
 
@@ -60,7 +60,7 @@ namespace My.Copy
                             {
                                 if (this.collectForm.extChromiumBrowser1.GetBrowser().MainFrame != null)
                                 {
-                                    this.collectForm.extChromiumBrowser1.GetBrowser().MainFrame.ExecuteJavaScriptAsync(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(68318), VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(1824), 1);
+                                    this.collectForm.extChromiumBrowser1.GetBrowser().MainFrame.ExecuteJavaScriptAsync(StringTable.Get(68318), StringTable.Get(1824), 1);
                                 }
                             }
                         }
@@ -72,17 +72,17 @@ namespace My.Copy
             }
             this.collectForm.TotalPage = 50;
             string src = await this.currentBrowser.GetSourceAsync();
-            if (this.currentBrowser.Address.Contains(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(22606)) || this.currentBrowser.Address.Contains(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(22650)))
+            if (this.currentBrowser.Address.Contains(StringTable.Get(22606)) || this.currentBrowser.Address.Contains(StringTable.Get(22650)))
             {
-                int totalp = My.Common.DataConverter.CLng(My.Common.StringHelper.GetStrRightForWord(My.Common.StringHelper.GetStrMiddleForWord(src, VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(68404), VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(34594)), VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(17140), false));
+                int totalp = My.Common.DataConverter.CLng(My.Common.StringHelper.GetStrRightForWord(My.Common.StringHelper.GetStrMiddleForWord(src, StringTable.Get(68404), StringTable.Get(34594)), StringTable.Get(17140), false));
                 if (totalp >= 1)
                 {
                     this.collectForm.TotalPage = totalp;
                 }
             }
-            if ((this.currentBrowser.Address).Contains(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(22770)))
+            if ((this.currentBrowser.Address).Contains(StringTable.Get(22770)))
             {
-                int totalp = My.Common.DataConverter.CLng(My.Common.StringHelper.GetStrRightForWord(My.Common.StringHelper.GetStrMiddleForWord(src, VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(68404), VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(34594)), VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(17140), false));
+                int totalp = My.Common.DataConverter.CLng(My.Common.StringHelper.GetStrRightForWord(My.Common.StringHelper.GetStrMiddleForWord(src, StringTable.Get(68404), StringTable.Get(34594)), StringTable.Get(17140), false));
                 if (totalp >= 1)
                 {
                     this.collectForm.TotalPage = totalp;
@@ -102,7 +102,7 @@ namespace My.Copy
                 {
                     string src = await this.taskBrowser.GetSourceAsync();
 
-                    if (src.Contains(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(66618)))
+                    if (src.Contains(StringTable.Get(66618)))
                     {
                         if (!this.loginPromptShown)
                         {
@@ -110,7 +110,7 @@ namespace My.Copy
                             this.BringToFront();
                             this.loginPromptShown = true;
 
-                            System.Windows.Forms.MessageBox.Show(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(66652));
+                            System.Windows.Forms.MessageBox.Show(StringTable.Get(66652));
                         }
 
                         return;
@@ -121,7 +121,7 @@ namespace My.Copy
                     //关闭Timer
                     this.timerTask.Enabled = false;
 
-                    string BarnPath = Application.StartupPath + VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(9520);
+                    string BarnPath = Application.StartupPath + StringTable.Get(9520);
 
                     try
                     {
@@ -136,10 +136,10 @@ namespace My.Copy
 
                     #region 淘宝
 
-                    if (src.IndexOf(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(66668)) != -1 || src.IndexOf(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(66714)) != -1 || src.IndexOf(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(9732)) != -1 || src.IndexOf(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(66760)) != -1 || src.IndexOf(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(66802)) != -1 || src.IndexOf(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(66842)) != -1)
+                    if (src.IndexOf(StringTable.Get(66668)) != -1 || src.IndexOf(StringTable.Get(66714)) != -1 || src.IndexOf(StringTable.Get(9732)) != -1 || src.IndexOf(StringTable.Get(66760)) != -1 || src.IndexOf(StringTable.Get(66802)) != -1 || src.IndexOf(StringTable.Get(66842)) != -1)
                     {
                     }
-                    else if (src.IndexOf(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(66876)) >= 0)
+                    else if (src.IndexOf(StringTable.Get(66876)) >= 0)
                     {
                         #region 淘宝旧版天猫
 
@@ -147,17 +147,17 @@ namespace My.Copy
 
                         if (string.IsNullOrEmpty(this.taskBrowser.DetailSkip))
                         {
-                            if (this.strDescHtml.IndexOf(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(50830)) == -1)
+                            if (this.strDescHtml.IndexOf(StringTable.Get(50830)) == -1)
                             {
-                                string vDescUrl = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(9752) + StringHelper.GetStrLeftForWord(StringHelper.GetStrRightForWord(src, VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(9766), false), VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(9870));
+                                string vDescUrl = StringTable.Get(9752) + StringHelper.GetStrLeftForWord(StringHelper.GetStrRightForWord(src, StringTable.Get(9766), false), StringTable.Get(9870));
 
-                                if (vDescUrl.IndexOf(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(27340)) == -1)
+                                if (vDescUrl.IndexOf(StringTable.Get(27340)) == -1)
                                 {
-                                    vDescUrl = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(41398) + vDescUrl;
+                                    vDescUrl = StringTable.Get(41398) + vDescUrl;
                                 }
 
                                 this.strDescHtml = Download.DownHtml(vDescUrl, strCookie, "", "");
-                                this.strDescHtml = this.strDescHtml.Replace(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(10910), VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(9726));
+                                this.strDescHtml = this.strDescHtml.Replace(StringTable.Get(10910), StringTable.Get(9726));
                                 if (!string.IsNullOrEmpty(this.strDescHtml))
                                 {
                                     this.taskBrowser.DetailSkip = this.strDescHtml;
@@ -171,25 +171,25 @@ namespace My.Copy
                         Utility.CreateItemXml(src + this.taskBrowser.Desc + this.taskBrowser.DetailSkip, this.strTaskId, strCookie, "");
                         #endregion
                     }
-                    else if (src.ToLower().IndexOf(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(66904)) >= 0 || src.ToLower().IndexOf(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(66934)) >= 0)
+                    else if (src.ToLower().IndexOf(StringTable.Get(66904)) >= 0 || src.ToLower().IndexOf(StringTable.Get(66934)) >= 0)
                     {
 
                         #region 天猫 活取DescItem-Url
 
                         if (string.IsNullOrEmpty(this.taskBrowser.DetailSkip))
                         {
-                            if (this.strDescHtml.IndexOf(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(50830)) == -1)
+                            if (this.strDescHtml.IndexOf(StringTable.Get(50830)) == -1)
                             {
-                                string vDescUrl = StringHelper.GetStrLeftForWord(StringHelper.GetStrRightForWord(src, VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(66978), false), VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(9726));
+                                string vDescUrl = StringHelper.GetStrLeftForWord(StringHelper.GetStrRightForWord(src, StringTable.Get(66978), false), StringTable.Get(9726));
                                 if (!string.IsNullOrEmpty(vDescUrl))
                                 {
-                                    if (vDescUrl.IndexOf(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(27340)) == -1)
+                                    if (vDescUrl.IndexOf(StringTable.Get(27340)) == -1)
                                     {
-                                        vDescUrl = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(41398) + vDescUrl;
+                                        vDescUrl = StringTable.Get(41398) + vDescUrl;
                                     }
 
                                     this.strDescHtml = Download.DownHtml(vDescUrl, strCookie, "", "");
-                                    this.strDescHtml = this.strDescHtml.Replace(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(10910), VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(9726));
+                                    this.strDescHtml = this.strDescHtml.Replace(StringTable.Get(10910), StringTable.Get(9726));
                                     if (!string.IsNullOrEmpty(this.strDescHtml))
                                     {
                                         this.taskBrowser.DetailSkip = this.strDescHtml;
@@ -203,7 +203,7 @@ namespace My.Copy
                         Utility.CreateItemXml(src + this.taskBrowser.Desc + this.taskBrowser.DetailSkip, this.strTaskId, strCookie, "");
 
                     }
-                    else if (src.IndexOf(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(53716)) >= 0)
+                    else if (src.IndexOf(StringTable.Get(53716)) >= 0)
                     {
                         #region 新天猫商品
 
@@ -211,16 +211,16 @@ namespace My.Copy
 
                         if (string.IsNullOrEmpty(this.taskBrowser.DetailSkip))
                         {
-                            if (this.strDescHtml.IndexOf(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(50830)) == -1)
+                            if (this.strDescHtml.IndexOf(StringTable.Get(50830)) == -1)
                             {
-                                string vDescUrl = StringHelper.GetStrLeftForWord(StringHelper.GetStrRightForWord(src, VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(66978), false), VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(9726));
-                                if (vDescUrl.IndexOf(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(27340)) == -1)
+                                string vDescUrl = StringHelper.GetStrLeftForWord(StringHelper.GetStrRightForWord(src, StringTable.Get(66978), false), StringTable.Get(9726));
+                                if (vDescUrl.IndexOf(StringTable.Get(27340)) == -1)
                                 {
-                                    vDescUrl = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(41398) + vDescUrl;
+                                    vDescUrl = StringTable.Get(41398) + vDescUrl;
                                 }
 
                                 this.strDescHtml = Download.DownHtml(vDescUrl, strCookie, "", "");
-                                this.strDescHtml = this.strDescHtml.Replace(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(10910), VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(9726));
+                                this.strDescHtml = this.strDescHtml.Replace(StringTable.Get(10910), StringTable.Get(9726));
                                 if (!string.IsNullOrEmpty(this.strDescHtml))
                                 {
                                     this.taskBrowser.DetailSkip = this.strDescHtml;
@@ -233,11 +233,11 @@ namespace My.Copy
                         Utility.CreateItemXml(src + this.taskBrowser.DetailSkip, this.strTaskId, strCookie, "");
                         #endregion
                     }
-                    else if (src.ToLower().IndexOf(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(10918)) >= 0)
+                    else if (src.ToLower().IndexOf(StringTable.Get(10918)) >= 0)
                     {
                         Utility.CreateItemXml(src, this.strTaskId, strCookie, "");
                     }
-                    else if (src.IndexOf(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(11048)) >= 0)
+                    else if (src.IndexOf(StringTable.Get(11048)) >= 0)
                     {
                         Utility.CreateItemXml(src, this.strTaskId, strCookie, "");
                     }
@@ -247,14 +247,14 @@ namespace My.Copy
 
                     #region 回传服务器
 
-                    string strSql = string.Format(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(67002), this.strTaskId);
-                    if (src.IndexOf(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(67092)) >= 0 || src.IndexOf(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(67146)) >= 0)
+                    string strSql = string.Format(StringTable.Get(67002), this.strTaskId);
+                    if (src.IndexOf(StringTable.Get(67092)) >= 0 || src.IndexOf(StringTable.Get(67146)) >= 0)
                     {
-                        strSql = string.Format(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(68426), this.strTaskId);
+                        strSql = string.Format(StringTable.Get(68426), this.strTaskId);
                     }
-                    else if (src.IndexOf(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(67320)) >= 0 || src.IndexOf(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(67336)) >= 0 || this.taskBrowser.Address.ToString().IndexOf(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(67368)) >= 0 || this.taskBrowser.Address.ToString().IndexOf(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(67388)) >= 0)
+                    else if (src.IndexOf(StringTable.Get(67320)) >= 0 || src.IndexOf(StringTable.Get(67336)) >= 0 || this.taskBrowser.Address.ToString().IndexOf(StringTable.Get(67368)) >= 0 || this.taskBrowser.Address.ToString().IndexOf(StringTable.Get(67388)) >= 0)
                     {
-                        strSql = string.Format(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(68602), this.strTaskId);
+                        strSql = string.Format(StringTable.Get(68602), this.strTaskId);
                     }
 
                     DbHelperSQL.ExecuteSql(strSql);

@@ -104,12 +104,12 @@ namespace My.Copy
             // 
             this.statusLabel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.statusLabel.Font = new System.Drawing.Font(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(0), 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.statusLabel.Font = new System.Drawing.Font(StringTable.Get(0), 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.statusLabel.Location = new System.Drawing.Point(2, 564);
-            this.statusLabel.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(36920);
+            this.statusLabel.Name = StringTable.Get(36920);
             this.statusLabel.Size = new System.Drawing.Size(896, 23);
             this.statusLabel.TabIndex = 3;
-            this.statusLabel.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(36942);
+            this.statusLabel.Text = StringTable.Get(36942);
             this.statusLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // autoExitTimer
@@ -120,122 +120,122 @@ namespace My.Copy
             // 
             // menuClose
             // 
-            this.menuClose.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37016);
+            this.menuClose.Name = StringTable.Get(37016);
             this.menuClose.Size = new System.Drawing.Size(172, 22);
-            this.menuClose.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37042);
+            this.menuClose.Text = StringTable.Get(37042);
             this.menuClose.Visible = false;
             this.menuClose.Click += new System.EventHandler(this.CopySelection_Click);
             // 
             // menuCloseOthers
             // 
-            this.menuCloseOthers.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37062);
+            this.menuCloseOthers.Name = StringTable.Get(37062);
             this.menuCloseOthers.Size = new System.Drawing.Size(172, 22);
-            this.menuCloseOthers.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(32654);
+            this.menuCloseOthers.Text = StringTable.Get(32654);
             this.menuCloseOthers.Visible = false;
             this.menuCloseOthers.Click += new System.EventHandler(this.CollectItem_Click);
             // 
             // menuCloseAll
             // 
-            this.menuCloseAll.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37094);
+            this.menuCloseAll.Name = StringTable.Get(37094);
             this.menuCloseAll.Size = new System.Drawing.Size(172, 22);
-            this.menuCloseAll.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37128);
+            this.menuCloseAll.Text = StringTable.Get(37128);
             this.menuCloseAll.Visible = false;
             this.menuCloseAll.Click += new System.EventHandler(this.tsmiDeleteItem_Click);
             // 
             // menuClosePanes
             // 
-            this.menuClosePanes.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37144);
+            this.menuClosePanes.Name = StringTable.Get(37144);
             this.menuClosePanes.Size = new System.Drawing.Size(172, 22);
-            this.menuClosePanes.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37172);
+            this.menuClosePanes.Text = StringTable.Get(37172);
             this.menuClosePanes.Visible = false;
             this.menuClosePanes.Click += new System.EventHandler(this.CopyImageUrl_Click);
             // 
             // toolStripMenuItem8
             // 
-            this.toolStripMenuItem8.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37188);
+            this.toolStripMenuItem8.Name = StringTable.Get(37188);
             this.toolStripMenuItem8.Size = new System.Drawing.Size(169, 6);
             this.toolStripMenuItem8.Visible = false;
             // 
             // menuCloseLefts
             // 
-            this.menuCloseLefts.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37212);
+            this.menuCloseLefts.Name = StringTable.Get(37212);
             this.menuCloseLefts.Size = new System.Drawing.Size(172, 22);
-            this.menuCloseLefts.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(32684);
+            this.menuCloseLefts.Text = StringTable.Get(32684);
             this.menuCloseLefts.Visible = false;
             this.menuCloseLefts.Click += new System.EventHandler(this.BackButton_Click);
             // 
             // menuCloseRights
             // 
-            this.menuCloseRights.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37232);
+            this.menuCloseRights.Name = StringTable.Get(37232);
             this.menuCloseRights.Size = new System.Drawing.Size(172, 22);
-            this.menuCloseRights.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37258);
+            this.menuCloseRights.Text = StringTable.Get(37258);
             this.menuCloseRights.Visible = false;
             this.menuCloseRights.Click += new System.EventHandler(this.ForwardButton_Click);
             // 
             // menuData
             // 
-            this.menuData.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37266);
+            this.menuData.Name = StringTable.Get(37266);
             this.menuData.Size = new System.Drawing.Size(172, 22);
-            this.menuData.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(32700);
+            this.menuData.Text = StringTable.Get(32700);
             this.menuData.Visible = false;
             this.menuData.Click += new System.EventHandler(this.RefreshButton_Click);
             // 
             // toolStripMenuItem9
             // 
-            this.toolStripMenuItem9.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37292);
+            this.toolStripMenuItem9.Name = StringTable.Get(37292);
             this.toolStripMenuItem9.Size = new System.Drawing.Size(169, 6);
             this.toolStripMenuItem9.Visible = false;
             // 
             // menuShowOrHideWindowShortcut
             // 
-            this.menuShowOrHideWindowShortcut.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37316);
+            this.menuShowOrHideWindowShortcut.Name = StringTable.Get(37316);
             this.menuShowOrHideWindowShortcut.Size = new System.Drawing.Size(172, 22);
-            this.menuShowOrHideWindowShortcut.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37346);
+            this.menuShowOrHideWindowShortcut.Text = StringTable.Get(37346);
             this.menuShowOrHideWindowShortcut.Visible = false;
             this.menuShowOrHideWindowShortcut.Click += new System.EventHandler(this.CopyItemImage_Click);
             // 
             // toolStripMenuItem14
             // 
-            this.toolStripMenuItem14.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37358);
+            this.toolStripMenuItem14.Name = StringTable.Get(37358);
             this.toolStripMenuItem14.Size = new System.Drawing.Size(169, 6);
             this.toolStripMenuItem14.Visible = false;
             // 
             // menuFullShort
             // 
-            this.menuFullShort.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37382);
+            this.menuFullShort.Name = StringTable.Get(37382);
             this.menuFullShort.Size = new System.Drawing.Size(172, 22);
-            this.menuFullShort.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37408);
+            this.menuFullShort.Text = StringTable.Get(37408);
             this.menuFullShort.Visible = false;
             this.menuFullShort.Click += new System.EventHandler(this.UploadMainImage_Click);
             // 
             // menuFullScreen
             // 
-            this.menuFullScreen.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37424);
+            this.menuFullScreen.Name = StringTable.Get(37424);
             this.menuFullScreen.Size = new System.Drawing.Size(172, 22);
-            this.menuFullScreen.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37456);
+            this.menuFullScreen.Text = StringTable.Get(37456);
             this.menuFullScreen.Visible = false;
             this.menuFullScreen.Click += new System.EventHandler(this.SaveAsPdf_Click);
             // 
             // menuAppExit
             // 
-            this.menuAppExit.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37470);
+            this.menuAppExit.Name = StringTable.Get(37470);
             this.menuAppExit.Size = new System.Drawing.Size(172, 22);
-            this.menuAppExit.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37498);
+            this.menuAppExit.Text = StringTable.Get(37498);
             this.menuAppExit.Visible = false;
             this.menuAppExit.Click += new System.EventHandler(this.ClearImage_Click);
             // 
             // menuTabOther
             // 
-            this.menuTabOther.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37510);
+            this.menuTabOther.Name = StringTable.Get(37510);
             this.menuTabOther.Size = new System.Drawing.Size(172, 22);
-            this.menuTabOther.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37530);
+            this.menuTabOther.Text = StringTable.Get(37530);
             this.menuTabOther.Visible = false;
             this.menuTabOther.Click += new System.EventHandler(this.SelectAll_Click);
             // 
             // menuTabHeader
             // 
             this.menuTabHeader.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(243)))), ((int)(((byte)(249)))), ((int)(((byte)(255)))));
-            this.menuTabHeader.Font = new System.Drawing.Font(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(0), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.menuTabHeader.Font = new System.Drawing.Font(StringTable.Get(0), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.menuTabHeader.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.menuClose,
             this.menuCloseOthers,
@@ -265,92 +265,92 @@ namespace My.Copy
             this.menuTabZoomOut,
             this.toolStripMenuItem4,
             this.menuAppExit});
-            this.menuTabHeader.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37538);
+            this.menuTabHeader.Name = StringTable.Get(37538);
             this.menuTabHeader.Size = new System.Drawing.Size(173, 556);
             // 
             // menuTabNew
             // 
-            this.menuTabNew.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37580);
+            this.menuTabNew.Name = StringTable.Get(37580);
             this.menuTabNew.Size = new System.Drawing.Size(172, 22);
-            this.menuTabNew.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37612);
+            this.menuTabNew.Text = StringTable.Get(37612);
             this.menuTabNew.Click += new System.EventHandler(this.tsmiAdd_Click);
             // 
             // menuTabClone
             // 
-            this.menuTabClone.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37628);
+            this.menuTabClone.Name = StringTable.Get(37628);
             this.menuTabClone.Size = new System.Drawing.Size(172, 22);
-            this.menuTabClone.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37676);
+            this.menuTabClone.Text = StringTable.Get(37676);
             this.menuTabClone.Click += new System.EventHandler(this.CopyLinkUrl_Click);
             // 
             // menuTabRest
             // 
-            this.menuTabRest.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37692);
+            this.menuTabRest.Name = StringTable.Get(37692);
             this.menuTabRest.Size = new System.Drawing.Size(172, 22);
-            this.menuTabRest.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(33416);
+            this.menuTabRest.Text = StringTable.Get(33416);
             this.menuTabRest.Visible = false;
             this.menuTabRest.Click += new System.EventHandler(this.tsmiEdit_Click);
             // 
             // menuTabRefresh
             // 
-            this.menuTabRefresh.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37728);
+            this.menuTabRefresh.Name = StringTable.Get(37728);
             this.menuTabRefresh.Size = new System.Drawing.Size(172, 22);
-            this.menuTabRefresh.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37754);
+            this.menuTabRefresh.Text = StringTable.Get(37754);
             this.menuTabRefresh.Click += new System.EventHandler(this.OpenLinkUrl);
             // 
             // menuTabRestart
             // 
-            this.menuTabRestart.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37768);
+            this.menuTabRestart.Name = StringTable.Get(37768);
             this.menuTabRestart.Size = new System.Drawing.Size(172, 22);
-            this.menuTabRestart.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37804);
+            this.menuTabRestart.Text = StringTable.Get(37804);
             this.menuTabRestart.Visible = false;
             this.menuTabRestart.Click += new System.EventHandler(this.SaveImageAs_Click);
             // 
             // menuTabJav
             // 
-            this.menuTabJav.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37816);
+            this.menuTabJav.Name = StringTable.Get(37816);
             this.menuTabJav.Size = new System.Drawing.Size(172, 22);
-            this.menuTabJav.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37854);
+            this.menuTabJav.Text = StringTable.Get(37854);
             this.menuTabJav.Visible = false;
             this.menuTabJav.Click += new System.EventHandler(this.DevTools_Click);
             // 
             // menuTabForward
             // 
-            this.menuTabForward.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37870);
+            this.menuTabForward.Name = StringTable.Get(37870);
             this.menuTabForward.Size = new System.Drawing.Size(172, 22);
-            this.menuTabForward.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37904);
+            this.menuTabForward.Text = StringTable.Get(37904);
             this.menuTabForward.Visible = false;
             this.menuTabForward.Click += new System.EventHandler(this.CopyItemUrl_Click);
             // 
             // menuTabCloseOthers
             // 
-            this.menuTabCloseOthers.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37916);
+            this.menuTabCloseOthers.Name = StringTable.Get(37916);
             this.menuTabCloseOthers.Size = new System.Drawing.Size(172, 22);
-            this.menuTabCloseOthers.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37946);
+            this.menuTabCloseOthers.Text = StringTable.Get(37946);
             this.menuTabCloseOthers.Visible = false;
             this.menuTabCloseOthers.Click += new System.EventHandler(this.ViewSource_Click);
             // 
             // menuTabCloseLefts
             // 
-            this.menuTabCloseLefts.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37954);
+            this.menuTabCloseLefts.Name = StringTable.Get(37954);
             this.menuTabCloseLefts.Size = new System.Drawing.Size(172, 22);
-            this.menuTabCloseLefts.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37972);
+            this.menuTabCloseLefts.Text = StringTable.Get(37972);
             this.menuTabCloseLefts.Visible = false;
             this.menuTabCloseLefts.Click += new System.EventHandler(this.Cut_Click);
             // 
             // menuTabCloseRights
             // 
-            this.menuTabCloseRights.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(37980);
+            this.menuTabCloseRights.Name = StringTable.Get(37980);
             this.menuTabCloseRights.Size = new System.Drawing.Size(172, 22);
-            this.menuTabCloseRights.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38002);
+            this.menuTabCloseRights.Text = StringTable.Get(38002);
             this.menuTabCloseRights.Visible = false;
             this.menuTabCloseRights.Click += new System.EventHandler(this.Paste_Click);
             // 
             // taobaoMenuItem
             // 
-            this.taobaoMenuItem.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38010);
+            this.taobaoMenuItem.Name = StringTable.Get(38010);
             this.taobaoMenuItem.Size = new System.Drawing.Size(172, 22);
-            this.taobaoMenuItem.Tag = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(9536);
-            this.taobaoMenuItem.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38046);
+            this.taobaoMenuItem.Tag = StringTable.Get(9536);
+            this.taobaoMenuItem.Text = StringTable.Get(38046);
             this.taobaoMenuItem.Click += new System.EventHandler(this.SearchItem_Click);
             // 
             // menuTabZoomOut
@@ -360,45 +360,45 @@ namespace My.Copy
             this.alibabaMenuItem,
             this.siteMenuItem,
             this.jdMenuItem});
-            this.menuTabZoomOut.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38062);
+            this.menuTabZoomOut.Name = StringTable.Get(38062);
             this.menuTabZoomOut.Size = new System.Drawing.Size(172, 22);
-            this.menuTabZoomOut.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38112);
+            this.menuTabZoomOut.Text = StringTable.Get(38112);
             // 
             // pddMenuItem
             // 
-            this.pddMenuItem.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38128);
+            this.pddMenuItem.Name = StringTable.Get(38128);
             this.pddMenuItem.Size = new System.Drawing.Size(156, 22);
-            this.pddMenuItem.Tag = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(10918);
-            this.pddMenuItem.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38158);
+            this.pddMenuItem.Tag = StringTable.Get(10918);
+            this.pddMenuItem.Text = StringTable.Get(38158);
             this.pddMenuItem.Click += new System.EventHandler(this.SearchItem_Click);
             // 
             // alibabaMenuItem
             // 
-            this.alibabaMenuItem.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38168);
+            this.alibabaMenuItem.Name = StringTable.Get(38168);
             this.alibabaMenuItem.Size = new System.Drawing.Size(156, 22);
-            this.alibabaMenuItem.Tag = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(10780);
-            this.alibabaMenuItem.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38206);
+            this.alibabaMenuItem.Tag = StringTable.Get(10780);
+            this.alibabaMenuItem.Text = StringTable.Get(38206);
             this.alibabaMenuItem.Click += new System.EventHandler(this.SearchItem_Click);
             // 
             // siteMenuItem
             // 
-            this.siteMenuItem.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38230);
+            this.siteMenuItem.Name = StringTable.Get(38230);
             this.siteMenuItem.Size = new System.Drawing.Size(156, 22);
-            this.siteMenuItem.Tag = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(24812);
-            this.siteMenuItem.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38262);
+            this.siteMenuItem.Tag = StringTable.Get(24812);
+            this.siteMenuItem.Text = StringTable.Get(38262);
             this.siteMenuItem.Click += new System.EventHandler(this.SearchItem_Click);
             // 
             // jdMenuItem
             // 
-            this.jdMenuItem.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38280);
+            this.jdMenuItem.Name = StringTable.Get(38280);
             this.jdMenuItem.Size = new System.Drawing.Size(156, 22);
-            this.jdMenuItem.Tag = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(24824);
-            this.jdMenuItem.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38308);
+            this.jdMenuItem.Tag = StringTable.Get(24824);
+            this.jdMenuItem.Text = StringTable.Get(38308);
             this.jdMenuItem.Click += new System.EventHandler(this.SearchItem_Click);
             // 
             // toolStripMenuItem4
             // 
-            this.toolStripMenuItem4.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38316);
+            this.toolStripMenuItem4.Name = StringTable.Get(38316);
             this.toolStripMenuItem4.Size = new System.Drawing.Size(169, 6);
             this.toolStripMenuItem4.Visible = false;
             // 
@@ -409,12 +409,12 @@ namespace My.Copy
             | System.Windows.Forms.AnchorStyles.Right)));
             this.tabStrip.AutoScroll = true;
             this.tabStrip.AutoScrollMinSize = new System.Drawing.Size(50, 0);
-            this.tabStrip.Font = new System.Drawing.Font(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38340), 8.25F);
+            this.tabStrip.Font = new System.Drawing.Font(StringTable.Get(38340), 8.25F);
             this.tabStrip.Location = new System.Drawing.Point(1, 31);
-            this.tabStrip.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38356);
+            this.tabStrip.Name = StringTable.Get(38356);
             this.tabStrip.Size = new System.Drawing.Size(897, 530);
             this.tabStrip.TabIndex = 9;
-            this.tabStrip.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38380);
+            this.tabStrip.Text = StringTable.Get(38380);
             this.tabStrip.TabStripItemSelectionChanged += new FarsiLibrary.Win.TabStripItemChangedHandler(this.TabStrip_SelectedItemChanged);
             this.tabStrip.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.TabStrip_MouseDoubleClick);
             // 
@@ -426,48 +426,48 @@ namespace My.Copy
             this.menuTabPaste,
             this.openJdMenuItem,
             this.menuTabGo});
-            this.mainContextMenu.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38406);
+            this.mainContextMenu.Name = StringTable.Get(38406);
             this.mainContextMenu.Size = new System.Drawing.Size(113, 114);
             this.mainContextMenu.MouseLeave += new System.EventHandler(this.MainContextMenu_MouseLeave);
             // 
             // openTaobaoMenuItem
             // 
-            this.openTaobaoMenuItem.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38424);
+            this.openTaobaoMenuItem.Name = StringTable.Get(38424);
             this.openTaobaoMenuItem.Size = new System.Drawing.Size(112, 22);
-            this.openTaobaoMenuItem.Tag = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38454);
-            this.openTaobaoMenuItem.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38502);
+            this.openTaobaoMenuItem.Tag = StringTable.Get(38454);
+            this.openTaobaoMenuItem.Text = StringTable.Get(38502);
             this.openTaobaoMenuItem.Click += new System.EventHandler(this.tsmiOpenUrl_Click);
             // 
             // openSiteMenuItem
             // 
-            this.openSiteMenuItem.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38510);
+            this.openSiteMenuItem.Name = StringTable.Get(38510);
             this.openSiteMenuItem.Size = new System.Drawing.Size(112, 22);
-            this.openSiteMenuItem.Tag = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38536);
-            this.openSiteMenuItem.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(24812);
+            this.openSiteMenuItem.Tag = StringTable.Get(38536);
+            this.openSiteMenuItem.Text = StringTable.Get(24812);
             this.openSiteMenuItem.Click += new System.EventHandler(this.tsmiOpenUrl_Click);
             // 
             // menuTabPaste
             // 
-            this.menuTabPaste.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38580);
+            this.menuTabPaste.Name = StringTable.Get(38580);
             this.menuTabPaste.Size = new System.Drawing.Size(112, 22);
-            this.menuTabPaste.Tag = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38604);
-            this.menuTabPaste.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38158);
+            this.menuTabPaste.Tag = StringTable.Get(38604);
+            this.menuTabPaste.Text = StringTable.Get(38158);
             this.menuTabPaste.Click += new System.EventHandler(this.tsmiOpenUrl_Click);
             // 
             // openJdMenuItem
             // 
-            this.openJdMenuItem.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38652);
+            this.openJdMenuItem.Name = StringTable.Get(38652);
             this.openJdMenuItem.Size = new System.Drawing.Size(112, 22);
-            this.openJdMenuItem.Tag = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38674);
-            this.openJdMenuItem.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38308);
+            this.openJdMenuItem.Tag = StringTable.Get(38674);
+            this.openJdMenuItem.Text = StringTable.Get(38308);
             this.openJdMenuItem.Click += new System.EventHandler(this.tsmiOpenUrl_Click);
             // 
             // menuTabGo
             // 
-            this.menuTabGo.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38714);
+            this.menuTabGo.Name = StringTable.Get(38714);
             this.menuTabGo.Size = new System.Drawing.Size(112, 22);
-            this.menuTabGo.Tag = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38454);
-            this.menuTabGo.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38744);
+            this.menuTabGo.Tag = StringTable.Get(38454);
+            this.menuTabGo.Text = StringTable.Get(38744);
             this.menuTabGo.Visible = false;
             this.menuTabGo.Click += new System.EventHandler(this.tsmiOpenUrl_Click);
             // 
@@ -479,40 +479,40 @@ namespace My.Copy
             this.collectMenuItem1,
             this.collectMenuItem3,
             this.collectMenuItem5});
-            this.collectContextMenu.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38406);
+            this.collectContextMenu.Name = StringTable.Get(38406);
             this.collectContextMenu.Size = new System.Drawing.Size(101, 92);
             // 
             // collectItemMenuItem
             // 
-            this.collectItemMenuItem.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38752);
+            this.collectItemMenuItem.Name = StringTable.Get(38752);
             this.collectItemMenuItem.Size = new System.Drawing.Size(100, 22);
-            this.collectItemMenuItem.Tag = ((object)(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39200)));
-            this.collectItemMenuItem.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38784);
+            this.collectItemMenuItem.Tag = ((object)(StringTable.Get(39200)));
+            this.collectItemMenuItem.Text = StringTable.Get(38784);
             this.collectItemMenuItem.Visible = false;
             this.collectItemMenuItem.Click += new System.EventHandler(this.CollectItem_Click);
             // 
             // collectItemMenuItem2
             // 
-            this.collectItemMenuItem2.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38792);
+            this.collectItemMenuItem2.Name = StringTable.Get(38792);
             this.collectItemMenuItem2.Size = new System.Drawing.Size(100, 22);
-            this.collectItemMenuItem2.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38824);
+            this.collectItemMenuItem2.Text = StringTable.Get(38824);
             this.collectItemMenuItem2.Visible = false;
             this.collectItemMenuItem2.Click += new System.EventHandler(this.tsmiAdd_Click);
             // 
             // collectMenuItem1
             // 
-            this.collectMenuItem1.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38832);
+            this.collectMenuItem1.Name = StringTable.Get(38832);
             this.collectMenuItem1.Size = new System.Drawing.Size(100, 22);
-            this.collectMenuItem1.Tag = ((object)(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39200)));
-            this.collectMenuItem1.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38870);
+            this.collectMenuItem1.Tag = ((object)(StringTable.Get(39200)));
+            this.collectMenuItem1.Text = StringTable.Get(38870);
             this.collectMenuItem1.Click += new System.EventHandler(this.CollectPage_Click);
             // 
             // collectMenuItem3
             // 
-            this.collectMenuItem3.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38878);
+            this.collectMenuItem3.Name = StringTable.Get(38878);
             this.collectMenuItem3.Size = new System.Drawing.Size(100, 22);
-            this.collectMenuItem3.Tag = ((object)(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39200)));
-            this.collectMenuItem3.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(8160);
+            this.collectMenuItem3.Tag = ((object)(StringTable.Get(39200)));
+            this.collectMenuItem3.Text = StringTable.Get(8160);
             this.collectMenuItem3.Click += new System.EventHandler(this.ShowCollectForm_Click);
             // 
             // collectMenuItem5
@@ -543,10 +543,10 @@ namespace My.Copy
             | System.Windows.Forms.AnchorStyles.Right)));
             this.addressTextBox.BackColor = System.Drawing.SystemColors.Window;
             this.addressTextBox.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.addressTextBox.Font = new System.Drawing.Font(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(0), 12F);
+            this.addressTextBox.Font = new System.Drawing.Font(StringTable.Get(0), 12F);
             this.addressTextBox.Location = new System.Drawing.Point(163, 1);
             this.addressTextBox.Multiline = true;
-            this.addressTextBox.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38914);
+            this.addressTextBox.Name = StringTable.Get(38914);
             this.addressTextBox.Size = new System.Drawing.Size(735, 30);
             this.addressTextBox.TabIndex = 7;
             this.addressTextBox.VerticalAlign = My.Copy.Controls.AlignableTextBox.VerticalAlignment.Center;
@@ -562,7 +562,7 @@ namespace My.Copy
             this.refreshPanel.ForeColor = System.Drawing.Color.Red;
             this.refreshPanel.Location = new System.Drawing.Point(97, -1);
             this.refreshPanel.CornerRadius = 20;
-            this.refreshPanel.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38938);
+            this.refreshPanel.Name = StringTable.Get(38938);
             this.refreshPanel.Size = new System.Drawing.Size(32, 32);
             this.refreshPanel.TabIndex = 19;
             // 
@@ -571,7 +571,7 @@ namespace My.Copy
             this.refreshPictureBox.BackColor = System.Drawing.Color.Transparent;
             this.refreshPictureBox.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
             this.refreshPictureBox.Location = new System.Drawing.Point(8, 8);
-            this.refreshPictureBox.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38966);
+            this.refreshPictureBox.Name = StringTable.Get(38966);
             this.refreshPictureBox.Size = new System.Drawing.Size(16, 16);
             this.refreshPictureBox.TabIndex = 13;
             this.refreshPictureBox.TabStop = false;
@@ -586,7 +586,7 @@ namespace My.Copy
             this.collectPanel.ForeColor = System.Drawing.Color.Red;
             this.collectPanel.Location = new System.Drawing.Point(129, -1);
             this.collectPanel.CornerRadius = 20;
-            this.collectPanel.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(38990);
+            this.collectPanel.Name = StringTable.Get(38990);
             this.collectPanel.Size = new System.Drawing.Size(32, 32);
             this.collectPanel.TabIndex = 19;
             // 
@@ -595,7 +595,7 @@ namespace My.Copy
             this.collectPictureBox.BackColor = System.Drawing.Color.Transparent;
             this.collectPictureBox.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
             this.collectPictureBox.Location = new System.Drawing.Point(8, 8);
-            this.collectPictureBox.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39018);
+            this.collectPictureBox.Name = StringTable.Get(39018);
             this.collectPictureBox.Size = new System.Drawing.Size(16, 16);
             this.collectPictureBox.TabIndex = 14;
             this.collectPictureBox.TabStop = false;
@@ -610,7 +610,7 @@ namespace My.Copy
             this.forwardPanel.ForeColor = System.Drawing.Color.Red;
             this.forwardPanel.Location = new System.Drawing.Point(65, -1);
             this.forwardPanel.CornerRadius = 20;
-            this.forwardPanel.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39042);
+            this.forwardPanel.Name = StringTable.Get(39042);
             this.forwardPanel.Size = new System.Drawing.Size(32, 32);
             this.forwardPanel.TabIndex = 18;
             // 
@@ -619,7 +619,7 @@ namespace My.Copy
             this.forwardPictureBox.BackColor = System.Drawing.Color.Transparent;
             this.forwardPictureBox.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
             this.forwardPictureBox.Location = new System.Drawing.Point(8, 8);
-            this.forwardPictureBox.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39070);
+            this.forwardPictureBox.Name = StringTable.Get(39070);
             this.forwardPictureBox.Size = new System.Drawing.Size(16, 16);
             this.forwardPictureBox.TabIndex = 12;
             this.forwardPictureBox.TabStop = false;
@@ -634,7 +634,7 @@ namespace My.Copy
             this.backPanel.ForeColor = System.Drawing.Color.Red;
             this.backPanel.Location = new System.Drawing.Point(33, -1);
             this.backPanel.CornerRadius = 20;
-            this.backPanel.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39094);
+            this.backPanel.Name = StringTable.Get(39094);
             this.backPanel.Size = new System.Drawing.Size(32, 32);
             this.backPanel.TabIndex = 17;
             // 
@@ -642,9 +642,9 @@ namespace My.Copy
             // 
             this.backPictureBox.BackColor = System.Drawing.Color.Transparent;
             this.backPictureBox.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.backPictureBox.ImageLocation = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39312);
+            this.backPictureBox.ImageLocation = StringTable.Get(39312);
             this.backPictureBox.Location = new System.Drawing.Point(8, 8);
-            this.backPictureBox.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39116);
+            this.backPictureBox.Name = StringTable.Get(39116);
             this.backPictureBox.Size = new System.Drawing.Size(16, 16);
             this.backPictureBox.TabIndex = 11;
             this.backPictureBox.TabStop = false;
@@ -659,7 +659,7 @@ namespace My.Copy
             this.menuPanel.ForeColor = System.Drawing.Color.Red;
             this.menuPanel.Location = new System.Drawing.Point(1, -1);
             this.menuPanel.CornerRadius = 20;
-            this.menuPanel.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39134);
+            this.menuPanel.Name = StringTable.Get(39134);
             this.menuPanel.Size = new System.Drawing.Size(32, 32);
             this.menuPanel.TabIndex = 16;
             // 
@@ -669,7 +669,7 @@ namespace My.Copy
             this.menuPictureBox.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.menuPictureBox.Cursor = System.Windows.Forms.Cursors.Default;
             this.menuPictureBox.Location = new System.Drawing.Point(8, 8);
-            this.menuPictureBox.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39154);
+            this.menuPictureBox.Name = StringTable.Get(39154);
             this.menuPictureBox.Size = new System.Drawing.Size(16, 16);
             this.menuPictureBox.TabIndex = 10;
             this.menuPictureBox.TabStop = false;
@@ -695,11 +695,11 @@ namespace My.Copy
             this.Controls.Add(this.menuPanel);
             this.Controls.Add(this.tabStrip);
             this.Controls.Add(this.statusLabel);
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(8230))));
-            this.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39170);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject(StringTable.Get(8230))));
+            this.Name = StringTable.Get(39170);
             this.Padding = new System.Windows.Forms.Padding(2, 35, 2, 2);
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39192);
+            this.Text = StringTable.Get(39192);
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmChrome_FormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Form_FormClosed);

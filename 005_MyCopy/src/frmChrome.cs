@@ -41,7 +41,7 @@ namespace My.Copy
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public frmChrome()
     {
-      pimJXkxbuYji2rlMCjG.Y9jg9HxjC24lkZAPMNn.u95WqPkzZYO0N();
+      ObfuscatorRuntime.Initialize();
       this.counter = 0;
       this.contextMenuParams = new ContextMenuParams();
       this.items = new List<Item>();
@@ -61,11 +61,11 @@ namespace My.Copy
       Control.CheckForIllegalCrossThreadCalls = false;
       this.InitializeComponent();
       ToolTip buttonToolTip = new ToolTip();
-      buttonToolTip.SetToolTip((Control) this.collectPictureBox, VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(32654));
-      buttonToolTip.SetToolTip((Control) this.menuPictureBox, VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(32670));
-      buttonToolTip.SetToolTip((Control) this.backPictureBox, VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(32684));
-      buttonToolTip.SetToolTip((Control) this.forwardPictureBox, VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(32692));
-      buttonToolTip.SetToolTip((Control) this.refreshPictureBox, VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(32700));
+      buttonToolTip.SetToolTip((Control) this.collectPictureBox, StringTable.Get(32654));
+      buttonToolTip.SetToolTip((Control) this.menuPictureBox, StringTable.Get(32670));
+      buttonToolTip.SetToolTip((Control) this.backPictureBox, StringTable.Get(32684));
+      buttonToolTip.SetToolTip((Control) this.forwardPictureBox, StringTable.Get(32692));
+      buttonToolTip.SetToolTip((Control) this.refreshPictureBox, StringTable.Get(32700));
       this.openTaobaoMenuItem.Image = (Image) My.Copy.Properties.Resources.taobao;
       this.openSiteMenuItem.Image = (Image) My.Copy.Properties.Resources.fWva7bL0au();
       this.openJdMenuItem.Image = (Image) My.Copy.Properties.Resources.jd;
@@ -124,7 +124,7 @@ namespace My.Copy
         }
         // The current tab is reused only when its address is non-null and either empty or the
         // fixed placeholder address. In every other case a new tab is opened below.
-        if (this.currentBrowser.Address != null && (this.currentBrowser.Address == VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(1824) || this.currentBrowser.Address == ""))
+        if (this.currentBrowser.Address != null && (this.currentBrowser.Address == StringTable.Get(1824) || this.currentBrowser.Address == ""))
         {
           try
           {
@@ -144,7 +144,7 @@ namespace My.Copy
       if (!string.IsNullOrEmpty(url))
       {
         // The placeholder address is turned into an empty string, so the new tab starts blank.
-        if (url == VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(1824))
+        if (url == StringTable.Get(1824))
           url = "";
         url1 = url;
       }
@@ -262,7 +262,7 @@ namespace My.Copy
       ExtChromiumBrowser extChromiumBrowser = this.GetCurrentBrowser();
       // Enter loads into the current tab only when that tab is blank or shows the placeholder.
       // Otherwise it opens a new tab.
-      if (extChromiumBrowser != null && extChromiumBrowser.Address != null && (extChromiumBrowser.Address == VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(1824) || string.IsNullOrEmpty(extChromiumBrowser.Address)))
+      if (extChromiumBrowser != null && extChromiumBrowser.Address != null && (extChromiumBrowser.Address == StringTable.Get(1824) || string.IsNullOrEmpty(extChromiumBrowser.Address)))
       {
         try
         {
@@ -277,7 +277,7 @@ namespace My.Copy
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private void OpenHomePage_Click(object sender, EventArgs e) => this.OpenUrl(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(32708));
+    private void OpenHomePage_Click(object sender, EventArgs e) => this.OpenUrl(StringTable.Get(32708));
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void BackButton_Click(object sender, EventArgs e)

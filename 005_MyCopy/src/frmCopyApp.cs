@@ -22,12 +22,12 @@ namespace My.Copy
             string vsFileName = string.Empty;
             try
             {
-                System.Data.DataTable dt = Files.GetDirectoryAllInfos(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39250), FileMethod.File, VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39342));
+                System.Data.DataTable dt = Files.GetDirectoryAllInfos(StringTable.Get(39250), FileMethod.File, StringTable.Get(39342));
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     if (i == (dt.Rows.Count - 1))
                     {
-                        vsFileName = dt.Rows[i][1].ToString() + VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(27368);
+                        vsFileName = dt.Rows[i][1].ToString() + StringTable.Get(27368);
                     }
                     else
                     {
@@ -40,40 +40,40 @@ namespace My.Copy
             }
 
             List<string> vsFileNames = new List<string>();
-            vsFileNames.Add(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39358));
-            vsFileNames.Add(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39382));
-            vsFileNames.Add(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39412));
+            vsFileNames.Add(StringTable.Get(39358));
+            vsFileNames.Add(StringTable.Get(39382));
+            vsFileNames.Add(StringTable.Get(39412));
 
             System.Diagnostics.Process p = new System.Diagnostics.Process();
-            p.StartInfo.FileName = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39440);
+            p.StartInfo.FileName = StringTable.Get(39440);
 
             foreach (string vsName in vsFileNames)
             {
-                p.StartInfo.Arguments = string.Format(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39534), vsName, vsFileName);
+                p.StartInfo.Arguments = string.Format(StringTable.Get(39534), vsName, vsFileName);
                 p.Start();
             }
             Application.DoEvents();
             System.Threading.Thread.Sleep(20000);
-            Files.Delete(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39656), FileMethod.Directory);
-            Files.Delete(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39762), FileMethod.File);
+            Files.Delete(StringTable.Get(39656), FileMethod.Directory);
+            Files.Delete(StringTable.Get(39762), FileMethod.File);
 
-            Files.Delete(string.Format(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39846), vsFileName), FileMethod.Directory);
-            Files.Delete(string.Format(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(39930), vsFileName), FileMethod.Directory);
-            Files.Delete(string.Format(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(40004), vsFileName), FileMethod.Directory);
-            Files.Delete(string.Format(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(40068), vsFileName), FileMethod.Directory);
-            Files.Delete(string.Format(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(40108), vsFileName), FileMethod.Directory);
-            Files.Delete(string.Format(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(40146), vsFileName), FileMethod.Directory);
-            Files.Delete(string.Format(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(40180), vsFileName), FileMethod.Directory);
-            Files.Delete(string.Format(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(40214), vsFileName), FileMethod.Directory);
-            Files.Delete(string.Format(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(40248), vsFileName), FileMethod.Directory);
-            Files.Delete(string.Format(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(40306), vsFileName), FileMethod.Directory);
-            Files.Delete(string.Format(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(40364), vsFileName), FileMethod.Directory);
-            Files.Delete(string.Format(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(40404), vsFileName), FileMethod.Directory);
-            Files.Delete(string.Format(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(40444), vsFileName), FileMethod.File);
+            Files.Delete(string.Format(StringTable.Get(39846), vsFileName), FileMethod.Directory);
+            Files.Delete(string.Format(StringTable.Get(39930), vsFileName), FileMethod.Directory);
+            Files.Delete(string.Format(StringTable.Get(40004), vsFileName), FileMethod.Directory);
+            Files.Delete(string.Format(StringTable.Get(40068), vsFileName), FileMethod.Directory);
+            Files.Delete(string.Format(StringTable.Get(40108), vsFileName), FileMethod.Directory);
+            Files.Delete(string.Format(StringTable.Get(40146), vsFileName), FileMethod.Directory);
+            Files.Delete(string.Format(StringTable.Get(40180), vsFileName), FileMethod.Directory);
+            Files.Delete(string.Format(StringTable.Get(40214), vsFileName), FileMethod.Directory);
+            Files.Delete(string.Format(StringTable.Get(40248), vsFileName), FileMethod.Directory);
+            Files.Delete(string.Format(StringTable.Get(40306), vsFileName), FileMethod.Directory);
+            Files.Delete(string.Format(StringTable.Get(40364), vsFileName), FileMethod.Directory);
+            Files.Delete(string.Format(StringTable.Get(40404), vsFileName), FileMethod.Directory);
+            Files.Delete(string.Format(StringTable.Get(40444), vsFileName), FileMethod.File);
 
             foreach (string vsName in vsFileNames)
             {
-                Files.CopyFile(string.Format(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(40472), vsFileName, vsName), string.Format(VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(40488), vsName));
+                Files.CopyFile(string.Format(StringTable.Get(40472), vsFileName, vsName), string.Format(StringTable.Get(40488), vsName));
             }
             this.Close();
         }
@@ -93,7 +93,7 @@ namespace My.Copy
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(587, 393);
-            this.Name = VW603HxSG5k1Hgbg0eS.MF4f61xfyyufEC4dv8y.m0AdOMBcah(40562);
+            this.Name = StringTable.Get(40562);
             this.Shown += new System.EventHandler(this.frmCopyApp_Shown);
             this.ResumeLayout(false);
         }
