@@ -1168,9 +1168,9 @@ namespace My.Common
                         model.CopyType = Flag.CopyTypeTmall;
                         if (html.IndexOf("\"render\":\"detail\"") > 0)
                         {
-                            // The category is read through CLng and then cast to long. Its range
+                            // The category is read through CLng and widened to long. Its range
                             // is whatever CLng returns.
-                            model.SourceCid = (long)DataConverter.CLng(StringHelper.GetStrLeftForWord(StringHelper.GetStrRightForWord(html, "<a rel=categoryId,", false), "<"));
+                            model.SourceCid = DataConverter.CLng(StringHelper.GetStrLeftForWord(StringHelper.GetStrRightForWord(html, "<a rel=categoryId,", false), "<"));
                             model.Desc = StringHelper.GetStrLeftForWord(StringHelper.GetStrRightForWord(html, "var desc=", false), "}]}}]}]}]}]}};;");
                             if (String.IsNullOrEmpty(model.Desc))
                             {
@@ -1824,7 +1824,7 @@ namespace My.Common
                             }
                             var mDouyin = new My.Model.douyin.item();
                             mDouyin = My.Common.JsonHelper.FromJson<My.Model.douyin.item>(html);
-                            model.SourceCid = (long)mDouyin.data.category_id;
+                            model.SourceCid = mDouyin.data.category_id;
                             model.CName = mDouyin.data.extra.category_detail.first_cname + mDouyin.data.extra.category_detail.second_cname + mDouyin.data.extra.category_detail.third_cname;
                             model.Desc = mDouyin.data.description;
                             model.Title = mDouyin.data.name;

@@ -53,7 +53,7 @@ namespace My.Common
             Random seekRand = new Random(seekSeek);
             // The upper bound leaves room for the loop below to add 10000 once per digit without
             // passing Int32.MaxValue. For example, length 4 reserves 40000.
-            int beginSeek = (int)seekRand.Next(0, Int32.MaxValue - length * 10000);
+            int beginSeek = seekRand.Next(0, Int32.MaxValue - length * 10000);
             int[] seeks = new int[length];
             for (int i = 0; i < length; i++)
             {
