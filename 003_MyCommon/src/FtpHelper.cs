@@ -123,7 +123,7 @@ namespace My.Common
         }
         public bool Download(string ftpFilePath, string ftpFileName, string clientFilePath, string clientFileName)
         {
-            bool flag = false;
+            bool downloaded = false;
             string strClient = "";
             string strServer = "";
             string strFtp = "";
@@ -169,7 +169,7 @@ namespace My.Common
                     outputStream.Write(buffer, 0, readCount);
                     readCount = ftpStream.Read(buffer, 0, bufferSize);
                 }
-                flag = true;
+                downloaded = true;
             }
             catch (Exception e)
             {
@@ -208,7 +208,7 @@ namespace My.Common
                 }
 
             }
-            return flag;
+            return downloaded;
         }
     }
 }

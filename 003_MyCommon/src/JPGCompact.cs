@@ -106,10 +106,10 @@ namespace My.Common
 		/// </summary>
 		/// <param name="sFile">图片文件名</param>
 		/// <param name="outPath">输出文件</param>
-		/// <param name="flag">质量</param>
+		/// <param name="quality">质量</param>
 		/// <param name="size">目标文件大小</param>
 		/// <returns>成功 or 失败</returns>
-		public static bool GetPicThumbnail(string sFile, string outPath, int flag, int size)
+		public static bool GetPicThumbnail(string sFile, string outPath, int quality, int size)
 		{
 			// Each attempt reloads sFile and overwrites outPath, so the final file is the one
 			// written by the deepest recursive call.
@@ -117,7 +117,7 @@ namespace My.Common
 			ImageFormat tFormat = iSource.RawFormat;
 			EncoderParameters ep = new EncoderParameters();
 			long[] qy = new long[1];
-			qy[0] = flag;
+			qy[0] = quality;
 			EncoderParameter eParam = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, qy);
 			ep.Param[0] = eParam;
 			try
@@ -155,23 +155,23 @@ namespace My.Common
 					if (size > newFileSize)//压缩后的文件比要求的文件小，应该压缩为原来文件
 					{
 						// Step shrinks as quality rises: +5 up to 80, +3 below 95, +1 below 98, so
-						// recursion stops once flag reaches 98 at the most.
-						if (flag <= 80)
+						// recursion stops once quality reaches 98 at the most.
+						if (quality <= 80)
 						{
-							flag += 5;
+							quality += 5;
 							// The recursive result is not returned; this call returns true once
 							// its own save succeeded.
-							GetPicThumbnail(sFile, outPath, flag, size);
+							GetPicThumbnail(sFile, outPath, quality, size);
 						}
-						else if (flag < 95)
+						else if (quality < 95)
 						{
-							flag += 3;
-							GetPicThumbnail(sFile, outPath, flag, size);
+							quality += 3;
+							GetPicThumbnail(sFile, outPath, quality, size);
 						}
-						else if (flag < 98)
+						else if (quality < 98)
 						{
-							flag += 1;
-							GetPicThumbnail(sFile, outPath, flag, size);
+							quality += 1;
+							GetPicThumbnail(sFile, outPath, quality, size);
 						}
 					}
 				}
@@ -214,8 +214,8 @@ namespace My.Common
 				int iWidth = 480;//压缩后的宽度
 				int iHeight = 0;//压缩后的高度
 
-				bool b = true;
-				while (b)
+				bool moreSlices = true;
+				while (moreSlices)
 				{
 					try
 					{
@@ -234,7 +234,7 @@ namespace My.Common
 							// The last slice takes all the remaining height, scaled to keep the
 							// aspect ratio at 480 wide; e.g. 750×600 becomes 480×384.
 							iHeight = cHeight * 480 / nWidth;
-							b = false;
+							moreSlices = false;
 						}
 
 						
@@ -305,8 +305,8 @@ namespace My.Common
 				int ix = 0;
 				int iy = 0;
 
-				bool b = true;
-				while (b)
+				bool moreSlices = true;
+				while (moreSlices)
 				{
 					try
 					{
@@ -320,7 +320,7 @@ namespace My.Common
 						else
 						{
 							cHeight = (int)img_H;
-							b = false;
+							moreSlices = false;
 						}
 
 						
@@ -566,19 +566,19 @@ namespace My.Common
 					// Compression reads a copy so the file being read is never the one being
 					// written.
 					Files.CopyFile(newsPath, nPath);
-					bool b = false;
+					bool compressed = false;
 					try
 					{
-						b = JPGCompact.CompressPicture(nPath, okPath, qualityuse);
+						compressed = JPGCompact.CompressPicture(nPath, okPath, qualityuse);
 					}
 					catch (Exception ex)
 					{
 						// If the file-based compression throws, the composed bitmap in memory is
 						// compressed instead.
-						b = JPGCompact.CompressPicture(newBitmap, okPath, qualityuse);
+						compressed = JPGCompact.CompressPicture(newBitmap, okPath, qualityuse);
 					}
 					
-					if (b)
+					if (compressed)
 					{
 						i++;
 						qualityuse -= 15;
@@ -656,16 +656,16 @@ namespace My.Common
 					okPath = strTempPath + System.DateTime.Now.ToFileTime().ToString() + i.ToString() + ".jpg";
 					nPath = strTempPath + System.DateTime.Now.ToFileTime().ToString() + i.ToString() + ".jpg";
 					Files.CopyFile(newsPath, nPath);
-					bool b = false;
+					bool compressed = false;
 					try
 					{
-						b = JPGCompact.CompressPicture(nPath,okPath, qualityuse);
+						compressed = JPGCompact.CompressPicture(nPath,okPath, qualityuse);
 					}
 					catch(Exception ex) 
 					{
-						b = JPGCompact.CompressPicture(newBitmap, okPath, qualityuse);
+						compressed = JPGCompact.CompressPicture(newBitmap, okPath, qualityuse);
 					}
-					if (b)
+					if (compressed)
 					{
 						i++;
 						qualityuse -= 15;
@@ -748,17 +748,17 @@ namespace My.Common
 					okPath = strTempPath + System.DateTime.Now.ToFileTime().ToString() + i.ToString() + ".jpg";
 					nPath = strTempPath + System.DateTime.Now.ToFileTime().ToString() + i.ToString() + ".jpg";
 					Files.CopyFile(newsPath, nPath);
-					bool b=false;
+					bool compressed=false;
 
 					try
 					{
-						b = JPGCompact.CompressPicture(nPath, okPath, qualityuse);
+						compressed = JPGCompact.CompressPicture(nPath, okPath, qualityuse);
 					}
 					catch
 					{
-						b = JPGCompact.CompressPicture(newBitmap, okPath, qualityuse);
+						compressed = JPGCompact.CompressPicture(newBitmap, okPath, qualityuse);
 					}
-					if (b)
+					if (compressed)
 					{
 						i++;
 						qualityuse -= 15;

@@ -184,7 +184,7 @@ namespace My.Common
 									key = string.Format(StringStore.Get(55924), cateName, newKey) + key;
 								}
 								string cacheval = string.Empty;
-								bool isadd = false;
+								bool markerPieceDropped = false;
 								// Rebuilding the string puts the merged key at position i and
 								// drops piece i+1. It also drops the first later piece that
 								// contains the marker followed by cateName, since that piece
@@ -198,9 +198,9 @@ namespace My.Common
 									else if (j == i + 1)
 									{
 									}
-									else if (j > i && values[j].Contains(StringStore.Get(9610) + cateName) && !isadd)
+									else if (j > i && values[j].Contains(StringStore.Get(9610) + cateName) && !markerPieceDropped)
 									{
-										isadd = true;
+										markerPieceDropped = true;
 									}
 									else if (!string.IsNullOrEmpty(values[j]))
 									{
