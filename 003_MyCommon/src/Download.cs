@@ -176,7 +176,7 @@ namespace My.Common
                 myWebRequest1.Accept = @"text/html, application/xhtml+xml, */*";
                 myWebRequest1.UserAgent = @"Mozilla/4.0 (compatible; MSIE 7.0; Windows NT 6.2);";
                 HttpWebResponse myWebResponse1 = (HttpWebResponse)myWebRequest1.GetResponse();
-                string aa = myWebResponse1.GetResponseHeader("Content-Length");
+                string contentLength = myWebResponse1.GetResponseHeader("Content-Length");
                 // A blank charset skips the switch entirely, leaving the result empty so the
                 // fallbacks below do the reading.
                 if (myWebResponse1.CharacterSet.ToLower().Trim() != "")
@@ -500,10 +500,10 @@ namespace My.Common
         {
 
             WebClient client = new WebClient();
-            WebRequest myre;
+            WebRequest request;
             try
             {
-                myre = WebRequest.Create(URL);
+                request = WebRequest.Create(URL);
             }
             catch (Exception)
             {

@@ -74,8 +74,8 @@ namespace My.Common
             try
             {
                 sRegistryKey = Registry.ClassesRoot;
-                RegistryKey sRegistry_Python_Exe = sRegistryKey.OpenSubKey(Extension);
-                fileContentType = sRegistry_Python_Exe.GetValue("Content Type", fileContentType).ToString();
+                RegistryKey extensionKey = sRegistryKey.OpenSubKey(Extension);
+                fileContentType = extensionKey.GetValue("Content Type", fileContentType).ToString();
             }
             catch
             {

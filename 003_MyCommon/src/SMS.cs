@@ -250,7 +250,7 @@ namespace My.Common
         {
             HttpWebRequest myRequest;
             HttpWebResponse myResponse;
-            string timeoutstr = string.Empty;
+            string responseText = string.Empty;
             try
             {
                 myRequest = (HttpWebRequest)WebRequest.Create(url);
@@ -274,15 +274,15 @@ namespace My.Common
                 HandleException(ex.ToString());
                 // If the request could not be written, an empty string is returned and no response
                 // is read.
-                return timeoutstr;
+                return responseText;
             }
             try
             {
-                // If reading the response fails, timeoutstr is still empty and is returned as
+                // If reading the response fails, responseText is still empty and is returned as
                 // such.
                 myResponse = (HttpWebResponse)myRequest.GetResponse();
                 StreamReader reader = new StreamReader(myResponse.GetResponseStream(), Encoding.UTF8);
-                timeoutstr = reader.ReadToEnd();
+                responseText = reader.ReadToEnd();
                 reader.Close();
                 myResponse.Close();
             }
@@ -290,7 +290,7 @@ namespace My.Common
             {
                 HandleException(ex.ToString());
             }
-            return timeoutstr;
+            return responseText;
         }
 
         private static void HandleException(string er)
