@@ -538,8 +538,7 @@ namespace My.Common
 				//关闭绘图原始图片
 				Bitmap1.Dispose();
 				Bitmap2.Dispose();
-				Image newImg = newBitmap;
-				newImg.Save(newsPath);
+				newBitmap.Save(newsPath);
 
 				// Starting quality falls with height: 90 normally, 75 over 5000 px, 60 over 10000
 				// px.
@@ -634,8 +633,7 @@ namespace My.Common
 				Bitmap1.Dispose();
 				Bitmap2.Dispose();
 				Bitmap3.Dispose();
-				Image newImg = newBitmap;
-				newImg.Save(newsPath);
+				newBitmap.Save(newsPath);
 
 				int i = 1;
 				int qualityuse = 90;
@@ -726,8 +724,7 @@ namespace My.Common
 				Bitmap2.Dispose();
 				Bitmap3.Dispose();
 				Bitmap4.Dispose();
-				Image newImg = newBitmap;
-				newImg.Save(newsPath);
+				newBitmap.Save(newsPath);
 
 				int i = 1;
 				int qualityuse = 90;
