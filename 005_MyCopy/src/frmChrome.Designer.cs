@@ -73,15 +73,15 @@ namespace My.Copy
             this.timerCopyUrl = new System.Windows.Forms.Timer(this.components);
             this.timerTask = new System.Windows.Forms.Timer(this.components);
             this.addressTextBox = new My.Copy.Controls.AlignableTextBox();
-            this.refreshPanel = new piLFf9vwncY5c7ZdSl.RoundRectangleTransparentPanel();
+            this.refreshPanel = new My.Copy.Controls.RoundRectangleTransparentPanel();
             this.refreshPictureBox = new System.Windows.Forms.PictureBox();
-            this.collectPanel = new piLFf9vwncY5c7ZdSl.RoundRectangleTransparentPanel();
+            this.collectPanel = new My.Copy.Controls.RoundRectangleTransparentPanel();
             this.collectPictureBox = new System.Windows.Forms.PictureBox();
-            this.forwardPanel = new piLFf9vwncY5c7ZdSl.RoundRectangleTransparentPanel();
+            this.forwardPanel = new My.Copy.Controls.RoundRectangleTransparentPanel();
             this.forwardPictureBox = new System.Windows.Forms.PictureBox();
-            this.backPanel = new piLFf9vwncY5c7ZdSl.RoundRectangleTransparentPanel();
+            this.backPanel = new My.Copy.Controls.RoundRectangleTransparentPanel();
             this.backPictureBox = new System.Windows.Forms.PictureBox();
-            this.menuPanel = new piLFf9vwncY5c7ZdSl.RoundRectangleTransparentPanel();
+            this.menuPanel = new My.Copy.Controls.RoundRectangleTransparentPanel();
             this.menuPictureBox = new System.Windows.Forms.PictureBox();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.menuTabHeader.SuspendLayout();
@@ -784,11 +784,11 @@ namespace My.Copy
         private System.Windows.Forms.Timer timerCollect;
         private System.Windows.Forms.Timer timerCopyUrl;
         private System.Windows.Forms.Timer timerTask;
-        private piLFf9vwncY5c7ZdSl.RoundRectangleTransparentPanel refreshPanel;
-        private piLFf9vwncY5c7ZdSl.RoundRectangleTransparentPanel collectPanel;
-        private piLFf9vwncY5c7ZdSl.RoundRectangleTransparentPanel forwardPanel;
-        private piLFf9vwncY5c7ZdSl.RoundRectangleTransparentPanel backPanel;
-        private piLFf9vwncY5c7ZdSl.RoundRectangleTransparentPanel menuPanel;
+        private My.Copy.Controls.RoundRectangleTransparentPanel refreshPanel;
+        private My.Copy.Controls.RoundRectangleTransparentPanel collectPanel;
+        private My.Copy.Controls.RoundRectangleTransparentPanel forwardPanel;
+        private My.Copy.Controls.RoundRectangleTransparentPanel backPanel;
+        private My.Copy.Controls.RoundRectangleTransparentPanel menuPanel;
         private System.Windows.Forms.Timer timer1;
     }
 }

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
-namespace piLFf9vwncY5c7ZdSl;
+namespace My.Copy.Controls;
 
 internal class RoundRectangleTransparentPanel : Panel
 {
