@@ -228,11 +228,11 @@ namespace My.Copy
         /// </summary>
         private void SetNavigationButtonImages(Object b, EventArgs e)
         {
-            menuPictureBox.BackgroundImage = Properties.Resources.o43aNax2mj();
-            backPictureBox.BackgroundImage = Properties.Resources.M0na8fjPWN();
-            forwardPictureBox.BackgroundImage = Properties.Resources.SYZa6IFANH();
-            refreshPictureBox.BackgroundImage = Properties.Resources.SYNceeDjpN();
-            collectPictureBox.BackgroundImage = Properties.Resources.fHjaxtHTDL();
+            menuPictureBox.BackgroundImage = Properties.Resources.MenuNormal();
+            backPictureBox.BackgroundImage = Properties.Resources.BackNormal();
+            forwardPictureBox.BackgroundImage = Properties.Resources.ForwardNormal();
+            refreshPictureBox.BackgroundImage = Properties.Resources.RefreshNormal();
+            collectPictureBox.BackgroundImage = Properties.Resources.CollectNormal();
         }
 
         private void SetPictureBoxForeColor(PictureBox b, bool e)

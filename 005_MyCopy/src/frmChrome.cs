@@ -67,12 +67,12 @@ namespace My.Copy
       buttonToolTip.SetToolTip((Control) this.forwardPictureBox, StringTable.Get(32692));
       buttonToolTip.SetToolTip((Control) this.refreshPictureBox, StringTable.Get(32700));
       this.openTaobaoMenuItem.Image = (Image) My.Copy.Properties.Resources.taobao;
-      this.openSiteMenuItem.Image = (Image) My.Copy.Properties.Resources.fWva7bL0au();
+      this.openSiteMenuItem.Image = (Image) My.Copy.Properties.Resources.SiteIcon();
       this.openJdMenuItem.Image = (Image) My.Copy.Properties.Resources.jd;
       this.taobaoMenuItem.Image = (Image) My.Copy.Properties.Resources.taobao;
       this.pddMenuItem.Image = (Image) My.Copy.Properties.Resources.pdd;
       this.alibabaMenuItem.Image = (Image) My.Copy.Properties.Resources.alibaba;
-      this.siteMenuItem.Image = (Image) My.Copy.Properties.Resources.fWva7bL0au();
+      this.siteMenuItem.Image = (Image) My.Copy.Properties.Resources.SiteIcon();
       this.jdMenuItem.Image = (Image) My.Copy.Properties.Resources.jd;
     }
 
@@ -372,7 +372,7 @@ namespace My.Copy
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void MenuPictureBox_MouseEnter(object sender, EventArgs e)
     {
-      this.menuPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.phAaI6xWSW();
+      this.menuPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.MenuHover();
       // 227 grey marks the hover state and 240 grey the normal state. The same pair is used for
       // every button panel.
       this.menuPanel.FillColor = Color.FromArgb(227, 227, 227);
@@ -384,7 +384,7 @@ namespace My.Copy
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void MenuPictureBox_MouseLeave(object sender, EventArgs e)
     {
-      this.menuPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.o43aNax2mj();
+      this.menuPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.MenuNormal();
       this.menuPanel.FillColor = Color.FromArgb(240, 240, 240);
     }
 
@@ -395,7 +395,7 @@ namespace My.Copy
       // way.
       if (this.currentBrowser != null && this.currentBrowser.CanGoBack)
       {
-        this.backPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.aRpaQSL3Le();
+        this.backPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.BackHover();
         this.backPanel.FillColor = Color.FromArgb(227, 227, 227);
       }
       this.CloseContextMenus();
@@ -404,7 +404,7 @@ namespace My.Copy
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void BackPictureBox_MouseLeave(object sender, EventArgs e)
     {
-      this.backPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.M0na8fjPWN();
+      this.backPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.BackNormal();
       this.backPanel.FillColor = Color.FromArgb(240, 240, 240);
     }
 
@@ -414,7 +414,7 @@ namespace My.Copy
       // The highlight appears only when going forward is possible.
       if (this.currentBrowser != null && this.currentBrowser.CanGoForward)
       {
-        this.forwardPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.he3a9IKqoq();
+        this.forwardPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.ForwardHover();
         this.forwardPanel.FillColor = Color.FromArgb(227, 227, 227);
       }
     }
@@ -422,7 +422,7 @@ namespace My.Copy
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void ForwardPictureBox_MouseLeave(object sender, EventArgs e)
     {
-      this.forwardPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.SYZa6IFANH();
+      this.forwardPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.ForwardNormal();
       this.forwardPanel.FillColor = Color.FromArgb(240, 240, 240);
     }
 
@@ -432,7 +432,7 @@ namespace My.Copy
       // The highlight appears only when a tab exists.
       if (this.currentBrowser != null)
       {
-        this.refreshPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.UpccmxAflF();
+        this.refreshPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.RefreshHover();
         this.refreshPanel.FillColor = Color.FromArgb(227, 227, 227);
       }
     }
@@ -440,7 +440,7 @@ namespace My.Copy
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void RefreshPictureBox_MouseLeave(object sender, EventArgs e)
     {
-      this.refreshPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.SYNceeDjpN();
+      this.refreshPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.RefreshNormal();
       this.refreshPanel.FillColor = Color.FromArgb(240, 240, 240);
     }
 
@@ -451,7 +451,7 @@ namespace My.Copy
       // item-collect entries are hidden before the menu opens.
       if (this.currentBrowser != null && Common.IsItemUrl(this.currentBrowser.Address))
       {
-        this.collectPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.Caqaj0CJ45();
+        this.collectPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.CollectHover();
         this.collectPanel.FillColor = Color.FromArgb(227, 227, 227);
         this.collectItemMenuItem.Visible = true;
         this.collectItemMenuItem2.Visible = true;
@@ -469,7 +469,7 @@ namespace My.Copy
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void CollectPictureBox_MouseLeave(object sender, EventArgs e)
     {
-      this.collectPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.fHjaxtHTDL();
+      this.collectPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.CollectNormal();
       this.collectPanel.FillColor = Color.FromArgb(240, 240, 240);
     }
 

@@ -19,18 +19,18 @@ namespace My.Copy.Properties
         public static Bitmap alibaba => Blank();
 
         /// <summary>The site's own icon.</summary>
-        public static Bitmap fWva7bL0au() => Blank();
+        public static Bitmap SiteIcon() => Blank();
 
         // Toolbar buttons, hover and normal state: menu, back, forward, refresh, collect.
-        public static Bitmap phAaI6xWSW() => Blank();
-        public static Bitmap o43aNax2mj() => Blank();
-        public static Bitmap aRpaQSL3Le() => Blank();
-        public static Bitmap M0na8fjPWN() => Blank();
-        public static Bitmap he3a9IKqoq() => Blank();
-        public static Bitmap SYZa6IFANH() => Blank();
-        public static Bitmap UpccmxAflF() => Blank();
-        public static Bitmap SYNceeDjpN() => Blank();
-        public static Bitmap Caqaj0CJ45() => Blank();
-        public static Bitmap fHjaxtHTDL() => Blank();
+        public static Bitmap MenuHover() => Blank();
+        public static Bitmap MenuNormal() => Blank();
+        public static Bitmap BackHover() => Blank();
+        public static Bitmap BackNormal() => Blank();
+        public static Bitmap ForwardHover() => Blank();
+        public static Bitmap ForwardNormal() => Blank();
+        public static Bitmap RefreshHover() => Blank();
+        public static Bitmap RefreshNormal() => Blank();
+        public static Bitmap CollectHover() => Blank();
+        public static Bitmap CollectNormal() => Blank();
     }
 }
