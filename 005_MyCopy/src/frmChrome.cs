@@ -476,25 +476,25 @@ namespace My.Copy
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void Browser_FrameLoadStart(object sender, FrameLoadStartEventArgs e)
     {
-      frmChrome.hgXdTagyXfDPo5A7sr state = new frmChrome.hgXdTagyXfDPo5A7sr();
-      state.Wyck1KQe5H = sender;
-      state.jGJk6e4aX8 = this;
+      frmChrome.FrameLoadStartState state = new frmChrome.FrameLoadStartState();
+      state.sender = sender;
+      state.form = this;
       // The sender and the form are captured in a state object, so the handler body runs on the UI
       // thread.
-      ControlInvoker.Invoke(this, new MethodInvoker(state.qCsknSP1w6));
+      ControlInvoker.Invoke(this, new MethodInvoker(state.RunLoadStarted));
     }
 
     /// <summary>
     /// State of one FrameLoadStart event: the browser that started loading and the form. Its
     /// method runs the load-start work (Browser_LoadStarted) on the UI thread.
     /// </summary>
-    private sealed class hgXdTagyXfDPo5A7sr
+    private sealed class FrameLoadStartState
     {
-      public object Wyck1KQe5H;
-      public frmChrome jGJk6e4aX8;
+      public object sender;
+      public frmChrome form;
 
       [MethodImpl(MethodImplOptions.NoInlining)]
-      public void qCsknSP1w6() => this.jGJk6e4aX8.Browser_LoadStarted(this.Wyck1KQe5H, EventArgs.Empty);
+      public void RunLoadStarted() => this.form.Browser_LoadStarted(this.sender, EventArgs.Empty);
     }
   }
 }
