@@ -116,7 +116,7 @@ namespace My.Copy
                             {
                                 if (auxBrowser != null)
                                 {
-                                    if (((Control)l).Handle == ((Control)auxBrowser).Handle)
+                                    if (l.Handle == auxBrowser.Handle)
                                     {
                                         Excute(l);
                                         // Excute is not awaited here either, so this 1 second
@@ -144,7 +144,7 @@ namespace My.Copy
                                             {
                                                 collectForm.IsCollecting = false;
                                                 timerCollect.Enabled = false;
-                                                FATabStripItem tab3 = ((Control)l).Parent as FATabStripItem;
+                                                FATabStripItem tab3 = l.Parent as FATabStripItem;
                                                 tab3.CanClose = true;
                                             }
                                         }
@@ -180,7 +180,7 @@ namespace My.Copy
             {
                 ExtChromiumBrowser browser = (ExtChromiumBrowser)sender;
                 browser.Title = e.Title;
-                FATabStripItem tab = (FATabStripItem)((Control)browser).Parent;
+                FATabStripItem tab = (FATabStripItem)browser.Parent;
                 // Tab captions are cut by GetStringByLen with a length of 24.
                 tab.Title = StringHelper.GetStringByLen(e.Title, 24);
             });
@@ -215,7 +215,7 @@ namespace My.Copy
             {
                 collectForm.IsCollecting = false;
                 timerCollect.Enabled = false;
-                FATabStripItem tab = ((Control)browser).Parent as FATabStripItem;
+                FATabStripItem tab = browser.Parent as FATabStripItem;
                 tab.CanClose = true;
                 return;
             }
@@ -223,7 +223,7 @@ namespace My.Copy
             {
                 collectForm.IsCollecting = false;
                 timerCollect.Enabled = false;
-                FATabStripItem tab1 = ((Control)browser).Parent as FATabStripItem;
+                FATabStripItem tab1 = browser.Parent as FATabStripItem;
                 tab1.CanClose = true;
                 return;
             }
@@ -243,7 +243,7 @@ namespace My.Copy
                 {
                     collectForm.IsCollecting = false;
                     timerCollect.Enabled = false;
-                    FATabStripItem tab2 = ((Control)browser).Parent as FATabStripItem;
+                    FATabStripItem tab2 = browser.Parent as FATabStripItem;
                     tab2.CanClose = true;
                 }
             }

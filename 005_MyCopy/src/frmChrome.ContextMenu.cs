@@ -201,7 +201,7 @@ namespace My.Copy
                 {
                     // The browser is expected to be the first control on the tab; when it is not,
                     // the cast error is swallowed and null is returned.
-                    return (ExtChromiumBrowser)((FarsiLibrary.Win.FATabStripItem)this.tabStrip.SelectedItem).Controls[0];
+                    return (ExtChromiumBrowser)this.tabStrip.SelectedItem.Controls[0];
                 }
                 catch (Exception ae)
                 {
@@ -212,7 +212,7 @@ namespace My.Copy
             {
                 try
                 {
-                    return (ExtChromiumBrowser)((FarsiLibrary.Win.FATabStripItem)this.tabStrip.Items[0]).Controls[0];
+                    return (ExtChromiumBrowser)this.tabStrip.Items[0].Controls[0];
                 }
                 catch (Exception ae)
                 {

@@ -486,7 +486,7 @@ namespace My.Copy
             // 
             this.collectItemMenuItem.Name = StringTable.Get(38752);
             this.collectItemMenuItem.Size = new System.Drawing.Size(100, 22);
-            this.collectItemMenuItem.Tag = ((object)(StringTable.Get(39200)));
+            this.collectItemMenuItem.Tag = StringTable.Get(39200);
             this.collectItemMenuItem.Text = StringTable.Get(38784);
             this.collectItemMenuItem.Visible = false;
             this.collectItemMenuItem.Click += new System.EventHandler(this.CollectItem_Click);
@@ -503,7 +503,7 @@ namespace My.Copy
             // 
             this.collectMenuItem1.Name = StringTable.Get(38832);
             this.collectMenuItem1.Size = new System.Drawing.Size(100, 22);
-            this.collectMenuItem1.Tag = ((object)(StringTable.Get(39200)));
+            this.collectMenuItem1.Tag = StringTable.Get(39200);
             this.collectMenuItem1.Text = StringTable.Get(38870);
             this.collectMenuItem1.Click += new System.EventHandler(this.CollectPage_Click);
             // 
@@ -511,7 +511,7 @@ namespace My.Copy
             // 
             this.collectMenuItem3.Name = StringTable.Get(38878);
             this.collectMenuItem3.Size = new System.Drawing.Size(100, 22);
-            this.collectMenuItem3.Tag = ((object)(StringTable.Get(39200)));
+            this.collectMenuItem3.Tag = StringTable.Get(39200);
             this.collectMenuItem3.Text = StringTable.Get(8160);
             this.collectMenuItem3.Click += new System.EventHandler(this.ShowCollectForm_Click);
             // 

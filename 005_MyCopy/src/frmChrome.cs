@@ -46,34 +46,34 @@ namespace My.Copy
       this.contextMenuParams = new ContextMenuParams();
       this.items = new List<Item>();
       this.handle = new IntPtr();
-      this.auxBrowser = (ExtChromiumBrowser) null;
+      this.auxBrowser = null;
       this.auxUrl = string.Empty;
-      this.taskBrowser = (ExtChromiumBrowser) null;
+      this.taskBrowser = null;
       this.strSourceId = string.Empty;
       this.strTaskId = string.Empty;
       this.strDescHtml = string.Empty;
       this.strDetailHtml = string.Empty;
       this.loginPromptShown = false;
-      this.components = (IContainer) null;
+      this.components = null;
       // Turns off the WinForms cross-thread check for the whole process. Controls touched from
       // non-UI threads, such as browser event threads, then do not throw
       // InvalidOperationException.
       Control.CheckForIllegalCrossThreadCalls = false;
       this.InitializeComponent();
       ToolTip buttonToolTip = new ToolTip();
-      buttonToolTip.SetToolTip((Control) this.collectPictureBox, StringTable.Get(32654));
-      buttonToolTip.SetToolTip((Control) this.menuPictureBox, StringTable.Get(32670));
-      buttonToolTip.SetToolTip((Control) this.backPictureBox, StringTable.Get(32684));
-      buttonToolTip.SetToolTip((Control) this.forwardPictureBox, StringTable.Get(32692));
-      buttonToolTip.SetToolTip((Control) this.refreshPictureBox, StringTable.Get(32700));
-      this.openTaobaoMenuItem.Image = (Image) My.Copy.Properties.Resources.taobao;
-      this.openSiteMenuItem.Image = (Image) My.Copy.Properties.Resources.SiteIcon();
-      this.openJdMenuItem.Image = (Image) My.Copy.Properties.Resources.jd;
-      this.taobaoMenuItem.Image = (Image) My.Copy.Properties.Resources.taobao;
-      this.pddMenuItem.Image = (Image) My.Copy.Properties.Resources.pdd;
-      this.alibabaMenuItem.Image = (Image) My.Copy.Properties.Resources.alibaba;
-      this.siteMenuItem.Image = (Image) My.Copy.Properties.Resources.SiteIcon();
-      this.jdMenuItem.Image = (Image) My.Copy.Properties.Resources.jd;
+      buttonToolTip.SetToolTip(this.collectPictureBox, StringTable.Get(32654));
+      buttonToolTip.SetToolTip(this.menuPictureBox, StringTable.Get(32670));
+      buttonToolTip.SetToolTip(this.backPictureBox, StringTable.Get(32684));
+      buttonToolTip.SetToolTip(this.forwardPictureBox, StringTable.Get(32692));
+      buttonToolTip.SetToolTip(this.refreshPictureBox, StringTable.Get(32700));
+      this.openTaobaoMenuItem.Image = My.Copy.Properties.Resources.taobao;
+      this.openSiteMenuItem.Image = My.Copy.Properties.Resources.SiteIcon();
+      this.openJdMenuItem.Image = My.Copy.Properties.Resources.jd;
+      this.taobaoMenuItem.Image = My.Copy.Properties.Resources.taobao;
+      this.pddMenuItem.Image = My.Copy.Properties.Resources.pdd;
+      this.alibabaMenuItem.Image = My.Copy.Properties.Resources.alibaba;
+      this.siteMenuItem.Image = My.Copy.Properties.Resources.SiteIcon();
+      this.jdMenuItem.Image = My.Copy.Properties.Resources.jd;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -92,7 +92,7 @@ namespace My.Copy
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
-    private void ExitTimer_Tick(object sender, EventArgs e) => this.Browser_AutoLoginEnd((object) null, (AutoLoginEndEventArgs) null);
+    private void ExitTimer_Tick(object sender, EventArgs e) => this.Browser_AutoLoginEnd(null, null);
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void OpenUrl(
@@ -176,7 +176,7 @@ namespace My.Copy
       }
       Application.DoEvents();
       this.addressTextBox.Text = url;
-      ((Control) extChromiumBrowser).Dock = DockStyle.Fill;
+      extChromiumBrowser.Dock = DockStyle.Fill;
       // All handlers are attached before Load, so early address, title and load events are not
       // missed.
       extChromiumBrowser.AddressChanged += new EventHandler<AddressChangedEventArgs>(this.Browser_AddressChanged);
@@ -184,9 +184,9 @@ namespace My.Copy
       extChromiumBrowser.StatusMessage += new EventHandler<StatusMessageEventArgs>(this.Browser_StatusMessage);
       extChromiumBrowser.FrameLoadEnd += new EventHandler<FrameLoadEndEventArgs>(this.Browser_OnLoadEnd);
       extChromiumBrowser.FrameLoadStart += new EventHandler<FrameLoadStartEventArgs>(this.Browser_FrameLoadStart);
-      extChromiumBrowser.KeyboardHandler = (IKeyboardHandler) new KeyboardHandler();
+      extChromiumBrowser.KeyboardHandler = new KeyboardHandler();
       extChromiumBrowser.BrowserClick += new EventHandler<BrowserClickEventArgs>(this.Browser_ContextMenuClick);
-      ((Control) extChromiumBrowser).MouseClick += new MouseEventHandler(this.Browser_MouseClick);
+      extChromiumBrowser.MouseClick += new MouseEventHandler(this.Browser_MouseClick);
       extChromiumBrowser.NewUrl += new EventHandler<NewUrlEventArgs>(this.Browser_NewUrl);
       extChromiumBrowser.AutoLoginEnd += new EventHandler<AutoLoginEndEventArgs>(this.Browser_AutoLoginEnd);
       extChromiumBrowser.JavascriptMessageReceived += new EventHandler<JavascriptMessageReceivedEventArgs>(this.Browser_JavascriptMessageReceived);
@@ -210,7 +210,7 @@ namespace My.Copy
       faTabStripItem.Selected = true;
       faTabStripItem.CanClose = true;
       faTabStripItem.Title = url;
-      ((Control) faTabStripItem).Controls.Add((Control) extChromiumBrowser);
+      faTabStripItem.Controls.Add(extChromiumBrowser);
       this.tabStrip.Items.Add(faTabStripItem);
       this.tabStrip.SelectedItem = faTabStripItem;
     }
@@ -372,7 +372,7 @@ namespace My.Copy
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void MenuPictureBox_MouseEnter(object sender, EventArgs e)
     {
-      this.menuPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.MenuHover();
+      this.menuPictureBox.BackgroundImage = My.Copy.Properties.Resources.MenuHover();
       // 227 grey marks the hover state and 240 grey the normal state. The same pair is used for
       // every button panel.
       this.menuPanel.FillColor = Color.FromArgb(227, 227, 227);
@@ -384,7 +384,7 @@ namespace My.Copy
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void MenuPictureBox_MouseLeave(object sender, EventArgs e)
     {
-      this.menuPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.MenuNormal();
+      this.menuPictureBox.BackgroundImage = My.Copy.Properties.Resources.MenuNormal();
       this.menuPanel.FillColor = Color.FromArgb(240, 240, 240);
     }
 
@@ -395,7 +395,7 @@ namespace My.Copy
       // way.
       if (this.currentBrowser != null && this.currentBrowser.CanGoBack)
       {
-        this.backPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.BackHover();
+        this.backPictureBox.BackgroundImage = My.Copy.Properties.Resources.BackHover();
         this.backPanel.FillColor = Color.FromArgb(227, 227, 227);
       }
       this.CloseContextMenus();
@@ -404,7 +404,7 @@ namespace My.Copy
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void BackPictureBox_MouseLeave(object sender, EventArgs e)
     {
-      this.backPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.BackNormal();
+      this.backPictureBox.BackgroundImage = My.Copy.Properties.Resources.BackNormal();
       this.backPanel.FillColor = Color.FromArgb(240, 240, 240);
     }
 
@@ -414,7 +414,7 @@ namespace My.Copy
       // The highlight appears only when going forward is possible.
       if (this.currentBrowser != null && this.currentBrowser.CanGoForward)
       {
-        this.forwardPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.ForwardHover();
+        this.forwardPictureBox.BackgroundImage = My.Copy.Properties.Resources.ForwardHover();
         this.forwardPanel.FillColor = Color.FromArgb(227, 227, 227);
       }
     }
@@ -422,7 +422,7 @@ namespace My.Copy
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void ForwardPictureBox_MouseLeave(object sender, EventArgs e)
     {
-      this.forwardPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.ForwardNormal();
+      this.forwardPictureBox.BackgroundImage = My.Copy.Properties.Resources.ForwardNormal();
       this.forwardPanel.FillColor = Color.FromArgb(240, 240, 240);
     }
 
@@ -432,7 +432,7 @@ namespace My.Copy
       // The highlight appears only when a tab exists.
       if (this.currentBrowser != null)
       {
-        this.refreshPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.RefreshHover();
+        this.refreshPictureBox.BackgroundImage = My.Copy.Properties.Resources.RefreshHover();
         this.refreshPanel.FillColor = Color.FromArgb(227, 227, 227);
       }
     }
@@ -440,7 +440,7 @@ namespace My.Copy
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void RefreshPictureBox_MouseLeave(object sender, EventArgs e)
     {
-      this.refreshPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.RefreshNormal();
+      this.refreshPictureBox.BackgroundImage = My.Copy.Properties.Resources.RefreshNormal();
       this.refreshPanel.FillColor = Color.FromArgb(240, 240, 240);
     }
 
@@ -451,7 +451,7 @@ namespace My.Copy
       // item-collect entries are hidden before the menu opens.
       if (this.currentBrowser != null && Common.IsItemUrl(this.currentBrowser.Address))
       {
-        this.collectPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.CollectHover();
+        this.collectPictureBox.BackgroundImage = My.Copy.Properties.Resources.CollectHover();
         this.collectPanel.FillColor = Color.FromArgb(227, 227, 227);
         this.collectItemMenuItem.Visible = true;
         this.collectItemMenuItem2.Visible = true;
@@ -469,7 +469,7 @@ namespace My.Copy
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void CollectPictureBox_MouseLeave(object sender, EventArgs e)
     {
-      this.collectPictureBox.BackgroundImage = (Image) My.Copy.Properties.Resources.CollectNormal();
+      this.collectPictureBox.BackgroundImage = My.Copy.Properties.Resources.CollectNormal();
       this.collectPanel.FillColor = Color.FromArgb(240, 240, 240);
     }
 
