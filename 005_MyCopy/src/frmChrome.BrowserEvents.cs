@@ -51,9 +51,8 @@ namespace My.Copy
             {
                 ControlInvoker.Invoke(this, () => TopMsg());
                 string content = await currentBrowser.GetSourceAsync();
-                string title = content;
-                // The whole page source is passed as the title, followed by DetailSkip and Desc.
-                Item item = Utility.CreateItemXml(title + currentBrowser.DetailSkip+ currentBrowser.Desc, "", strCookie, "");
+                // The whole page source is passed, followed by DetailSkip and Desc.
+                Item item = Utility.CreateItemXml(content + currentBrowser.DetailSkip+ currentBrowser.Desc, "", strCookie, "");
 
                 string platform = GetPlatform(currentBrowser.Address);
                 
@@ -144,8 +143,7 @@ namespace My.Copy
                                             {
                                                 collectForm.IsCollecting = false;
                                                 timerCollect.Enabled = false;
-                                                FATabStripItem tab3 = l.Parent as FATabStripItem;
-                                                tab3.CanClose = true;
+                                                (l.Parent as FATabStripItem).CanClose = true;
                                             }
                                         }
 
@@ -215,16 +213,14 @@ namespace My.Copy
             {
                 collectForm.IsCollecting = false;
                 timerCollect.Enabled = false;
-                FATabStripItem tab = browser.Parent as FATabStripItem;
-                tab.CanClose = true;
+                (browser.Parent as FATabStripItem).CanClose = true;
                 return;
             }
             if (content.Contains("您访问的页面不存在或已删除"))
             {
                 collectForm.IsCollecting = false;
                 timerCollect.Enabled = false;
-                FATabStripItem tab1 = browser.Parent as FATabStripItem;
-                tab1.CanClose = true;
+                (browser.Parent as FATabStripItem).CanClose = true;
                 return;
             }
             // Cleared on every run, so TopMsgCollected only counts what the latest page produced.
@@ -243,8 +239,7 @@ namespace My.Copy
                 {
                     collectForm.IsCollecting = false;
                     timerCollect.Enabled = false;
-                    FATabStripItem tab2 = browser.Parent as FATabStripItem;
-                    tab2.CanClose = true;
+                    (browser.Parent as FATabStripItem).CanClose = true;
                 }
             }
             else if (Common.Is1688SearchUrl(browser.Address))

@@ -85,8 +85,7 @@ namespace My.Copy
 				}
 				auxUrl = newurl;
 				// The tab cannot be closed while its browser is paging through results.
-				FATabStripItem t = (FATabStripItem)auxBrowser.Parent;
-				t.CanClose = false;
+				((FATabStripItem)auxBrowser.Parent).CanClose = false;
 			}
 			else if (currentBrowser.Address.Contains("list.tmall.com/search_product.htm?"))
 			{
@@ -113,8 +112,7 @@ namespace My.Copy
 						Application.DoEvents();
 					}
 				}
-				FATabStripItem t2 = (FATabStripItem)auxBrowser.Parent;
-				t2.CanClose = false;
+				((FATabStripItem)auxBrowser.Parent).CanClose = false;
 			}
 			else if (Common.Is1688SearchUrl(auxBrowser.Address))
 			{
@@ -139,8 +137,7 @@ namespace My.Copy
 						Application.DoEvents();
 					}
 				}
-				FATabStripItem t3 = (FATabStripItem)auxBrowser.Parent;
-				t3.CanClose = false;
+				((FATabStripItem)auxBrowser.Parent).CanClose = false;
 			}
 			// CurrentPage is never raised beyond TotalPage.
 			if (collectForm.CurrentPage < collectForm.TotalPage)

@@ -324,16 +324,13 @@ namespace My.Copy
             {
                 // Items are matched by exact type name, so a subclass of ToolStripMenuItem or
                 // another item type stays as it was.
-                string aa = item.GetType().ToString();
-                switch (aa)
+                switch (item.GetType().ToString())
                 {
                     case "System.Windows.Forms.ToolStripMenuItem":
-                        ToolStripMenuItem tmp1 = (ToolStripMenuItem)item;
-                        tmp1.Visible = false;
+                        ((ToolStripMenuItem)item).Visible = false;
                         break;
                     case "System.Windows.Forms.ToolStripSeparator":
-                        ToolStripSeparator tmp2 = (ToolStripSeparator)item;
-                        tmp2.Visible = false;
+                        ((ToolStripSeparator)item).Visible = false;
                         break;
                     default:
                         break;

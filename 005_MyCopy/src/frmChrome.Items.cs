@@ -489,8 +489,7 @@ namespace My.Copy
             // lets the tab holding the browser be closed again.
             collectForm.IsCollecting = false;
             timerCollect.Enabled = false;
-            FarsiLibrary.Win.FATabStripItem fATabStripItem = (FarsiLibrary.Win.FATabStripItem)auxBrowser.Parent;
-            fATabStripItem.CanClose = true;
+            ((FarsiLibrary.Win.FATabStripItem)auxBrowser.Parent).CanClose = true;
         }
     }
 }
