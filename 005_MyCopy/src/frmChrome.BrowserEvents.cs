@@ -89,20 +89,20 @@ namespace My.Copy
             {
                 try
                 {
-                    ExtChromiumBrowser l = (ExtChromiumBrowser)sender;
+                    ExtChromiumBrowser browser = (ExtChromiumBrowser)sender;
                     // Throws if no tab is selected. The empty catch below swallows that, so the
                     // rest of the handler is skipped.
                     if (sender == (ExtChromiumBrowser)tabStrip.SelectedItem.Controls[0])
                     {
                         SetNavigationButtonImages(null, null);
-                        SetPictureBoxForeColor(backPictureBox, l.CanGoBack);
-                        SetPictureBoxForeColor(forwardPictureBox, l.CanGoForward);
+                        SetPictureBoxForeColor(backPictureBox, browser.CanGoBack);
+                        SetPictureBoxForeColor(forwardPictureBox, browser.CanGoForward);
                         SetPictureBoxForeColor(refreshPictureBox, true);
                     }
 
-                    if (l != null)
+                    if (browser != null)
                     {
-                        mainBrowser = l;
+                        mainBrowser = browser;
                     }
                     // Automatic paging continues only when the loaded URL contains auxUrl,
                     // collecting is active, and the load came from the same control handle as
@@ -115,9 +115,9 @@ namespace My.Copy
                             {
                                 if (auxBrowser != null)
                                 {
-                                    if (l.Handle == auxBrowser.Handle)
+                                    if (browser.Handle == auxBrowser.Handle)
                                     {
-                                        Excute(l);
+                                        Excute(browser);
                                         // Excute is not awaited here either, so this 1 second
                                         // pause is all the time it gets before the page counter
                                         // moves on.
@@ -143,7 +143,7 @@ namespace My.Copy
                                             {
                                                 collectForm.IsCollecting = false;
                                                 timerCollect.Enabled = false;
-                                                (l.Parent as FATabStripItem).CanClose = true;
+                                                (browser.Parent as FATabStripItem).CanClose = true;
                                             }
                                         }
 
@@ -153,7 +153,7 @@ namespace My.Copy
                         }
 
                     }
-                    if (l == taskBrowser)
+                    if (browser == taskBrowser)
                     {
                         if (!string.IsNullOrEmpty(strTaskId))
                         {

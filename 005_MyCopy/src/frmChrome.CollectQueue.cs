@@ -442,10 +442,10 @@ namespace My.Copy
 								ItemCollectCompleted();
 								return;
 							}
-							string index = Download.DownHtml(StringHelper.GetStrLeftForWord(StringHelper.GetStrRightForWord(itemContent, "descUrl\":\"", false), "'"), strCookie).Replace("var desc='", "'");
-							if (!string.IsNullOrEmpty(itemContent) && !string.IsNullOrEmpty(index))
+							string descHtml = Download.DownHtml(StringHelper.GetStrLeftForWord(StringHelper.GetStrRightForWord(itemContent, "descUrl\":\"", false), "'"), strCookie).Replace("var desc='", "'");
+							if (!string.IsNullOrEmpty(itemContent) && !string.IsNullOrEmpty(descHtml))
 							{
-								Utility.CreateItemXml(itemContent + index, strTaskId, strCookie);
+								Utility.CreateItemXml(itemContent + descHtml, strTaskId, strCookie);
 							}
 						}
 						else if (row["CollectUrl"].ToString().ToString().ToLower().IndexOf("item.taobao.com") >= 0)

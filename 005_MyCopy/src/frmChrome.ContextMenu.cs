@@ -44,12 +44,12 @@ namespace My.Copy
                             return;
                         }
                         // The body is decoded as gb2312 unless the response names its own charset.
-                        string iii = "gb2312";
+                        string charset = "gb2312";
                         if (!string.IsNullOrEmpty(e.Response.Charset))
                         {
-                            iii = e.Response.Charset;
+                            charset = e.Response.Charset;
                         }
-                        string resultString = Encoding.GetEncoding(iii).GetString(r.DataAll.ToArray());
+                        string resultString = Encoding.GetEncoding(charset).GetString(r.DataAll.ToArray());
                         // For upload/item.jhtml the charset-based decode is replaced by the system
                         // default encoding, so the charset is ignored for this URL.
                         if (e.Request.Url.ToLower().Contains("upload/item.jhtml"))
@@ -71,12 +71,12 @@ namespace My.Copy
                         {
                             return;
                         }
-                        string iii = "gb2312";
+                        string charset = "gb2312";
                         if (!string.IsNullOrEmpty(e.Response.Charset))
                         {
-                            iii = e.Response.Charset;
+                            charset = e.Response.Charset;
                         }
-                        string resultString = Encoding.GetEncoding(iii).GetString(r.DataAll.ToArray());
+                        string resultString = Encoding.GetEncoding(charset).GetString(r.DataAll.ToArray());
                         // As with DetailSkip, Desc is filled only once per browser, by the first
                         // matching description response.
                         if (string.IsNullOrEmpty(c.Desc))
@@ -91,12 +91,12 @@ namespace My.Copy
                         {
                             return;
                         }
-                        string iii = "gb2312";
+                        string charset = "gb2312";
                         if (!string.IsNullOrEmpty(e.Response.Charset))
                         {
-                            iii = e.Response.Charset;
+                            charset = e.Response.Charset;
                         }
-                        string resultString = Encoding.GetEncoding(iii).GetString(r.DataAll.ToArray());
+                        string resultString = Encoding.GetEncoding(charset).GetString(r.DataAll.ToArray());
 
                         // This response overwrites Desc, even if it is already set, but only when
                         // the body holds both the "p4p" and "bigpic_layout" keys.
@@ -113,12 +113,12 @@ namespace My.Copy
                             return;
                         }
 
-                        string iii = "gb2312";
+                        string charset = "gb2312";
                         if (!string.IsNullOrEmpty(e.Response.Charset))
                         {
-                            iii = e.Response.Charset;
+                            charset = e.Response.Charset;
                         }
-                        string resultString = Encoding.GetEncoding(iii).GetString(r.DataAll.ToArray());
+                        string resultString = Encoding.GetEncoding(charset).GetString(r.DataAll.ToArray());
 
 
                         // This response overwrites DetailSkip whenever the body holds the "p4p"
@@ -137,13 +137,13 @@ namespace My.Copy
                             return;
                         }
 
-                        string iii = "gb2312";
+                        string charset = "gb2312";
                         if (!string.IsNullOrEmpty(e.Response.Charset))
                         {
-                            iii = e.Response.Charset;
+                            charset = e.Response.Charset;
                         }
 
-                        string resultString = Encoding.GetEncoding(iii).GetString(r.DataAll.ToArray());
+                        string resultString = Encoding.GetEncoding(charset).GetString(r.DataAll.ToArray());
                         // This response always overwrites DetailSkip, with no content check.
                         c.DetailSkip = StringHelper.Unicode2String(resultString);
                     }
@@ -235,15 +235,15 @@ namespace My.Copy
             collectPictureBox.BackgroundImage = Properties.Resources.CollectNormal();
         }
 
-        private void SetPictureBoxForeColor(PictureBox b, bool e)
+        private void SetPictureBoxForeColor(PictureBox pictureBox, bool enabled)
         {
-            if (e)
+            if (enabled)
             {
-                b.ForeColor = Color.White;
+                pictureBox.ForeColor = Color.White;
             }
             else
             {
-                b.ForeColor = Color.Silver;
+                pictureBox.ForeColor = Color.Silver;
             }
         }
         private void UpdateButtonStyles(Object b, EventArgs e)

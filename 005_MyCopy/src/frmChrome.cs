@@ -140,16 +140,16 @@ namespace My.Copy
       }
       // An empty url falls back to the address box text. This fallback affects only what is
       // loaded: TargetUrl, the address box and the tab title still receive the original url.
-      string url1 = string.Empty;
+      string loadUrl = string.Empty;
       if (!string.IsNullOrEmpty(url))
       {
         // The placeholder address is turned into an empty string, so the new tab starts blank.
         if (url == StringTable.Get(1824))
           url = "";
-        url1 = url;
+        loadUrl = url;
       }
       else if (!string.IsNullOrEmpty(this.addressTextBox.Text))
-        url1 = this.addressTextBox.Text;
+        loadUrl = this.addressTextBox.Text;
       ExtChromiumBrowser extChromiumBrowser = new ExtChromiumBrowser();
       if (!string.IsNullOrEmpty(UserName))
       {
@@ -197,7 +197,7 @@ namespace My.Copy
       try
       {
         // Load errors are swallowed. The tab is still added and selected below.
-        extChromiumBrowser.Load(url1);
+        extChromiumBrowser.Load(loadUrl);
       }
       catch
       {
