@@ -256,13 +256,13 @@ namespace My.Copy
 			return value == null ? null : value.Replace("'", "''");
 		}
 
-		private bool DownPicTest(string imgUrl)
+		private bool IsPageSaved(string pagePath)
 		{
 			try
 			{
 				// A saved file counts as present; otherwise the same path is requested through the
 				// local site.
-				if (Files.IsExist(imgUrl, FileMethod.FullName))
+				if (Files.IsExist(pagePath, FileMethod.FullName))
 				{
 					return true;
 				}
@@ -276,8 +276,8 @@ namespace My.Copy
 				// StartupPath\webcopy\tmall123.html becomes
 				// localhost:8080/ji//webcopy/tmall123.html. Any non-empty response counts as
 				// success, and any exception counts as failure.
-				string downurl = Download.DownHtml(imgUrl.Replace(Application.StartupPath, localSite).Replace("\\", "/"));
-				if (!string.IsNullOrEmpty(downurl))
+				string pageHtml = Download.DownHtml(pagePath.Replace(Application.StartupPath, localSite).Replace("\\", "/"));
+				if (!string.IsNullOrEmpty(pageHtml))
 				{
 					return true;
 				}
@@ -338,17 +338,17 @@ namespace My.Copy
 						string itemContent = string.Empty;
 						strDescHtml = string.Empty;
 						strDetailHtml = string.Empty;
-						string imgPath = string.Empty;
+						string pagePath = string.Empty;
 						string listurl = string.Empty;
 						string tempDian = Application.StartupPath + "\\webcopy\\";
 						strSourceId = Url.UrlRequest(row["CollectUrl"].ToString(), "id");
 						strTaskId = row["CollectId"].ToString();
 						if (row["CollectUrl"].ToString().ToLower().IndexOf("item.taobao.com") >= 0)
 						{
-							imgPath = tempDian + "taobao" + strSourceId + ".html";
+							pagePath = tempDian + "taobao" + strSourceId + ".html";
 							// When the page already exists, the item is marked done and the tick
 							// ends. The remaining rows wait for later ticks.
-							if (DownPicTest(imgPath))
+							if (IsPageSaved(pagePath))
 							{
 								ItemCollectCompleted();
 								return;
@@ -391,8 +391,8 @@ namespace My.Copy
 						else if (row["CollectUrl"].ToString().ToLower().IndexOf("detail.tmall.com") >= 0)
 						{
 							listurl = $"http://detail.tmall.com/item.htm?id={strSourceId}";
-							imgPath = tempDian + "tmall" + strSourceId + ".html";
-							if (DownPicTest(imgPath))
+							pagePath = tempDian + "tmall" + strSourceId + ".html";
+							if (IsPageSaved(pagePath))
 							{
 								ItemCollectCompleted();
 								return;
@@ -428,8 +428,8 @@ namespace My.Copy
 						}
 						else if (row["CollectUrl"].ToString().ToLower().IndexOf("item.taobao.com") >= 0)
 						{
-							imgPath = tempDian + "taobao" + strSourceId + ".html";
-							if (DownPicTest(imgPath))
+							pagePath = tempDian + "taobao" + strSourceId + ".html";
+							if (IsPageSaved(pagePath))
 							{
 								ItemCollectCompleted();
 								return;
@@ -450,8 +450,8 @@ namespace My.Copy
 						}
 						else if (row["CollectUrl"].ToString().ToString().ToLower().IndexOf("item.taobao.com") >= 0)
 						{
-							imgPath = tempDian + "taobao" + strSourceId + ".html";
-							if (DownPicTest(imgPath))
+							pagePath = tempDian + "taobao" + strSourceId + ".html";
+							if (IsPageSaved(pagePath))
 							{
 								ItemCollectCompleted();
 								return;
@@ -465,8 +465,8 @@ namespace My.Copy
 						}
 						else if (row["CollectUrl"].ToString().ToString().ToLower().IndexOf("detail.tmall.com") >= 0)
 						{
-							imgPath = tempDian + "tmall" + strSourceId + ".html";
-							if (DownPicTest(imgPath))
+							pagePath = tempDian + "tmall" + strSourceId + ".html";
+							if (IsPageSaved(pagePath))
 							{
 								ItemCollectCompleted();
 								return;
@@ -485,7 +485,7 @@ namespace My.Copy
 						// When no file was produced and an item URL is known, the item is retried
 						// in the browser and polling pauses. Otherwise it is marked Status 3, the
 						// next poll comes in two seconds, and the current item is cleared.
-						if (!Files.IsExist(imgPath, FileMethod.FullName) && !string.IsNullOrEmpty(listurl))
+						if (!Files.IsExist(pagePath, FileMethod.FullName) && !string.IsNullOrEmpty(listurl))
 						{
 							OpenCollectUrl(listurl);
 							timerCopyUrl.Enabled = false;
