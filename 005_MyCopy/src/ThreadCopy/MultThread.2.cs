@@ -28,7 +28,7 @@ namespace My.Copy.ThreadCopy
                 body = body.Replace("\"", "'");
                 string ps = $@"data={Url.UrlEncode(body)}";
                 string json = Download.Post("https://offer.1688.com/offer/recommendCategory.htm",
-                    ps, pLkcvNQHAu.Cookie, pLkcvNQHAu.XSRFToken);
+                    ps, _threadParm.Cookie, _threadParm.XSRFToken);
                 // Only a response with a null menuList counts as success; item id, croRule and the
                 // suggested title list are then read by cutting text from the raw JSON, not by
                 // parsing it.
@@ -57,7 +57,7 @@ namespace My.Copy.ThreadCopy
                     // browser; errMess is not returned to the caller.
                     if (json.IndexOf("您的账户存在安全隐患,已经受到影响") >= 0)
                     {
-                        DownloadHtml(pLkcvNQHAu, "https://login.1688.com/member/jump.htm?target=https%253A%252F%252Fjuran.1688.com%252Fpage%252Findex.htm", true);
+                        DownloadHtml(_threadParm, "https://login.1688.com/member/jump.htm?target=https%253A%252F%252Fjuran.1688.com%252Fpage%252Findex.htm", true);
                     }
                     else { errMess = @"1688服务器请求超时！！！"; }
 
@@ -79,7 +79,7 @@ namespace My.Copy.ThreadCopy
         {
             string ps = $@"method=query&keyword={Url.UrlEncode(keyword)}";
             string json = Download.Post("https://offer.1688.com/offer/taobaoBrandQuery.htm?preferrdModel=prev&catId=" + catId,
-                    ps, pLkcvNQHAu.Cookie, pLkcvNQHAu.XSRFToken);
+                    ps, _threadParm.Cookie, _threadParm.XSRFToken);
             // The reply counts as a brand list only if it contains "models"; the trailing "});"
             // wrapper is stripped before it is deserialized.
             if (!string.IsNullOrEmpty(json) && json.Contains("models"))
@@ -120,7 +120,7 @@ namespace My.Copy.ThreadCopy
             }
             // The body is URL-encoded into the form field jsonString, and Cid is sent as data.
             JsonBody = string.Format(@"jsonString={0}&data={1}", Url.UrlEncode(JsonBody), Cid);
-            string json = Download.Post("https://rs.1688.com/bonline/submit.htm", JsonBody, pLkcvNQHAu.Cookie, pLkcvNQHAu.XSRFToken);
+            string json = Download.Post("https://rs.1688.com/bonline/submit.htm", JsonBody, _threadParm.Cookie, _threadParm.XSRFToken);
             return json;
         }
 
@@ -143,7 +143,7 @@ namespace My.Copy.ThreadCopy
             //*** end 把单元属性里面的值替换掉***
             JsonBody = string.Format(@"jsonString={2}&data={0}&itemId={1}", Cid, ItemId, Url.UrlEncode(JsonBody));
            
-            string json = Download.Post("https://rs.1688.com/bonline/submit.htm", JsonBody, pLkcvNQHAu.Cookie, pLkcvNQHAu.XSRFToken);
+            string json = Download.Post("https://rs.1688.com/bonline/submit.htm", JsonBody, _threadParm.Cookie, _threadParm.XSRFToken);
             return json;
         }
 
@@ -325,7 +325,7 @@ namespace My.Copy.ThreadCopy
                                                                .Replace(@"""itemPubSkuInfo"":{}", @"""itemPubSkuInfo"":null");
             JsonBody = string.Format(@"data={0}", Url.UrlEncode(JsonBody));
             string url = string.Format("https://offer.1688.com/offer/influencetaobaoCatProp.htm?catId={0}", Cid);
-            string json = Download.Post(url, JsonBody, pLkcvNQHAu.Cookie, pLkcvNQHAu.XSRFToken);
+            string json = Download.Post(url, JsonBody, _threadParm.Cookie, _threadParm.XSRFToken);
 
             // The qualification object is cut up to its first "}", so only a flat object survives,
             // and a trailing comma is trimmed; the braces the cut drops are put back before it is

@@ -209,7 +209,7 @@ namespace My.Copy.ThreadCopy
                         // sent.
                         if (((i + 1) % 90 == 0) || (i == ids.Split(',').Length - 1))
                         {
-                            Common.TaobaoDelPic(pLkcvNQHAu.BId, tempids);
+                            Common.TaobaoDelPic(_threadParm.BId, tempids);
                             tempids = string.Empty;
                         }
                     }
@@ -218,7 +218,7 @@ namespace My.Copy.ThreadCopy
                 {
                     try
                     {
-                        Common.TaobaoDelPic(pLkcvNQHAu.BId, ids);
+                        Common.TaobaoDelPic(_threadParm.BId, ids);
                     }
                     catch { }
                 }
@@ -266,7 +266,7 @@ namespace My.Copy.ThreadCopy
         [MethodImpl(MethodImplOptions.NoInlining)]
         private bool HtmlContainsOption(itemSchemaFieldOption option)
         {
-            return pLkcvNQHAu.Html.Contains(option.displayName);
+            return _threadParm.Html.Contains(option.displayName);
         }
 
     }

@@ -13,7 +13,7 @@ namespace My.Copy.ThreadCopy
     {
         public MultThread(ThreadParm threadparm)
         {
-            pLkcvNQHAu = threadparm;
+            _threadParm = threadparm;
         }
 
         /// <summary>
@@ -25,11 +25,11 @@ namespace My.Copy.ThreadCopy
             _threadStartEvent?.Invoke(this, new EventArgs());
             try
             {
-                Cid = pLkcvNQHAu.Cid > 0 ? pLkcvNQHAu.Cid.ToString() : item.Cid.ToString();
-                modelItem = new ItemAddRequest.model { catId = DataConverter.CLng64(Cid), id = DataConverter.CLng64(pLkcvNQHAu.NewNumiid), title = item.Title, price = item.Price, desc = item.Desc };
+                Cid = _threadParm.Cid > 0 ? _threadParm.Cid.ToString() : item.Cid.ToString();
+                modelItem = new ItemAddRequest.model { catId = DataConverter.CLng64(Cid), id = DataConverter.CLng64(_threadParm.NewNumiid), title = item.Title, price = item.Price, desc = item.Desc };
                 if (!SelectCatePost(GetItemPostJson()))
                 {
-                    SetJobError(pLkcvNQHAu, "类目选择失败");
+                    SetJobError(_threadParm, "类目选择失败");
                     return;
                 }
                 modelItem.croRule = croRule;
@@ -39,22 +39,22 @@ namespace My.Copy.ThreadCopy
                 {
                     if (!taobaoBrandQuery(Cid, brand.Value))
                     {
-                        SetJobError(pLkcvNQHAu, "品牌查询失败");
+                        SetJobError(_threadParm, "品牌查询失败");
                         return;
                     }
                     foreach (var source in ResTaobaoBrandQuery.data.dataSource.Where(t => t.text == brand.Value))
                     {
-                        pLkcvNQHAu.Brand = source.value;
+                        _threadParm.Brand = source.value;
                     }
                 }
                 My.Model.HtmlDetail.taobaoCatPropResponse.Qualification qualification = GetQualification(new StringBuilder());
                 if (qualification != null)
                 {
-                    modelItem.qualification = new[] { new ItemAddRequest.Qualification { key = qualification.id, type = qualification.type, value = pLkcvNQHAu.Quali } };
+                    modelItem.qualification = new[] { new ItemAddRequest.Qualification { key = qualification.id, type = qualification.type, value = _threadParm.Quali } };
                 }
                 // The item's properties go with the category's notes; the brand carries the brand id found.
                 List<ItemAddRequest.Shopping_Title> titles = shoppingTitleList ?? new List<ItemAddRequest.Shopping_Title>();
-                titles.AddRange(item.ListPro.Where(t => t.IsShow).Select(t => new ItemAddRequest.Shopping_Title { name = t.Name, value = t == brand && pLkcvNQHAu.Brand > 0 ? (object)pLkcvNQHAu.Brand : t.Value }));
+                titles.AddRange(item.ListPro.Where(t => t.IsShow).Select(t => new ItemAddRequest.Shopping_Title { name = t.Name, value = t == brand && _threadParm.Brand > 0 ? (object)_threadParm.Brand : t.Value }));
                 modelItem.shopping_title = titles.ToArray();
 
                 // Sale properties not mapped to the shop's own ids keep the collected PId:VId.
@@ -73,19 +73,19 @@ namespace My.Copy.ThreadCopy
                 strSaleProp = getPropertySaleProp(listpro, "", "", "", "");
 
                 StringBuilder sb = new StringBuilder(GetItemProperty(item.ListPro, "单位")?.Value);
-                string json = string.IsNullOrEmpty(pLkcvNQHAu.NewNumiid) ? ItemAdd(sb) : ItemEdit(sb, pLkcvNQHAu.NewNumiid);
+                string json = string.IsNullOrEmpty(_threadParm.NewNumiid) ? ItemAdd(sb) : ItemEdit(sb, _threadParm.NewNumiid);
                 long newId = DataConverter.CLng64(StringHelper.GetStrMiddleForWord(json, @"""itemId"":", ","));
                 if (newId == 0)
                 {
-                    SetJobError(pLkcvNQHAu, json);
+                    SetJobError(_threadParm, json);
                     return;
                 }
-                pLkcvNQHAu.NewNumiid = newId.ToString();
+                _threadParm.NewNumiid = newId.ToString();
                 _threadEvent?.Invoke(this, new EventArgs());
             }
             catch (Exception ex)
             {
-                SetJobError(pLkcvNQHAu, ex.Message);
+                SetJobError(_threadParm, ex.Message);
             }
             finally
             {

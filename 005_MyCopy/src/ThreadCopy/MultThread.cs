@@ -175,7 +175,7 @@ namespace My.Copy.ThreadCopy
         public string SelectFileId;
     public string Token;
         public long ParentPictureCategoryId;
-        private ThreadParm pLkcvNQHAu;
+        private ThreadParm _threadParm;
         private string atkcMtsETe;
         private string tElczgfirW;
         private string PjmFXSRRS7;
