@@ -384,7 +384,7 @@ namespace My.Copy.ThreadCopy
             // The trim is called only on NT-based Windows.
             if (Environment.OSVersion.Platform == PlatformID.Win32NT)
             {
-                hdEcjuiCa9(System.Diagnostics.Process.GetCurrentProcess().Handle, -1, -1);
+                SetProcessWorkingSetSize(System.Diagnostics.Process.GetCurrentProcess().Handle, -1, -1);
             }
         }
         private static void SetMaxWorkingSet(int size)

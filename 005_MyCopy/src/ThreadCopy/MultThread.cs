@@ -209,7 +209,7 @@ namespace My.Copy.ThreadCopy
         /// </summary>
         [DllImport("KERNEL32.DLL", EntryPoint = "SetProcessWorkingSetSize")]
         [PermissionSet(SecurityAction.Demand, Name = "FullTrust")]
-        private static extern int hdEcjuiCa9(IntPtr p0, int p1, int p2);
+        private static extern int SetProcessWorkingSetSize(IntPtr hProcess, int dwMinimumWorkingSetSize, int dwMaximumWorkingSetSize);
 
     
 
