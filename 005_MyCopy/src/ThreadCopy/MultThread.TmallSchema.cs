@@ -217,7 +217,7 @@ namespace My.Copy.ThreadCopy
                         {
                             // "&copy;" is removed before deserialising the schema.
                             itemSchema item =
-                                (Tmall.itemSchema)Xml.DeserializeToObject<Tmall.itemSchema>(rsp.Result.Replace("&copy;", ""));
+                                Xml.DeserializeToObject<Tmall.itemSchema>(rsp.Result.Replace("&copy;", ""));
                             //遍历行业属性下面的子节点
                             foreach (Tmall.itemSchemaField parentField in item.field.Where(s => s.fields != null))
                             {
