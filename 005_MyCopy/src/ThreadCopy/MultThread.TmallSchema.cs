@@ -51,7 +51,7 @@ namespace My.Copy.ThreadCopy
                     double val = Math.Round(DataConverter.GetFloat(strselloptions[i]), 2);
                     strselloptions[i] = strselloptions[i].Replace(val.ToString(), "");
 
-                    bool flag = false;
+                    bool isKeyOption = false;
                     //检查该属性是否为保修类型属性
                     if (options != null)
                     {
@@ -60,12 +60,12 @@ namespace My.Copy.ThreadCopy
                         var optitem = options.Where(s => s.displayName == strselloptions[i] && s.isKeyProp).FirstOrDefault();
                         if (optitem != null)
                         {
-                            flag = true;
+                            isKeyOption = true;
                         }
                     }
 
 
-                    if (!flag)
+                    if (!isKeyOption)
                         continue;
 
                     material material = new material();
