@@ -253,8 +253,8 @@ namespace My.Copy.ThreadCopy
                         if(price1!=null)
                         {
                             // Each matched segment adds "_#" plus NewPidVid with ":" turned into
-                            // ";", which builds the sale property key that is trimmed of '_' at
-                            // line 261.
+                            // ";", which builds the sale property key that is trimmed of '_' when
+                            // salePropKey is set below.
                             _saleProp += "_#" + price1.NewPidVid.Replace("_#", "").Replace(":", ";");
                             ItemAddRequest.Props createwebImageURL1 = new ItemAddRequest.Props();
                             if (!string.IsNullOrEmpty(price1.ImgUrl))
