@@ -40,8 +40,7 @@ namespace My.Copy
                     // The browser or its main frame may not exist yet during construction or after
                     // disposal. In that case only the field is updated, and the page catches up in
                     // FrameLoadEnd.
-                    bool flag = this.extChromiumBrowser1 != null && this.extChromiumBrowser1.GetBrowser() != null && this.extChromiumBrowser1.GetBrowser().MainFrame != null;
-                    if (flag)
+                    if (this.extChromiumBrowser1 != null && this.extChromiumBrowser1.GetBrowser() != null && this.extChromiumBrowser1.GetBrowser().MainFrame != null)
                     {
                         // Script errors and browser failures are swallowed, so setting the
                         // property never throws.
@@ -67,8 +66,7 @@ namespace My.Copy
                 this.totalPage = value;
                 try
                 {
-                    bool flag = this.extChromiumBrowser1 != null && this.extChromiumBrowser1.GetBrowser() != null && this.extChromiumBrowser1.GetBrowser().MainFrame != null;
-                    if (flag)
+                    if (this.extChromiumBrowser1 != null && this.extChromiumBrowser1.GetBrowser() != null && this.extChromiumBrowser1.GetBrowser().MainFrame != null)
                     {
                         this.extChromiumBrowser1.GetBrowser().MainFrame.ExecuteJavaScriptAsync("CollectUrlHelper.SetTotalPage(" + this.totalPage.ToString() + ")", "", 1);
                     }
@@ -92,11 +90,9 @@ namespace My.Copy
                 this.isCollecting = value;
                 try
                 {
-                    bool flag = this.extChromiumBrowser1 != null && this.extChromiumBrowser1.GetBrowser() != null && this.extChromiumBrowser1.GetBrowser().MainFrame != null;
-                    if (flag)
+                    if (this.extChromiumBrowser1 != null && this.extChromiumBrowser1.GetBrowser() != null && this.extChromiumBrowser1.GetBrowser().MainFrame != null)
                     {
-                        bool flag2 = this.isCollecting;
-                        if (flag2)
+                        if (this.isCollecting)
                         {
                             this.extChromiumBrowser1.GetBrowser().MainFrame.ExecuteJavaScriptAsync("CollectUrlHelper.SetIsCollecting(true)", "", 1);
                         }
@@ -178,22 +174,18 @@ namespace My.Copy
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void extChromiumBrowser1_FrameLoadEnd(object sender, FrameLoadEndEventArgs e)
         {
-            bool flag = e.Url.Contains("html/collecturl.html?mainUserId=");
-            if (flag)
+            if (e.Url.Contains("html/collecturl.html?mainUserId="))
             {
-                bool flag2 = string.IsNullOrEmpty(frmCollect.CollectUrl);
-                if (flag2)
+                if (string.IsNullOrEmpty(frmCollect.CollectUrl))
                 {
                     // With no CollectUrl set, the page's URL hint box is made visible.
                     this.extChromiumBrowser1.GetBrowser().MainFrame.ExecuteJavaScriptAsync("$(\"#UrlTipsBox\").css(\"display\",\"block\");", "", 1);
                 }
                 // A total of 50 is not re-sent, so after a reload the page keeps whatever total it
                 // starts with when the form holds 50.
-                bool flag3 = this.TotalPage != 50;
-                if (flag3)
+                if (this.TotalPage != 50)
                 {
-                    bool flag4 = this.extChromiumBrowser1 != null && this.extChromiumBrowser1.GetBrowser() != null && this.extChromiumBrowser1.GetBrowser().MainFrame != null;
-                    if (flag4)
+                    if (this.extChromiumBrowser1 != null && this.extChromiumBrowser1.GetBrowser() != null && this.extChromiumBrowser1.GetBrowser().MainFrame != null)
                     {
                         this.extChromiumBrowser1.GetBrowser().MainFrame.ExecuteJavaScriptAsync("CollectUrlHelper.SetTotalPage(" + this.totalPage.ToString() + ")", "", 1);
                     }
@@ -254,8 +246,7 @@ namespace My.Copy
             // limit.
             string sql = string.Format("select shopid,ratesum,sku,skuname,url,sellernick from(select *,rn=row_number() over(order by ratesum desc) from (select distinct shopid,ratesum,sku,skuname,url,sellernick from collect_url where mainUserId = {0} and ratesum >= 0 )d )t where rn <= 10000 ORDER BY rn ASC", MainUserId);
             DataSet dataSet = DbHelperSQL.Query(sql, null);
-            bool flag = dataSet != null;
-            if (flag)
+            if (dataSet != null)
             {
                 foreach (DataRow dataRow in dataSet.Tables[0].Rows)
                 {
@@ -264,8 +255,7 @@ namespace My.Copy
             }
             // An empty builder means no rows came back or the query returned null, so the warning
             // is shown and the clipboard is left as it was.
-            bool flag2 = string.IsNullOrEmpty(stringBuilder.ToString());
-            if (flag2)
+            if (string.IsNullOrEmpty(stringBuilder.ToString()))
             {
                 frmMsg frmMsg = new frmMsg(this, "没有采集到店铺", frmMsg.enumType.Warning);
                 frmMsg.Show();
@@ -294,8 +284,7 @@ namespace My.Copy
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
-            bool flag = disposing && this.components != null;
-            if (flag)
+            if (disposing && this.components != null)
             {
                 this.components.Dispose();
             }
