@@ -257,16 +257,16 @@ namespace My.Copy
             // is shown and the clipboard is left as it was.
             if (string.IsNullOrEmpty(stringBuilder.ToString()))
             {
-                frmMsg frmMsg = new frmMsg(this, "没有采集到店铺", frmMsg.enumType.Warning);
-                frmMsg.Show();
+                frmMsg msg = new frmMsg(this, "没有采集到店铺", frmMsg.enumType.Warning);
+                msg.Show();
             }
             else
             {
                 // Clipboard.SetText needs an STA thread. It works here because CopyCollect is only
                 // reached through the Invoke in MakeChromiumEvent.
                 Clipboard.SetText(stringBuilder.ToString());
-                frmMsg frmMsg2 = new frmMsg(this, "复制成功", frmMsg.enumType.Success);
-                frmMsg2.Show();
+                frmMsg msg = new frmMsg(this, "复制成功", frmMsg.enumType.Success);
+                msg.Show();
             }
         }
 
