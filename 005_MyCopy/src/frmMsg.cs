@@ -14,7 +14,7 @@ InitializeComponent();
 /// Shows nothing by itself; the caller must call Show. The trailing mark appended below decides the
 /// colour.
 /// </summary>
-public frmMsg(Form baseform,string messageText,int i)
+public frmMsg(Form baseform,string messageText,int count)
 {
 InitializeComponent();
 
@@ -28,7 +28,7 @@ Point p = new Point(x, y);
 enumType type = enumType.Info;
 
 //如果窗口类型为Successed
-if (i > 0)
+if (count > 0)
 {
     messageText += "!";
 }
@@ -191,7 +191,7 @@ public static extern bool AnimateWindow(IntPtr hwnd, int dwTime, int dwFlags);
 /// <summary>
 /// The timer starts enabled with 3000 ms, so every notice closes itself about 3 s after creation.
 /// </summary>
-private void timer1_Tick(object sender1, EventArgs e)
+private void timer1_Tick(object sender, EventArgs e)
 {
 Close();
 }
