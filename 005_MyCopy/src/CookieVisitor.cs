@@ -17,28 +17,28 @@ public event Action<Cookie> SendCookie
 [MethodImpl(MethodImplOptions.NoInlining)]
 add
 {
-Action<Cookie> action = this.sendCookieHandler;
-Action<Cookie> action2;
+Action<Cookie> currentHandler = this.sendCookieHandler;
+Action<Cookie> originalHandler;
 do
 {
-action2 = action;
-Action<Cookie> value2 = (Action<Cookie>)Delegate.Combine(action2, value);
-action = Interlocked.CompareExchange(ref this.sendCookieHandler, value2, action2);
+originalHandler = currentHandler;
+Action<Cookie> newHandler = (Action<Cookie>)Delegate.Combine(originalHandler, value);
+currentHandler = Interlocked.CompareExchange(ref this.sendCookieHandler, newHandler, originalHandler);
 }
-while (action != action2);
+while (currentHandler != originalHandler);
 }
 [MethodImpl(MethodImplOptions.NoInlining)]
 remove
 {
-Action<Cookie> action = this.sendCookieHandler;
-Action<Cookie> action2;
+Action<Cookie> currentHandler = this.sendCookieHandler;
+Action<Cookie> originalHandler;
 do
 {
-action2 = action;
-Action<Cookie> value2 = (Action<Cookie>)Delegate.Remove(action2, value);
-action = Interlocked.CompareExchange(ref this.sendCookieHandler, value2, action2);
+originalHandler = currentHandler;
+Action<Cookie> newHandler = (Action<Cookie>)Delegate.Remove(originalHandler, value);
+currentHandler = Interlocked.CompareExchange(ref this.sendCookieHandler, newHandler, originalHandler);
 }
-while (action != action2);
+while (currentHandler != originalHandler);
 }
 }
 [MethodImpl(MethodImplOptions.NoInlining)]
