@@ -555,8 +555,8 @@ namespace My.Copy
                                         // When the folder exists, the HTTP pass is taken as having
                                         // saved the item. The order row is marked OK, and the next
                                         // tick is brought forward to 0.5 s.
-                                        string lineNum = string.Format("update EXP_ordlist set state_flag=1,state_msg='OK' where  Selected in (2,10) and  ID={0}", ThisRunId);
-                                        DbHelperSQL.ExecuteSql(lineNum);
+                                        string sql = string.Format("update EXP_ordlist set state_flag=1,state_msg='OK' where  Selected in (2,10) and  ID={0}", ThisRunId);
+                                        DbHelperSQL.ExecuteSql(sql);
                                         this.timer1.Interval = 500; ThisNumIid = string.Empty; ThisRunId = string.Empty;
                                     }
                                     catch (Exception)
