@@ -299,9 +299,9 @@ namespace My.Copy
             }
         }
 
-        private static void SetMemorySize(int num)
+        private static void SetMemorySize(int size)
         {
-            System.Diagnostics.Process.GetCurrentProcess().MaxWorkingSet = (System.IntPtr)num;
+            System.Diagnostics.Process.GetCurrentProcess().MaxWorkingSet = (System.IntPtr)size;
         }
         /// <summary>
         /// 获取cookie
