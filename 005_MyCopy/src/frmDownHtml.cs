@@ -81,7 +81,7 @@ namespace My.Copy
         /// <summary>
         /// 浏览器缩放
         /// </summary>
-        private int boliezoom = 0;
+        private int browserZoom = 0;
         /// <summary>
         /// 所有卖家cookie
         /// </summary>
@@ -853,12 +853,12 @@ namespace My.Copy
 
         private void webBrowser_FrameLoadStart(object sender, CefSharp.FrameLoadStartEventArgs e)
         {
-            // The zoom is set once through the boliezoom guard instead of on every frame start.
+            // The zoom is set once through the browserZoom guard instead of on every frame start.
             // button2 changes it to -1 without updating the guard.
-            if (boliezoom != -5)
+            if (browserZoom != -5)
             {
                 webBrowser.SetZoomLevel(-5);
-                boliezoom = -5;
+                browserZoom = -5;
             }
             // FrameLoadStart is raised off the UI thread, so the cookie list and cookieall are
             // reset on the UI thread through BeginInvoke.
