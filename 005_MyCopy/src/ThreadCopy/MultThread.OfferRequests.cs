@@ -256,21 +256,21 @@ namespace My.Copy.ThreadCopy
                             // ";", which builds the sale property key that is trimmed of '_' when
                             // salePropKey is set below.
                             _saleProp += "_#" + price1.NewPidVid.Replace("_#", "").Replace(":", ";");
-                            ItemAddRequest.Props createwebImageURL1 = new ItemAddRequest.Props();
+                            ItemAddRequest.Props skuProp = new ItemAddRequest.Props();
                             if (!string.IsNullOrEmpty(price1.ImgUrl))
                             {
                                 ItemAddRequest.Image su = new ItemAddRequest.Image();
                                 su.url = price1.ImgUrl;
-                                createwebImageURL1.img = price1.ImgUrl;
+                                skuProp.img = price1.ImgUrl;
                                 images.Add(su);
                             }
-                            createwebImageURL1.label = price1.ProName;
-                            createwebImageURL1.name = price1.PId;
-                            createwebImageURL1.text = price1.ValueName;
+                            skuProp.label = price1.ProName;
+                            skuProp.name = price1.PId;
+                            skuProp.text = price1.ValueName;
                             // The property value is the text after the first ":" in NewPidVid,
                             // converted to a long.
-                            createwebImageURL1.value = DataConverter.CLng64(My.Common.StringHelper.GetStrRightForWord(price1.NewPidVid, ":", false));
-                            props.Add(createwebImageURL1);
+                            skuProp.value = DataConverter.CLng64(My.Common.StringHelper.GetStrRightForWord(price1.NewPidVid, ":", false));
+                            props.Add(skuProp);
                         }
                     }
                 }
