@@ -17,7 +17,7 @@ namespace My.Copy
             InitializeComponent();
         }
 
-        private void frmCopyApp_Shown(object b, EventArgs e)
+        private void frmCopyApp_Shown(object sender, EventArgs e)
         {
             string vsFileName = string.Empty;
             try
