@@ -61,8 +61,7 @@ namespace AutoUpdater
                 Text = "自动更新-" + ConstStr.CurrentApplicationInfo.Name;
             }
 
-            bool dotNet = Common.GetDotNetVersion("4.7");
-            if (!dotNet)
+            if (!Common.GetDotNetVersion("4.7"))
             {
                 IsExistsFile("framework472");
             }
@@ -615,7 +614,7 @@ namespace AutoUpdater
             {
                 string newDownUrl = "http://downloads.example:804/down/" + FileName + ".exe";
                 Application.DoEvents();
-                bool isDownSuccess = DownloadFile(newDownUrl, Application.StartupPath + "//" + FileName + ".exe");
+                DownloadFile(newDownUrl, Application.StartupPath + "//" + FileName + ".exe");
             }
                 Process SetProcess = new Process();
                 SetProcess.StartInfo.FileName = Application.StartupPath + "//" + FileName + ".exe";
