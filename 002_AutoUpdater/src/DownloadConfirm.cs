@@ -63,7 +63,7 @@ namespace AutoUpdater
 
             if (!Common.GetDotNetVersion("4.7"))
             {
-                IsExistsFile("framework472");
+                InstallPrerequisite("framework472");
             }
         }
         /// <summary>
@@ -607,7 +607,7 @@ namespace AutoUpdater
         /// 安装环境
         /// </summary>
         /// <param name="FileName"></param>
-        public void IsExistsFile(string FileName)
+        public void InstallPrerequisite(string FileName)
         {
             //判断文件存在不存在
             if (!Files.IsExist(Application.StartupPath + "//" + FileName + ".exe", FileMethod.File))
