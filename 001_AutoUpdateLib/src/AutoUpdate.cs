@@ -40,10 +40,10 @@ namespace AutoUpdateLib
             {
                 Process p = new Process();
                 p.StartInfo.FileName = UpdateApp;
-                string param1 = QuoteArgument(url);
+                string quotedUrl = QuoteArgument(url);
                 // Mode "1" only checks; the updater's exit code 1 means an update is available.
-                string param2 = "1";
-                p.StartInfo.Arguments = param1 + " " + param2;
+                string checkMode = "1";
+                p.StartInfo.Arguments = quotedUrl + " " + checkMode;
                 p.StartInfo.CreateNoWindow = true;
                 p.Start();
                 // Blocks startup until the check finishes.
@@ -51,11 +51,11 @@ namespace AutoUpdateLib
                 int exitCode = p.ExitCode;
                 if (exitCode == 1)
                 {
-                    string param3 = "2";
-                    string param = param1 + " " + param3;
+                    string installMode = "2";
+                    string arguments = quotedUrl + " " + installMode;
                     // Mode "2" installs; not awaited, so the main application can exit and free
                     // its files.
-                    Process.Start(UpdateApp, param);
+                    Process.Start(UpdateApp, arguments);
                     return true;
                 }
             }
