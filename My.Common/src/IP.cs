@@ -60,11 +60,11 @@ namespace My.Common
 
                 // 代理转发后的IP用这里有的话，说明用户是使用代理的
                 CustomerIP = HttpContext.Current.Request.Headers["X-Forwarded-For"];
-                if (!string.IsNullOrEmpty(CustomerIP))
+                if (!string.IsNullOrEmpty(CustomerIP) && HttpContext.Current.Request.ServerVariables["HTTP_VIA"] != null)
                 { return CustomerIP; }
 
                 CustomerIP = HttpContext.Current.Request.ServerVariables["HTTP_X_FORWARDED_FOR"];
-                if (!string.IsNullOrEmpty(CustomerIP))
+                if (!string.IsNullOrEmpty(CustomerIP) && HttpContext.Current.Request.ServerVariables["HTTP_VIA"] != null)
                     return CustomerIP;
 
                 if (HttpContext.Current.Request.ServerVariables["HTTP_VIA"] != null)

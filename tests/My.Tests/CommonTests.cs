@@ -692,6 +692,7 @@ namespace My.Tests
             private readonly string page;
             private readonly string referrer;
             private readonly TextWriter output;
+            public string[][] Headers = new string[0][];
 
             public SiteRequest(string siteDir, string page, string query, string referrer, TextWriter output)
                 : base("/", siteDir, page, query, output)
@@ -722,17 +723,22 @@ namespace My.Tests
                 return index == HeaderReferer ? referrer : base.GetKnownRequestHeader(index);
             }
 
+            public override string[][] GetUnknownRequestHeaders()
+            {
+                return Headers;
+            }
+
             public override void SendResponseFromFile(string filename, long offset, long length)
             {
                 output.Write(File.ReadAllText(filename));
             }
         }
 
-        private HttpContext StartRequest(string page, string query, string referrer, StringWriter output)
+        private HttpContext StartRequest(string page, string query, string referrer, StringWriter output, params string[][] headers)
         {
             AppDomain.CurrentDomain.SetData(".appPath", temp + Path.DirectorySeparatorChar);
             AppDomain.CurrentDomain.SetData(".appVPath", "/");
-            var context = new HttpContext(new SiteRequest(temp + Path.DirectorySeparatorChar, page, query, referrer, output));
+            var context = new HttpContext(new SiteRequest(temp + Path.DirectorySeparatorChar, page, query, referrer, output) { Headers = headers });
             SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("s1", new SessionStateItemCollection(),
                 new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
             HttpContext.Current = context;
@@ -767,6 +773,9 @@ namespace My.Tests
             Assert.Equal("", IP.GetIPAddress());
             StartRequest("a.aspx", "", null, new StringWriter());
             Assert.Equal("127.0.0.1", IP.GetRealIP());
+            Assert.Equal("127.0.0.1", IP.GetIPAddress());
+            // A forwarded-for header is read only for a request that came through a proxy (Via).
+            StartRequest("a.aspx", "", null, new StringWriter(), new[] { "X-Forwarded-For", "10.0.0.9" });
             Assert.Equal("127.0.0.1", IP.GetIPAddress());
             Assert.True(IP.IsIPAddress("192.168.10.1"));
             Assert.True(IP.IsIPAddress("255.0.9.99"));
