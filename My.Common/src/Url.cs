@@ -147,9 +147,8 @@ using My.Model;
             {
                 // Trims spaces only, not tabs or line breaks.
                 string p2 = HttpContext.Current.Request.Form[str].ToString().Trim(' ');
-                // Only values of six or more characters go through StringHelper.DelSqlStr; shorter
-                // values are returned after trimming only.
-                if (((IsFilter == true) && (p2.Length >= 6)))
+                // With IsFilter every value, however short, goes through StringHelper.DelSqlStr.
+                if ((IsFilter == true))
                 {
                     p2 = StringHelper.DelSqlStr(p2);
                 }

@@ -693,6 +693,7 @@ namespace My.Tests
             private readonly string referrer;
             private readonly TextWriter output;
             public string[][] Headers = new string[0][];
+            public byte[] Form;
 
             public SiteRequest(string siteDir, string page, string query, string referrer, TextWriter output)
                 : base("/", siteDir, page, query, output)
@@ -718,8 +719,22 @@ namespace My.Tests
                 return Path.Combine(siteDir, virtualPath.TrimStart('/'));
             }
 
+            public override string GetHttpVerbName()
+            {
+                return Form == null ? base.GetHttpVerbName() : "POST";
+            }
+
+            public override byte[] GetPreloadedEntityBody()
+            {
+                return Form;
+            }
+
             public override string GetKnownRequestHeader(int index)
             {
+                if (Form != null && index == HeaderContentType)
+                    return "application/x-www-form-urlencoded";
+                if (Form != null && index == HeaderContentLength)
+                    return Form.Length.ToString();
                 return index == HeaderReferer ? referrer : base.GetKnownRequestHeader(index);
             }
 
@@ -734,11 +749,11 @@ namespace My.Tests
             }
         }
 
-        private HttpContext StartRequest(string page, string query, string referrer, StringWriter output, params string[][] headers)
+        private HttpContext StartRequest(string page, string query, string referrer, StringWriter output, string form = null, params string[][] headers)
         {
             AppDomain.CurrentDomain.SetData(".appPath", temp + Path.DirectorySeparatorChar);
             AppDomain.CurrentDomain.SetData(".appVPath", "/");
-            var context = new HttpContext(new SiteRequest(temp + Path.DirectorySeparatorChar, page, query, referrer, output) { Headers = headers });
+            var context = new HttpContext(new SiteRequest(temp + Path.DirectorySeparatorChar, page, query, referrer, output) { Headers = headers, Form = form == null ? null : Encoding.UTF8.GetBytes(form) });
             SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("s1", new SessionStateItemCollection(),
                 new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
             HttpContext.Current = context;
@@ -765,6 +780,10 @@ namespace My.Tests
 
             Assert.Equal("5", Url.RequestQuery("id"));
             Assert.Equal("http://127.0.0.1/shop/list.aspx?id=5", Url.CurrentUrl);
+
+            // A posted value is filtered whatever its length.
+            StartRequest("shop/list.aspx", "id=5", null, new StringWriter(), "name=it%27s");
+            Assert.Equal("its", Url.RequestForm("name"));
         }
 
         [Fact]
@@ -775,7 +794,7 @@ namespace My.Tests
             Assert.Equal("127.0.0.1", IP.GetRealIP());
             Assert.Equal("127.0.0.1", IP.GetIPAddress());
             // A forwarded-for header is read only for a request that came through a proxy (Via).
-            StartRequest("a.aspx", "", null, new StringWriter(), new[] { "X-Forwarded-For", "10.0.0.9" });
+            StartRequest("a.aspx", "", null, new StringWriter(), null, new[] { "X-Forwarded-For", "10.0.0.9" });
             Assert.Equal("127.0.0.1", IP.GetIPAddress());
             Assert.True(IP.IsIPAddress("192.168.10.1"));
             Assert.True(IP.IsIPAddress("255.0.9.99"));
