@@ -369,6 +369,11 @@ namespace My.Common
                 request.Headers.Add("x-xsrf-token", x_xsrf_token);
             }
 
+            if (!string.IsNullOrEmpty(Referer))
+            {
+                request.Referer = Referer;
+            }
+
             System.IO.Stream newStream = request.GetRequestStream();
             newStream.Write(payload, 0, payload.Length);
             newStream.Close();

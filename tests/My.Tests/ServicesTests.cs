@@ -88,11 +88,12 @@ namespace My.Tests
         public void Post_And_PostData_SendTheFormAndReadTheReply()
         {
             // Post bypasses the proxy, so it is given the stand-in's own address.
-            JToken post = Echo(Download.Post(web.ProxyUrl + "login", "user=a&pwd=%E4%B8%AD", "sid=9", "xsrf1"));
+            JToken post = Echo(Download.Post(web.ProxyUrl + "login", "user=a&pwd=%E4%B8%AD", "sid=9", "xsrf1", "http://www.example.com/"));
             Assert.Equal("POST", (string)post["method"]);
             Assert.Equal("中", (string)post["form"]["pwd"]);
             Assert.Equal("sid=9", (string)post["headers"]["Cookie"]);
             Assert.Equal("xsrf1", (string)post["headers"]["x-xsrf-token"]);
+            Assert.Equal("http://www.example.com/", (string)post["headers"]["Referer"]);
 
             JToken data = Echo(Download.PostData("http://api.example.com/data.ashx", "a=1&b=2"));
             Assert.Equal("http://api.example.com/data.ashx", (string)data["url"]);
