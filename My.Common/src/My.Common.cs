@@ -450,6 +450,7 @@ namespace My.Common
             {
                 Console.WriteLine(ex);
                 System.Diagnostics.Trace.WriteLine(ex);
+                throw;
             }
             return retString;
         }

@@ -317,6 +317,10 @@ namespace My.Tests
             string ts = (string)post["form"]["ts"];
             Assert.Equal(Encrypt.DataEncrypt(ts, 15), (string)post["form"]["key"]);
             Assert.Equal("shop=1", (string)post["form"]["data"]);
+
+            // A recharge request that cannot reach its server fails; it is not taken as sent.
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:1/");
+            Assert.Throws<WebException>(() => MobileRecharge.Recharge("13800000000", "50"));
         }
     }
 }
