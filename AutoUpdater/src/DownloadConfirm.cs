@@ -83,9 +83,9 @@ namespace AutoUpdater
                         try
                         {
                             p.CloseMainWindow();
+                            p.Kill();
                             p.Close();
                             p.Dispose();
-                            p.Kill();
                         }
                         catch (InvalidOperationException)
                         { }
