@@ -328,7 +328,7 @@ namespace My.Tests
         {
             string html = "{\"data\":{\"category_id\":20012,\"name\":\"蓝牙耳机\",\"description\":\"<div>耳机</div>\",\"shop_id\":\"S1\",\"shop_name\":\"数码店\"," +
                 "\"img_list\":[\"https://img.example/d1.jpg\",\"https://img.example/d2.jpg\"],\"sku_min_price\":19900,\"discount_price\":15900," +
-                "\"freight\":{\"product_province_name\":\"广东\"}," +
+                "\"freight\":{\"product_province_name\":\"广东\",\"columns\":[{\"rule_id\":null},{\"rule_id\":3}]}," +
                 "\"extra\":{\"category_detail\":{\"first_cname\":\"数码\",\"second_cname\":\"耳机\",\"third_cname\":\"蓝牙耳机\"}}," +
                 "\"spec_info\":[{\"name\":\"颜色\",\"list\":[{\"id\":\"101\",\"name\":\"白色\"}]},{\"name\":\"颜色\",\"list\":[{\"id\":\"102\",\"name\":\"黑色\"}]}]},\"ggxinxi\":1}" +
                 "merchantDetail={\"品牌\":\"ACME\",\"产地\":\"深圳\"};window.progressBarReady();}}();" +
@@ -352,6 +352,10 @@ namespace My.Tests
                 item.ListSkuPro.Select(p => p.PidVid + " " + p.ValueName + " " + p.ImgUrl));
             Assert.Equal(new[] { "颜色:101; 199 159 7", "颜色:102; 209 169 0" },
                 item.ListSku.Select(s => s.PidVid + " " + s.Price + " " + s.DiscountPrice + " " + s.Stock));
+            // a freight column without a rule id (the default template) keeps it null, a tiered one keeps its id
+            My.Model.douyin.Column[] columns = JsonHelper.FromJson<My.Model.douyin.item>(html).data.freight.columns;
+            Assert.Null(columns[0].rule_id);
+            Assert.Equal(3, columns[1].rule_id);
         }
 
         [Fact]

@@ -63,7 +63,7 @@ namespace My.Model.douyin
         /// <summary>
         /// 配送规则id，NULL表示默认运费模板， 非NULL表示阶梯运费
         /// </summary>
-        public int rule_id { get; set; }
+        public int? rule_id { get; set; }
 
         /// <summary>
         /// 阶梯运费满包邮条件
