@@ -63,7 +63,7 @@ namespace My.Model.douyin
         /// <summary>
         /// 配送区域 NULL 表示默认模板，非空表示阶梯运费
         /// </summary>
-        public int rule_id { get; set; }
+        public int? rule_id { get; set; }
 
         /// <summary>
         /// 是否满足包邮条件
