@@ -287,8 +287,10 @@ namespace My.Copy
                     }
                 }));
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Error.WriteError(ex);
+                frmMsg frm = new frmMsg(this, "修改商品失败。");
             }
         }
 

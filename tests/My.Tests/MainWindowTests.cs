@@ -240,6 +240,12 @@ namespace My.Tests
                 System.Data.DataRow edited = DbHelperSQL.Query("select Title,Detail_url,Pic_path from Item where UserId=42 and NumIid='" + item + "'", null).Tables[0].Rows[0];
                 Assert.Equal(new[] { "红色连衣裙", item, chosen }, new[] { edited["Title"].ToString(), edited["Detail_url"].ToString(), edited["Pic_path"].ToString() });
 
+                // An edit the database can't take (here its folder is gone) tells the user it failed.
+                AppDomain.CurrentDomain.SetData("DataDirectory", Path.Combine(folder, "gone"));
+                Call(form, "tsmiEdit_Click", edit, EventArgs.Empty);
+                AppDomain.CurrentDomain.SetData("DataDirectory", folder);
+                Assert.True(PumpUntil(() => Application.OpenForms.OfType<frmMsg>().Any(m => m.Controls.OfType<Label>().Any(l => l.Text == "修改商品失败。"))));
+
                 // The confirmation is answered Yes; only the item on screen goes.
                 System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 200 };
                 answer.Tick += (s, e) =>
