@@ -275,7 +275,7 @@ namespace My.Copy
             {
                 string sNumIid = GetOnlineProdectUrl(currentBrowser.Address);
                 await FillItemFromPage();
-                string sSql = "UPDATE item set Title=" + SqlLiteral(Common.sTitle) + ",Cid=" + SqlLiteral(Common.sCid) + ",Price=" + SqlLiteral(Common.sPrice) + ",Approve_status=" + SqlLiteral(Common.sApproveStatus) + ",Location=" + SqlLiteral(Common.sLocation) + ",Template_id=" + SqlLiteral(Common.sTemplateId) + ",Desc=" + SqlLiteral(Common.sDesc) + ",Detail_url=" + SqlLiteral(Common.sDetailUrl) + ",Num=" + SqlLiteral(Common.sNum) + ",FreightPayer=" + SqlLiteral(Common.sFreightPayer) + ",HasDiscount=" + SqlLiteral(Common.sHasDiscount) + ",PostageId=" + SqlLiteral(Common.sPostageId) + ",IsVirtual=" + SqlLiteral(Common.sIsVirtual) + ",InputPids=" + SqlLiteral(Common.sInputPids) + ",InputStr=" + SqlLiteral(Common.sInputStr) + ",ExtendProDesc=" + SqlLiteral(Common.sExtendProDesc) + ",Video=" + SqlLiteral(Common.sVideo) + ",Wap_desc=" + SqlLiteral(Common.sWapDesc) + ",IsAddAfter=" + SqlLiteral(Common.sIsAddAfter) + ",Pic_path=" + SqlLiteral(Common.sPicPath) + ",Spec_items=" + SqlLiteral(Common.sSpecItems) + ",Property_alias=" + SqlLiteral(Common.sProperty_alias) + ",Props_name=" + SqlLiteral(Common.sPropsName) + ",Sku_spec_ids=" + SqlLiteral(Common.sSkuSpecIds) + ",Sku_ids=" + SqlLiteral(Common.sSkuIds) + ",Spec_sku_items=" + SqlLiteral(Common.sSpecSkuItems) + ",Sku_properties=" + SqlLiteral(Common.sSkuProperties) + " where UserId =" + MainUserId + " and NumIid = '" + (sNumIid ?? "").Replace("'", "''") + "'";
+                string sSql = "UPDATE item set Title=" + SqlLiteral(Common.sTitle) + ",Cid=" + SqlLiteral(Common.sCid) + ",Price=" + SqlLiteral(Common.sPrice) + ",Approve_status=" + SqlLiteral(Common.sApproveStatus) + ",Location=" + SqlLiteral(Common.sLocation) + ",Template_id=" + SqlLiteral(Common.sTemplateId) + ",[Desc]=" + SqlLiteral(Common.sDesc) + ",Detail_url=" + SqlLiteral(Common.sDetailUrl) + ",Num=" + SqlLiteral(Common.sNum) + ",FreightPayer=" + SqlLiteral(Common.sFreightPayer) + ",HasDiscount=" + SqlLiteral(Common.sHasDiscount) + ",PostageId=" + SqlLiteral(Common.sPostageId) + ",IsVirtual=" + SqlLiteral(Common.sIsVirtual) + ",InputPids=" + SqlLiteral(Common.sInputPids) + ",InputStr=" + SqlLiteral(Common.sInputStr) + ",ExtendProDesc=" + SqlLiteral(Common.sExtendProDesc) + ",Video=" + SqlLiteral(Common.sVideo) + ",Wap_desc=" + SqlLiteral(Common.sWapDesc) + ",IsAddAfter=" + SqlLiteral(Common.sIsAddAfter) + ",Pic_path=" + SqlLiteral(Common.sPicPath) + ",Spec_items=" + SqlLiteral(Common.sSpecItems) + ",Property_alias=" + SqlLiteral(Common.sProperty_alias) + ",Props_name=" + SqlLiteral(Common.sPropsName) + ",Sku_spec_ids=" + SqlLiteral(Common.sSkuSpecIds) + ",Sku_ids=" + SqlLiteral(Common.sSkuIds) + ",Spec_sku_items=" + SqlLiteral(Common.sSpecSkuItems) + ",Sku_properties=" + SqlLiteral(Common.sSkuProperties) + " where UserId =" + MainUserId + " and NumIid = '" + (sNumIid ?? "").Replace("'", "''") + "'";
                 int iResult = DbHelperSQL.ExecuteSql(sSql);
                 // The update may run off the UI thread, so the menu refresh is marshalled back to
                 // the form, and only when at least one row changed.
@@ -287,8 +287,10 @@ namespace My.Copy
                     }
                 }));
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Error.WriteError(ex);
+                frmMsg frm = new frmMsg(this, "修改商品失败。");
             }
         }
 
