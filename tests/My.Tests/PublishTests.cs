@@ -164,6 +164,10 @@ namespace My.Tests
             // The variant whose colour the item does not list is dropped; the stock counts the two kept.
             Assert.Equal(new[] { "白色", "黑色" }, posted["sku"].Select(s => (string)s["props"][0]["text"]));
             Assert.Equal("15", (string)posted["quantity"]);
+            // A new item's body goes out without its permissionIdList and stays JSON.
+            thread.modelItem.spuMatch = JObject.Parse("{\"permissionIdList\":[1,2],\"spuId\":3}");
+            thread.ItemAdd(new StringBuilder());
+            Assert.Equal("{\"spuId\":3}", JObject.Parse(Posted("rs.1688.com/bonline/submit.htm")["jsonString"])["spuMatch"].ToString(Newtonsoft.Json.Formatting.None));
 
             // Published once, the same item goes out as an edit of its 1688 id.
             thread.PublishItem(Shirt(50010850));

@@ -114,7 +114,7 @@ namespace My.Copy.ThreadCopy
             if (ItemId == 0)
             {
                 string p1 =My.Common.StringHelper.GetStrMiddleForWord(JsonBody,@"""permissionIdList"":[",@"]");
-                JsonBody = JsonBody.Replace(@"""permissionIdList"":[" + p1, "");
+                JsonBody = JsonBody.Replace(@"""permissionIdList"":[" + p1 + "],", "");
                 JsonBody = JsonBody.Replace(@"""shoppingTitleList"":[],", "");
                 JsonBody = JsonBody.Replace(@"""itemId"":null,", @"""itemId"":0,");
             }
