@@ -281,6 +281,15 @@ namespace My.Tests
             Assert.Equal(new[] { "industry:101", "p_material:301", "industry:202", "industry:30cm" }, chosen.Select(p => p.Name + ":" + p.Value));
             Assert.Equal("<k name=\"n\" valueType=\"list_checkbox\"><value>a</value><value>b</value></k>", new Schema().Field("k", "n", "list_checkbox", "a,b,"));
             Assert.Equal("<k name=\"n\" valueType=\"input\"><inputValue value=\"5\"></inputValue><v/></k>", new Schema().FieldInput("k", "n", "input", "5", "<v/>"));
+
+            // An input sub-field (no options) comes first and seventeen sub-fields have options; the one whose option names the SKU is chosen.
+            Tmall.itemSchemaField[] subFields = new[] { new Tmall.itemSchemaField { id = "p_size", name = "尺寸", type = "input" } }
+                .Concat(Enumerable.Range(1, 16).Select(i => new Tmall.itemSchemaField { id = "p_" + i, options = new[] { new Tmall.itemSchemaFieldOption { displayName = "款" + i } } }))
+                .Concat(new[] { new Tmall.itemSchemaField { id = "p_color", name = "颜色分类(必填)", options = new[] { new Tmall.itemSchemaFieldOption { displayName = "白色" } } } }).ToArray();
+            object[] args = { new Tmall.itemSchemaField { id = "sku", type = "complex", fields = subFields }, 0, new List<ItemSkuProName> { new ItemSkuProName { ProName = "白色" } }, null, null };
+            typeof(MultThread).GetMethod("GetOptions", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(new MultThread(new ThreadParm()), args);
+            Assert.Equal("p_color", ((Tmall.itemSchemaField)args[3]).id);
+            Assert.Equal("颜色分类", args[4]);
         }
 
         [Fact]

@@ -423,15 +423,16 @@ namespace My.Copy.ThreadCopy
           ref Tmall.itemSchemaField combodata,//行业属性
             ref string isku)
         {
-            // Counts are kept for at most 16 sub-fields. Each SKU adds at most one to a
+            // Counts are kept at each sub-field's own index. Each SKU adds at most one to a
             // sub-field's count, however many of its options match.
-            int[] mathxy = new int[16];
+            int[] mathxy = new int[field.fields.Length];
             int maxoption = 0;
             int item = 0;
             foreach (var model in field.fields)
             {
-                if (model.options.Length < 1)
+                if (model.options == null || model.options.Length < 1)
                 {
+                    item++;
                     continue;
                 }
                 string proName = lstsku[x].ProName;
