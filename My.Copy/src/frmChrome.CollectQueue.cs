@@ -17,6 +17,7 @@ namespace My.Copy
 		private void CollectTimeOut(object sender, EventArgs e)
 		{
 			collectForm.IsCollecting = true;
+			bool grabbed = false;
 			if (Common.IsTaobaoShopHome(auxBrowser.Address) || currentBrowser.Address.Contains("s.taobao.com/search?") || currentBrowser.Address.Contains("item.taobao.com"))
 			{
 				string count = Url.UrlRequest(auxBrowser.Address, "pageno");
@@ -28,6 +29,7 @@ namespace My.Copy
 					if (collectForm.CurrentPage.ToString() == count)
 					{
 						Excute(auxBrowser);
+						grabbed = true;
 						// The sleep, then pumping the message loop, lets the grab's UI work run
 						// before paging moves on.
 						Thread.Sleep(1000);
@@ -41,6 +43,7 @@ namespace My.Copy
 					if (collectForm.CurrentPage == 1)
 					{
 						Excute(auxBrowser);
+						grabbed = true;
 						Thread.Sleep(1000);
 						Application.DoEvents();
 					}
@@ -98,6 +101,7 @@ namespace My.Copy
 					if (((collectForm.CurrentPage - 1) * 44).ToString() == scid)
 					{
 						Excute(auxBrowser);
+						grabbed = true;
 						Thread.Sleep(1000);
 						Application.DoEvents();
 					}
@@ -108,6 +112,7 @@ namespace My.Copy
 					if (collectForm.CurrentPage == 1)
 					{
 						Excute(auxBrowser);
+						grabbed = true;
 						Thread.Sleep(1000);
 						Application.DoEvents();
 					}
@@ -123,6 +128,7 @@ namespace My.Copy
 					if (collectForm.CurrentPage.ToString() == pageNumber)
 					{
 						Excute(auxBrowser);
+						grabbed = true;
 						Thread.Sleep(1000);
 						Application.DoEvents();
 					}
@@ -133,16 +139,24 @@ namespace My.Copy
 					if (collectForm.CurrentPage == 1)
 					{
 						Excute(auxBrowser);
+						grabbed = true;
 						Thread.Sleep(1000);
 						Application.DoEvents();
 					}
 				}
 				((FATabStripItem)auxBrowser.Parent).CanClose = false;
 			}
-			// CurrentPage is never raised beyond TotalPage.
+			// CurrentPage is never raised beyond TotalPage. When the page just grabbed is the last,
+			// paging stops here, as in Browser_OnLoadEnd, so the tick does not load and grab it again.
 			if (collectForm.CurrentPage < collectForm.TotalPage)
 			{
 				collectForm.CurrentPage++;
+			}
+			else if (grabbed)
+			{
+				collectForm.IsCollecting = false;
+				((FATabStripItem)auxBrowser.Parent).CanClose = true;
+				return;
 			}
 			timerCollect.Enabled = true;
 		}

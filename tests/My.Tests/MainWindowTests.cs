@@ -326,6 +326,16 @@ namespace My.Tests
                 Assert.True(PumpUntil(() => web.Requests.Any(r => r.Url == page2), 10000));
                 Assert.True(PumpUntil(() => !collect.IsCollecting && tabs.SelectedItem.CanClose, 10000));
                 Assert.False(Field<System.Windows.Forms.Timer>(form, "timerCollect").Enabled);
+                // Started on the last page, which is on screen (1 of 1), paging takes it and stops at
+                // once: the page is not loaded and taken a second time.
+                ExtChromiumBrowser browser = Browser(tabs.SelectedItem);
+                browser.Load(shop);
+                Assert.True(PumpUntil(() => browser.Address == shop && !browser.IsLoading));
+                collect.extChromiumBrowser1.GetBrowser().MainFrame.ExecuteJavaScriptAsync("yd.Sendmsg('pageno','1','1','')");
+                Assert.False(collect.IsCollecting);
+                Assert.True(tabs.SelectedItem.CanClose);
+                PumpUntil(() => false, 3000);
+                Assert.DoesNotContain(web.Requests, r => r.Url.EndsWith("&pageno=1"));
                 collect.Dispose();
             }
         }
