@@ -70,11 +70,9 @@ namespace My.Copy
             try
             {
                 ControlInvoker.Invoke(this, () => TopMsgCollecting());
-                Excute(currentBrowser);
-                // Excute is not awaited, so this fixed 4 second wait is what gives it time to
-                // finish before the count is shown. Sleep blocks the UI thread, and DoEvents then
-                // drains queued messages.
-                System.Threading.Thread.Sleep(4000);
+                // Excute is awaited, so the count shown is what this page produced, and the
+                // window keeps running while the page source arrives.
+                await Excute(currentBrowser);
                 Application.DoEvents();
                 ControlInvoker.Invoke(this, () => TopMsgCollected());
             }
@@ -118,7 +116,7 @@ namespace My.Copy
                                     if (browser.Handle == auxBrowser.Handle)
                                     {
                                         Excute(browser);
-                                        // Excute is not awaited here either, so this 1 second
+                                        // Excute is not awaited here, so this 1 second
                                         // pause is all the time it gets before the page counter
                                         // moves on.
                                         System.Threading.Thread.Sleep(1000);
@@ -201,10 +199,10 @@ namespace My.Copy
 
         /// <summary>
         /// Reads the page source of the given tab, stops paging on a not-found page, then parses
-        /// listings by site and inserts each one. As async void, callers cannot await it, so they
-        /// only sleep for a fixed time before reporting results.
+        /// listings by site and inserts each one. CollectPage_Click awaits it; the paging callers
+        /// do not, and only sleep for a fixed time before going on.
         /// </summary>
-        private async void Excute(ExtChromiumBrowser browser)
+        private async System.Threading.Tasks.Task Excute(ExtChromiumBrowser browser)
         {
             string content = await CefSharp.WebBrowserExtensions.GetSourceAsync(browser);
             // Either not-found marker ends collecting: paging stops, the next-page control is

@@ -344,7 +344,10 @@ namespace My.Tests
         {
             using (frmChrome form = Open("http://list.taobao.com/itemlist.htm?q=dress", 45))
             {
+                Stopwatch watch = Stopwatch.StartNew();
                 Call(form, "CollectPage_Click", form, EventArgs.Empty);
+                // The page is collected without holding the window for a fixed wait.
+                Assert.True(watch.ElapsedMilliseconds < 3000);
                 System.Data.DataRowCollection rows = DbHelperSQL.Query("select DetailUrl,Title,PicUrl from AskTaobaoShop where UserId=45 order by Id", null).Tables[0].Rows;
                 Assert.Equal(2, rows.Count);
                 Assert.Equal("http://item.taobao.com/item.htm?id=555&tmp=item", rows[0]["DetailUrl"].ToString());
