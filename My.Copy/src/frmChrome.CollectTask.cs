@@ -32,6 +32,10 @@ namespace My.Copy
 
                 }
             }
+            else
+            {
+                return;
+            }
 
             this.handle = this.currentBrowser.Handle;
             this.auxBrowser = this.currentBrowser;
