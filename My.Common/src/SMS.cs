@@ -313,7 +313,7 @@ namespace My.Common
             string appSecret = "YOUR_APP_SECRET";
             string sender = "YOUR_SENDER_ID";
             string templateId = TempId;
-            string receiver = "[\"" + Mobile;
+            string receiver = "[\"" + Mobile + "\"]";
             // Braces become bracket-quote pairs. For example, {"code":"23"} becomes
             // [""code":"23""].
             string templateParas = Json.Replace("{", "[\"").Replace("}", "\"]");

@@ -169,6 +169,12 @@ namespace My.Tests
             Assert.Contains(web.Requests, r => r.Method == "CONNECT" && r.Url == "https://api.rtc.huaweicloud.com:10443/");
             new SMS2().SendSMS(new string[0]);
             Assert.Contains(web.Requests, r => r.Method == "CONNECT" && r.Url == "https://smsapi.a1000.net:443/");
+
+            // Posted over plain http, the HuaWei send is echoed: its receivers are a JSON array of numbers.
+            WebRequest.RegisterPrefix("https://api.rtc.huaweicloud.com:10443/", new PlainHttp());
+            Assert.True(new SMS().HuaWeiSendSMS("S1", "小店", "13800000000", "8ff55eac", "{\"code\":\"23\"}"));
+            RecordedRequest huawei = Last("http://api.rtc.huaweicloud.com/sms/batchSendDiffSms/v1");
+            Assert.Equal("[\"13800000000\"]", HttpUtility.ParseQueryString(huawei.Body, Encoding.UTF8)["to"]);
         }
 
         [Fact]
