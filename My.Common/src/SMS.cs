@@ -377,7 +377,7 @@ namespace My.Common
         public static string BuildWSSEHeader(string appKey, string appSecret)
         {
             //Created
-            string Created = DateTime.Now.ToString("yyyy-MM-dd'T'HH:mm:ss'Z'");
+            string Created = DateTime.UtcNow.ToString("yyyy-MM-dd'T'HH:mm:ss'Z'");
             //Nonce
             string Nonce = Guid.NewGuid().ToString().Replace("-", "");
             byte[] PasswordDigest = null;

@@ -170,11 +170,26 @@ namespace My.Tests
             new SMS2().SendSMS(new string[0]);
             Assert.Contains(web.Requests, r => r.Method == "CONNECT" && r.Url == "https://smsapi.a1000.net:443/");
 
-            // Posted over plain http, the HuaWei send is echoed: its receivers are a JSON array of numbers.
+            // Posted over plain http, the HuaWei send is echoed: its receivers are a JSON array of
+            // numbers, and its Created time is UTC, as its 'Z' says, also where the zone is not UTC.
             WebRequest.RegisterPrefix("https://api.rtc.huaweicloud.com:10443/", new PlainHttp());
-            Assert.True(new SMS().HuaWeiSendSMS("S1", "小店", "13800000000", "8ff55eac", "{\"code\":\"23\"}"));
+            string zone = Environment.GetEnvironmentVariable("TZ");
+            Environment.SetEnvironmentVariable("TZ", "Asia/Shanghai");
+            TimeZoneInfo.ClearCachedData();
+            try
+            {
+                Assert.True(new SMS().HuaWeiSendSMS("S1", "小店", "13800000000", "8ff55eac", "{\"code\":\"23\"}"));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", zone);
+                TimeZoneInfo.ClearCachedData();
+            }
             RecordedRequest huawei = Last("http://api.rtc.huaweicloud.com/sms/batchSendDiffSms/v1");
             Assert.Equal("[\"13800000000\"]", HttpUtility.ParseQueryString(huawei.Body, Encoding.UTF8)["to"]);
+            string created = huawei.Headers["x-wsse"].Split(new[] { "Created=\"" }, StringSplitOptions.None)[1].TrimEnd('"');
+            DateTime sent = DateTime.ParseExact(created, "yyyy-MM-dd'T'HH:mm:ss'Z'", null, System.Globalization.DateTimeStyles.AssumeUniversal | System.Globalization.DateTimeStyles.AdjustToUniversal);
+            Assert.InRange(sent, DateTime.UtcNow.AddMinutes(-5), DateTime.UtcNow);
         }
 
         [Fact]
