@@ -163,6 +163,14 @@ namespace My.Common
             try
             {
                 int length = socket.EndReceive(asyncResult);
+                // Zero bytes mean the client closed the connection, so it is dropped as on a failure
+                // below.
+                if (length == 0)
+                {
+                    socket.Disconnect(true);
+                    sessionList.Remove(remoteIP);
+                    return;
+                }
                 byte[] buffer = sessionList[remoteIP].buffer;
 
                 //客户端发送数据过来是，执行callback，这里由于采用是异步，故不会造成线程阻塞。

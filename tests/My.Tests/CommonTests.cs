@@ -602,6 +602,22 @@ namespace My.Tests
                     stream.Write(frame, 0, frame.Length);
                     byte[] reply = ReadAtLeast(stream, 2 + payload.Length);
                     Assert.Equal(new byte[] { 0x81, (byte)payload.Length }.Concat(payload), reply);
+
+                    // A second client says hello, sends a frame, reads it back and closes: the first
+                    // gets the frame, and nothing after it (the close is not broadcast as empty frames).
+                    using (var other = new TcpClient())
+                    {
+                        other.Connect(IPAddress.Loopback, port);
+                        NetworkStream otherStream = other.GetStream();
+                        otherStream.Write(hello, 0, hello.Length);
+                        other.ReceiveTimeout = 5000;
+                        Assert.StartsWith("HTTP/1.1 101 Switching Protocols", Encoding.ASCII.GetString(ReadAtLeast(otherStream, 1)));
+                        otherStream.Write(frame, 0, frame.Length);
+                        Assert.Equal(new byte[] { 0x81, (byte)payload.Length }.Concat(payload), ReadAtLeast(stream, 2 + payload.Length));
+                        ReadAtLeast(otherStream, 2 + payload.Length);
+                    }
+                    client.ReceiveTimeout = 1000;
+                    Assert.Throws<IOException>(() => stream.Read(new byte[16], 0, 16));
                 }
             }
             finally
