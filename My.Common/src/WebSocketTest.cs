@@ -129,7 +129,7 @@ namespace My.Common
                 }
 
                 //当客户端发送数据过来是，执行callback，这里由于采用是异步，故不会造成线程阻塞。
-                client.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(OnDataReceived), client);
+                client.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(OnDataReceived), clientSession);
 
                 //等待新的客户端连接，实现异步请求
                 socket.BeginAccept(new AsyncCallback(OnClientConnected), socket);
@@ -150,11 +150,12 @@ namespace My.Common
         private void OnDataReceived(IAsyncResult asyncResult)
         {
             //获取会话连接
-            Socket socket = (Socket)asyncResult.AsyncState;
+            Session clientSession = (Session)asyncResult.AsyncState;
+            Socket socket = clientSession.SockeClient;
 
-            // Sessions are found by endpoint text, so data from a socket with no session entry is
-            // dropped.
-            string remoteIP = socket.RemoteEndPoint.ToString();
+            // Sessions are found by the endpoint text kept at connect, as a reset socket has none
+            // left, so data from a socket with no session entry is dropped.
+            string remoteIP = clientSession.IP;
             //当连接为空或的连接时退出
             if (socket == null || !sessionList.ContainsKey(remoteIP))
             {
@@ -174,7 +175,7 @@ namespace My.Common
                 byte[] buffer = sessionList[remoteIP].buffer;
 
                 //客户端发送数据过来是，执行callback，这里由于采用是异步，故不会造成线程阻塞。
-                socket.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(OnDataReceived), socket);
+                socket.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(OnDataReceived), clientSession);
 
                 //从默认缓存中获取数据
                 string messageReceived = Encoding.UTF8.GetString(buffer, 0, length);

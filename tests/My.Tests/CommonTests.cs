@@ -618,6 +618,30 @@ namespace My.Tests
                     }
                     client.ReceiveTimeout = 1000;
                     Assert.Throws<IOException>(() => stream.Read(new byte[16], 0, 16));
+
+                    // A third client sends a frame and closes before reading it back, so its connection
+                    // is reset: it is dropped, and the first still gets its own frames.
+                    using (var gone = new TcpClient())
+                    {
+                        gone.Connect(IPAddress.Loopback, port);
+                        NetworkStream goneStream = gone.GetStream();
+                        goneStream.Write(hello, 0, hello.Length);
+                        gone.ReceiveTimeout = 5000;
+                        ReadAtLeast(goneStream, 1);
+                        goneStream.Write(frame, 0, frame.Length);
+                        Assert.Equal(new byte[] { 0x81, (byte)payload.Length }.Concat(payload), ReadAtLeast(stream, 2 + payload.Length));
+                        Assert.True(gone.Client.Poll(5000000, SelectMode.SelectRead));
+                    }
+                    for (int i = 0; i < 50 && ((ICollection)sessions).Count > 1; i++)
+                    {
+                        Thread.Sleep(100);
+                    }
+                    client.ReceiveTimeout = 5000;
+                    for (int n = 0; n < 2; n++)
+                    {
+                        stream.Write(frame, 0, frame.Length);
+                        Assert.Equal(new byte[] { 0x81, (byte)payload.Length }.Concat(payload), ReadAtLeast(stream, 2 + payload.Length));
+                    }
                 }
             }
             finally
