@@ -169,7 +169,10 @@ namespace My.Common
                 if (length == 0)
                 {
                     socket.Disconnect(true);
-                    sessionList.Remove(remoteIP);
+                    lock (sessionList)
+                    {
+                        sessionList.Remove(remoteIP);
+                    }
                     return;
                 }
                 byte[] buffer = sessionList[remoteIP].buffer;
@@ -198,7 +201,14 @@ namespace My.Common
                 //对接收的数据进行响应，广播
                 byte[] response = Encode(messageReceived);
                 //将消息发送给已连接的客户端
-                foreach (Session session in sessionList.Values)
+                // The sessions are copied under the lock, so a client that connects or leaves
+                // meanwhile does not change the list being sent to.
+                List<Session> sessions;
+                lock (sessionList)
+                {
+                    sessions = new List<Session>(sessionList.Values);
+                }
+                foreach (Session session in sessions)
                 {
                     // Every session gets the frame, including the sender and non-WebSocket
                     // clients.
@@ -213,7 +223,10 @@ namespace My.Common
                 // dropped, so it gets no further broadcasts.
                 Console.WriteLine("客户端断开本次连接", remoteIP);
                 //移除连接信息
-                sessionList.Remove(remoteIP);
+                lock (sessionList)
+                {
+                    sessionList.Remove(remoteIP);
+                }
             }
         }
 

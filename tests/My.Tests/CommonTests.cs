@@ -642,6 +642,39 @@ namespace My.Tests
                         stream.Write(frame, 0, frame.Length);
                         Assert.Equal(new byte[] { 0x81, (byte)payload.Length }.Concat(payload), ReadAtLeast(stream, 2 + payload.Length));
                     }
+
+                    // A sender writes until a broadcast waits on the first client, which reads nothing,
+                    // and one more client connects meanwhile. Once the first reads again, the sender
+                    // still gets its message.
+                    using (var sender = new TcpClient())
+                    using (var third = new TcpClient())
+                    {
+                        sender.Connect(IPAddress.Loopback, port);
+                        NetworkStream senderStream = sender.GetStream();
+                        byte[] text = Encoding.ASCII.GetBytes(new string('x', 4000));
+                        do
+                        {
+                            while (sender.Available > 0)
+                            {
+                                senderStream.Read(new byte[8192], 0, 8192);
+                            }
+                            senderStream.Write(text, 0, text.Length);
+                        }
+                        while (sender.Client.Poll(2000000, SelectMode.SelectRead));
+                        third.Connect(IPAddress.Loopback, port);
+                        for (int i = 0; i < 50 && ((ICollection)sessions).Count < 3; i++)
+                        {
+                            Thread.Sleep(100);
+                        }
+                        new Thread(() =>
+                        {
+                            try { while (stream.Read(new byte[65536], 0, 65536) > 0) { } }
+                            catch (IOException) { }
+                            catch (ObjectDisposedException) { }
+                        }) { IsBackground = true }.Start();
+                        sender.ReceiveTimeout = 5000;
+                        Assert.Equal(0x81, senderStream.ReadByte());
+                    }
                 }
             }
             finally
