@@ -429,8 +429,8 @@ namespace My.Common
             // "x-RTSS-ErrorCode" matches "X-RTSS-ErrorCode".
             NameValueCollection result = HttpUtility.ParseQueryString(responseBody);
             string value = result.Get("x-RTSS-ErrorCode");
-            // A code of 000000 is treated as success, and any other code as an error.
-            if ("000000".Equals(value.ToUpper()))
+            // A code of 000000 is treated as success, and any other code, or none, as an error.
+            if ("000000".Equals(value?.ToUpper()))
             {
                 Console.WriteLine("Request success." + result.Get("X-RTSS-ErrorMessage"));
             }

@@ -190,6 +190,10 @@ namespace My.Tests
             string created = huawei.Headers["x-wsse"].Split(new[] { "Created=\"" }, StringSplitOptions.None)[1].TrimEnd('"');
             DateTime sent = DateTime.ParseExact(created, "yyyy-MM-dd'T'HH:mm:ss'Z'", null, System.Globalization.DateTimeStyles.AssumeUniversal | System.Globalization.DateTimeStyles.AdjustToUniversal);
             Assert.InRange(sent, DateTime.UtcNow.AddMinutes(-5), DateTime.UtcNow);
+
+            // The HuaWei reply parser's sample reply has no X-RTSS-ErrorCode pair: it is printed as
+            // an error, without a crash.
+            typeof(SMS).GetMethod("ParseHttpResponse_Find1", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, new object[] { new string[0] });
         }
 
         [Fact]
