@@ -313,7 +313,7 @@ namespace My.Common
             string appSecret = "YOUR_APP_SECRET";
             string sender = "YOUR_SENDER_ID";
             string templateId = TempId;
-            string receiver = "[\"" + Mobile;
+            string receiver = "[\"" + Mobile + "\"]";
             // Braces become bracket-quote pairs. For example, {"code":"23"} becomes
             // [""code":"23""].
             string templateParas = Json.Replace("{", "[\"").Replace("}", "\"]");
@@ -377,7 +377,7 @@ namespace My.Common
         public static string BuildWSSEHeader(string appKey, string appSecret)
         {
             //Created
-            string Created = DateTime.Now.ToString("yyyy-MM-dd'T'HH:mm:ss'Z'");
+            string Created = DateTime.UtcNow.ToString("yyyy-MM-dd'T'HH:mm:ss'Z'");
             //Nonce
             string Nonce = Guid.NewGuid().ToString().Replace("-", "");
             byte[] PasswordDigest = null;
@@ -429,8 +429,8 @@ namespace My.Common
             // "x-RTSS-ErrorCode" matches "X-RTSS-ErrorCode".
             NameValueCollection result = HttpUtility.ParseQueryString(responseBody);
             string value = result.Get("x-RTSS-ErrorCode");
-            // A code of 000000 is treated as success, and any other code as an error.
-            if ("000000".Equals(value.ToUpper()))
+            // A code of 000000 is treated as success, and any other code, or none, as an error.
+            if ("000000".Equals(value?.ToUpper()))
             {
                 Console.WriteLine("Request success." + result.Get("X-RTSS-ErrorMessage"));
             }

@@ -129,7 +129,7 @@ namespace My.Common
                 }
 
                 //当客户端发送数据过来是，执行callback，这里由于采用是异步，故不会造成线程阻塞。
-                client.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(OnDataReceived), client);
+                client.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(OnDataReceived), clientSession);
 
                 //等待新的客户端连接，实现异步请求
                 socket.BeginAccept(new AsyncCallback(OnClientConnected), socket);
@@ -150,11 +150,12 @@ namespace My.Common
         private void OnDataReceived(IAsyncResult asyncResult)
         {
             //获取会话连接
-            Socket socket = (Socket)asyncResult.AsyncState;
+            Session clientSession = (Session)asyncResult.AsyncState;
+            Socket socket = clientSession.SockeClient;
 
-            // Sessions are found by endpoint text, so data from a socket with no session entry is
-            // dropped.
-            string remoteIP = socket.RemoteEndPoint.ToString();
+            // Sessions are found by the endpoint text kept at connect, as a reset socket has none
+            // left, so data from a socket with no session entry is dropped.
+            string remoteIP = clientSession.IP;
             //当连接为空或的连接时退出
             if (socket == null || !sessionList.ContainsKey(remoteIP))
             {
@@ -163,10 +164,21 @@ namespace My.Common
             try
             {
                 int length = socket.EndReceive(asyncResult);
+                // Zero bytes mean the client closed the connection, so it is dropped as on a failure
+                // below.
+                if (length == 0)
+                {
+                    socket.Disconnect(true);
+                    lock (sessionList)
+                    {
+                        sessionList.Remove(remoteIP);
+                    }
+                    return;
+                }
                 byte[] buffer = sessionList[remoteIP].buffer;
 
                 //客户端发送数据过来是，执行callback，这里由于采用是异步，故不会造成线程阻塞。
-                socket.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(OnDataReceived), socket);
+                socket.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(OnDataReceived), clientSession);
 
                 //从默认缓存中获取数据
                 string messageReceived = Encoding.UTF8.GetString(buffer, 0, length);
@@ -189,7 +201,14 @@ namespace My.Common
                 //对接收的数据进行响应，广播
                 byte[] response = Encode(messageReceived);
                 //将消息发送给已连接的客户端
-                foreach (Session session in sessionList.Values)
+                // The sessions are copied under the lock, so a client that connects or leaves
+                // meanwhile does not change the list being sent to.
+                List<Session> sessions;
+                lock (sessionList)
+                {
+                    sessions = new List<Session>(sessionList.Values);
+                }
+                foreach (Session session in sessions)
                 {
                     // Every session gets the frame, including the sender and non-WebSocket
                     // clients.
@@ -204,7 +223,10 @@ namespace My.Common
                 // dropped, so it gets no further broadcasts.
                 Console.WriteLine("客户端断开本次连接", remoteIP);
                 //移除连接信息
-                sessionList.Remove(remoteIP);
+                lock (sessionList)
+                {
+                    sessionList.Remove(remoteIP);
+                }
             }
         }
 

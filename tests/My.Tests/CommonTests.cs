@@ -606,6 +606,79 @@ namespace My.Tests
                     stream.Write(frame, 0, frame.Length);
                     byte[] reply = ReadAtLeast(stream, 2 + payload.Length);
                     Assert.Equal(new byte[] { 0x81, (byte)payload.Length }.Concat(payload), reply);
+
+                    // A second client says hello, sends a frame, reads it back and closes: the first
+                    // gets the frame, and nothing after it (the close is not broadcast as empty frames).
+                    using (var other = new TcpClient())
+                    {
+                        other.Connect(IPAddress.Loopback, port);
+                        NetworkStream otherStream = other.GetStream();
+                        otherStream.Write(hello, 0, hello.Length);
+                        other.ReceiveTimeout = 5000;
+                        Assert.StartsWith("HTTP/1.1 101 Switching Protocols", Encoding.ASCII.GetString(ReadAtLeast(otherStream, 1)));
+                        otherStream.Write(frame, 0, frame.Length);
+                        Assert.Equal(new byte[] { 0x81, (byte)payload.Length }.Concat(payload), ReadAtLeast(stream, 2 + payload.Length));
+                        ReadAtLeast(otherStream, 2 + payload.Length);
+                    }
+                    client.ReceiveTimeout = 1000;
+                    Assert.Throws<IOException>(() => stream.Read(new byte[16], 0, 16));
+
+                    // A third client sends a frame and closes before reading it back, so its connection
+                    // is reset: it is dropped, and the first still gets its own frames.
+                    using (var gone = new TcpClient())
+                    {
+                        gone.Connect(IPAddress.Loopback, port);
+                        NetworkStream goneStream = gone.GetStream();
+                        goneStream.Write(hello, 0, hello.Length);
+                        gone.ReceiveTimeout = 5000;
+                        ReadAtLeast(goneStream, 1);
+                        goneStream.Write(frame, 0, frame.Length);
+                        Assert.Equal(new byte[] { 0x81, (byte)payload.Length }.Concat(payload), ReadAtLeast(stream, 2 + payload.Length));
+                        Assert.True(gone.Client.Poll(5000000, SelectMode.SelectRead));
+                    }
+                    for (int i = 0; i < 50 && ((ICollection)sessions).Count > 1; i++)
+                    {
+                        Thread.Sleep(100);
+                    }
+                    client.ReceiveTimeout = 5000;
+                    for (int n = 0; n < 2; n++)
+                    {
+                        stream.Write(frame, 0, frame.Length);
+                        Assert.Equal(new byte[] { 0x81, (byte)payload.Length }.Concat(payload), ReadAtLeast(stream, 2 + payload.Length));
+                    }
+
+                    // A sender writes until a broadcast waits on the first client, which reads nothing,
+                    // and one more client connects meanwhile. Once the first reads again, the sender
+                    // still gets its message.
+                    using (var sender = new TcpClient())
+                    using (var third = new TcpClient())
+                    {
+                        sender.Connect(IPAddress.Loopback, port);
+                        NetworkStream senderStream = sender.GetStream();
+                        byte[] text = Encoding.ASCII.GetBytes(new string('x', 4000));
+                        do
+                        {
+                            while (sender.Available > 0)
+                            {
+                                senderStream.Read(new byte[8192], 0, 8192);
+                            }
+                            senderStream.Write(text, 0, text.Length);
+                        }
+                        while (sender.Client.Poll(2000000, SelectMode.SelectRead));
+                        third.Connect(IPAddress.Loopback, port);
+                        for (int i = 0; i < 50 && ((ICollection)sessions).Count < 3; i++)
+                        {
+                            Thread.Sleep(100);
+                        }
+                        new Thread(() =>
+                        {
+                            try { while (stream.Read(new byte[65536], 0, 65536) > 0) { } }
+                            catch (IOException) { }
+                            catch (ObjectDisposedException) { }
+                        }) { IsBackground = true }.Start();
+                        sender.ReceiveTimeout = 5000;
+                        Assert.Equal(0x81, senderStream.ReadByte());
+                    }
                 }
             }
             finally

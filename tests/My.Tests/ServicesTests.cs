@@ -170,6 +170,31 @@ namespace My.Tests
             Assert.Contains(web.Requests, r => r.Method == "CONNECT" && r.Url == "https://api.rtc.huaweicloud.com:10443/");
             new SMS2().SendSMS(new string[0]);
             Assert.Contains(web.Requests, r => r.Method == "CONNECT" && r.Url == "https://smsapi.a1000.net:443/");
+
+            // Posted over plain http, the HuaWei send is echoed: its receivers are a JSON array of
+            // numbers, and its Created time is UTC, as its 'Z' says, also where the zone is not UTC.
+            WebRequest.RegisterPrefix("https://api.rtc.huaweicloud.com:10443/", new PlainHttp());
+            string zone = Environment.GetEnvironmentVariable("TZ");
+            Environment.SetEnvironmentVariable("TZ", "Asia/Shanghai");
+            TimeZoneInfo.ClearCachedData();
+            try
+            {
+                Assert.True(new SMS().HuaWeiSendSMS("S1", "小店", "13800000000", "8ff55eac", "{\"code\":\"23\"}"));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", zone);
+                TimeZoneInfo.ClearCachedData();
+            }
+            RecordedRequest huawei = Last("http://api.rtc.huaweicloud.com/sms/batchSendDiffSms/v1");
+            Assert.Equal("[\"13800000000\"]", HttpUtility.ParseQueryString(huawei.Body, Encoding.UTF8)["to"]);
+            string created = huawei.Headers["x-wsse"].Split(new[] { "Created=\"" }, StringSplitOptions.None)[1].TrimEnd('"');
+            DateTime sent = DateTime.ParseExact(created, "yyyy-MM-dd'T'HH:mm:ss'Z'", null, System.Globalization.DateTimeStyles.AssumeUniversal | System.Globalization.DateTimeStyles.AdjustToUniversal);
+            Assert.InRange(sent, DateTime.UtcNow.AddMinutes(-5), DateTime.UtcNow);
+
+            // The HuaWei reply parser's sample reply has no X-RTSS-ErrorCode pair: it is printed as
+            // an error, without a crash.
+            typeof(SMS).GetMethod("ParseHttpResponse_Find1", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, new object[] { new string[0] });
         }
 
         [Fact]
