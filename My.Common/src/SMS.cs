@@ -314,9 +314,9 @@ namespace My.Common
             string sender = "YOUR_SENDER_ID";
             string templateId = TempId;
             string receiver = "[\"" + Mobile + "\"]";
-            // Braces become bracket-quote pairs. For example, {"code":"23"} becomes
-            // [""code":"23""].
-            string templateParas = Json.Replace("{", "[\"").Replace("}", "\"]");
+            // The JSON object's values, in order, become a JSON array of strings. For example,
+            // {"code":"23"} becomes ["23"].
+            string templateParas = Newtonsoft.Json.JsonConvert.SerializeObject(Newtonsoft.Json.Linq.JObject.Parse(Json).Properties().Select(p => (string)p.Value));
 
             //签名通道号的首位如果是+,请在该通道号具体字符中间增加%20(%2B会报错)
             string statusCallback = "";

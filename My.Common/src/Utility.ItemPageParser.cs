@@ -171,10 +171,9 @@ namespace My.Common
                             }
                         }
                         // When exactly six paths are present, the 5th and 6th images swap places.
-                        // This relies on indices 4 and 5 existing, which holds only if none of the
-                        // six entries was empty. With an empty entry the list is shorter and the
-                        // indexer throws, and the whole parse lands in the catch.
-                        if (strstr.Length == 6)
+                        // Empty entries are no paths and are not counted, so the swap only runs
+                        // when six images were added.
+                        if (strstr.Count(s => !String.IsNullOrEmpty(s)) == 6)
                         {
                             str = model.ItemImgs[4].OtherServerUrl;
                             model.ItemImgs[4].OtherServerUrl = model.ItemImgs[5].OtherServerUrl;

@@ -202,6 +202,12 @@ namespace My.Tests
                 File.Delete(xmlFile);
                 RemoveEmptyFolders(made);
             }
+
+            // Six picture entries, one of them empty, give the five pictures in order, and the rest
+            // of the page is still read.
+            Item five = CreateItem(TaobaoPage.Replace("2.jpg\"", "2.jpg\",\"\",\"//img.example/3.jpg\",\"//img.example/4.jpg\",\"//img.example/5.jpg\""), "612345678901.xml");
+            Assert.Equal(Enumerable.Range(1, 5).Select(n => "http://img.example/" + n + ".jpg"), five.ItemImgs.Select(i => i.OtherServerUrl));
+            Assert.Equal(25, five.Num);
         }
 
         [Fact]

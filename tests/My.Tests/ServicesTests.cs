@@ -172,7 +172,8 @@ namespace My.Tests
             Assert.Contains(web.Requests, r => r.Method == "CONNECT" && r.Url == "https://smsapi.a1000.net:443/");
 
             // Posted over plain http, the HuaWei send is echoed: its receivers are a JSON array of
-            // numbers, and its Created time is UTC, as its 'Z' says, also where the zone is not UTC.
+            // numbers, its template parameters a JSON array of the values, and its Created time is
+            // UTC, as its 'Z' says, also where the zone is not UTC.
             WebRequest.RegisterPrefix("https://api.rtc.huaweicloud.com:10443/", new PlainHttp());
             string zone = Environment.GetEnvironmentVariable("TZ");
             Environment.SetEnvironmentVariable("TZ", "Asia/Shanghai");
@@ -188,6 +189,7 @@ namespace My.Tests
             }
             RecordedRequest huawei = Last("http://api.rtc.huaweicloud.com/sms/batchSendDiffSms/v1");
             Assert.Equal("[\"13800000000\"]", HttpUtility.ParseQueryString(huawei.Body, Encoding.UTF8)["to"]);
+            Assert.Equal("[\"23\"]", HttpUtility.ParseQueryString(huawei.Body, Encoding.UTF8)["templateParas"]);
             string created = huawei.Headers["x-wsse"].Split(new[] { "Created=\"" }, StringSplitOptions.None)[1].TrimEnd('"');
             DateTime sent = DateTime.ParseExact(created, "yyyy-MM-dd'T'HH:mm:ss'Z'", null, System.Globalization.DateTimeStyles.AssumeUniversal | System.Globalization.DateTimeStyles.AdjustToUniversal);
             Assert.InRange(sent, DateTime.UtcNow.AddMinutes(-5), DateTime.UtcNow);
