@@ -497,8 +497,8 @@ namespace My.Copy
         }
         private void CopyItemUrl_Click(Object b, EventArgs e)
         {
-            // Tag is set only when a linked image was right-clicked; before that it may be null
-            // and ToString would throw.
+            // Tag is set to the image address by the linked-image branch of the right click, the
+            // only branch that shows this entry (and the copy-image one), just before it is shown.
             if (!string.IsNullOrEmpty(menuClosePanes.Tag.ToString()))
             {
                 // The item's own address, as it is stored in the Item table.

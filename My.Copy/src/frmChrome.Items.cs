@@ -174,7 +174,8 @@ namespace My.Copy
             }
             else if (sUrl.IndexOf(@"item.htm") >= 0)
             {
-                MatchCollection matches = Regex.Matches(sUrl, @"[iI]{1}(.*?)(item[.]htm[^\?]+)");
+                // The id parameter of the query string, wherever it stands among the others.
+                MatchCollection matches = Regex.Matches(sUrl, @"(?<=[?&])id=\d+");
                 for (int i = 0; i < matches.Count; i++)
                 {
                     long lNumiid = DataConverter.CLng64(matches[i].ToString().Replace("id=", ""));

@@ -170,7 +170,7 @@ namespace My.Tests
                 FATabStrip tabs = Field<FATabStrip>(form, "tabStrip");
                 ExtChromiumBrowser browser = Browser(tabs.SelectedItem);
                 // A right click on a linked image offers the link and image entries, not the page's.
-                MenuParams link = new MenuParams { PageUrl = item, LinkUrl = "http://item.taobao.com/item.htm?id=22222222", SourceUrl = "http://img.alicdn.com/bao/main.jpg", MediaType = ContextMenuMediaType.Image };
+                MenuParams link = new MenuParams { PageUrl = item, LinkUrl = "http://item.taobao.com/item.htm?id=22222222&spm=a1z10", SourceUrl = "http://img.alicdn.com/bao/main.jpg", MediaType = ContextMenuMediaType.Image };
                 Call(form, "Browser_ContextMenuClick", browser, new BrowserClickEventArgs(browser, link));
                 Assert.True(Field<ToolStripMenuItem>(form, "menuTabClone").Available);
                 Assert.True(Field<ToolStripMenuItem>(form, "menuClosePanes").Available);
@@ -179,6 +179,9 @@ namespace My.Tests
                 Assert.Equal(link.LinkUrl, Clipboard.GetText());
                 Call(form, "CopyImageUrl_Click", form, EventArgs.Empty);
                 Assert.Equal(link.SourceUrl, Clipboard.GetText());
+                // The linked item's address is copied as the item key its id gives.
+                Call(form, "CopyItemUrl_Click", form, EventArgs.Empty);
+                Assert.Equal("http://detail.tmall.com/item.htm?id=22222222", Clipboard.GetText());
                 Field<ContextMenuStrip>(form, "menuTabHeader").Close();
 
                 // Selected text is searched on a platform in a new tab.
@@ -199,7 +202,9 @@ namespace My.Tests
         [Fact]
         public void ItemMenu_AddsEditsAndDeletesTheCurrentItem()
         {
-            const string item = "http://item.taobao.com/item.htm?id=11111111";
+            const string item = "http://item.taobao.com/item.htm?id=11111111&spm=a1z10";
+            // The item is stored under the key its id gives, whatever else the address carries.
+            const string key = "http://detail.tmall.com/item.htm?id=11111111";
             const string second = "http://detail.tmall.com/item.htm?id=22222222";
             using (frmChrome form = Open(item, 42))
             {
@@ -214,7 +219,7 @@ namespace My.Tests
                 Assert.False(edit.Available);
 
                 Call(form, "tsmiAdd_Click", add, EventArgs.Empty);
-                Assert.True(PumpUntil(() => Convert.ToInt32(DbHelperSQL.GetSingle("select count(*) from Item where UserId=42 and NumIid='" + item + "'")) == 1));
+                Assert.True(PumpUntil(() => Convert.ToInt32(DbHelperSQL.GetSingle("select count(*) from Item where UserId=42 and NumIid='" + key + "'")) == 1));
                 Call(form, "LoadMenu");
                 Assert.False(add.Available);
                 Assert.True(edit.Available && delete.Available);
@@ -228,7 +233,7 @@ namespace My.Tests
 
                 // Back in the first tab, the edit writes the item on screen there, not the last one added.
                 tabs.SelectedItem = tabs.Items[0];
-                DbHelperSQL.ExecuteSql("update Item set Title='旧标题',Detail_url='' where UserId=42 and NumIid='" + item + "'");
+                DbHelperSQL.ExecuteSql("update Item set Title='旧标题',Detail_url='' where UserId=42 and NumIid='" + key + "'");
                 // A picture chosen from the image menu there becomes that item's main image.
                 const string chosen = "http://img.alicdn.com/bao/side.jpg";
                 Call(form, "Browser_ContextMenuClick", Browser(tabs.Items[0]), new BrowserClickEventArgs(Browser(tabs.Items[0]), new MenuParams { PageUrl = item, SourceUrl = chosen, MediaType = ContextMenuMediaType.Image }));
@@ -236,8 +241,8 @@ namespace My.Tests
                 Call(form, "UploadMainImage_Click", form, EventArgs.Empty);
                 Assert.True(PumpUntil(() => My.Copy.Common.sPicPath == chosen));
                 Call(form, "tsmiEdit_Click", edit, EventArgs.Empty);
-                Assert.True(PumpUntil(() => Convert.ToString(DbHelperSQL.GetSingle("select Title from Item where UserId=42 and NumIid='" + item + "'")) != "旧标题"));
-                System.Data.DataRow edited = DbHelperSQL.Query("select Title,Detail_url,Pic_path from Item where UserId=42 and NumIid='" + item + "'", null).Tables[0].Rows[0];
+                Assert.True(PumpUntil(() => Convert.ToString(DbHelperSQL.GetSingle("select Title from Item where UserId=42 and NumIid='" + key + "'")) != "旧标题"));
+                System.Data.DataRow edited = DbHelperSQL.Query("select Title,Detail_url,Pic_path from Item where UserId=42 and NumIid='" + key + "'", null).Tables[0].Rows[0];
                 Assert.Equal(new[] { "红色连衣裙", item, chosen }, new[] { edited["Title"].ToString(), edited["Detail_url"].ToString(), edited["Pic_path"].ToString() });
 
                 // An edit the database can't take (here its folder is gone) tells the user it failed.
@@ -258,7 +263,7 @@ namespace My.Tests
                 answer.Start();
                 Call(form, "tsmiDeleteItem_Click", delete, EventArgs.Empty);
                 answer.Stop();
-                Assert.Equal(0, Convert.ToInt32(DbHelperSQL.GetSingle("select count(*) from Item where UserId=42 and NumIid='" + item + "'")));
+                Assert.Equal(0, Convert.ToInt32(DbHelperSQL.GetSingle("select count(*) from Item where UserId=42 and NumIid='" + key + "'")));
                 Assert.Equal(2, Convert.ToInt32(DbHelperSQL.GetSingle("select count(*) from Item where UserId=42 and NumIid in ('other','" + second + "')")));
             }
         }
