@@ -222,10 +222,11 @@ namespace My.Copy
                     }
                     else if (e.Request.Url.ToLower().Contains("about:blank"))
                     {
-                        // Loading about:blank is used to capture the Cookie header that the
-                        // browser sends, and this header is reused by every HTTP download in
-                        // DownloadItems and timer2_Tick.
-                        cookieall = e.Request.Headers["cookie"];
+                        // A Cookie header sent with about:blank replaces the one rebuilt from the
+                        // cookie visit (visitor_SendCookie); about:blank carries none, so the
+                        // rebuilt header is kept for every HTTP download in DownloadItems and
+                        // timer2_Tick.
+                        cookieall = e.Request.Headers["cookie"] ?? cookieall;
                     }
 
                 }
@@ -861,11 +862,11 @@ namespace My.Copy
                 browserZoom = -5;
             }
             // FrameLoadStart is raised off the UI thread, so the cookie list and cookieall are
-            // reset on the UI thread through BeginInvoke.
+            // rebuilt on the UI thread through BeginInvoke.
             this.BeginInvoke(new Action(() =>
             {
-                // Each about:blank load rebuilds the cookie list from scratch by visiting every
-                // cookie in the browser's store.
+                // Each about:blank load rebuilds the cookie list and cookieall from scratch by
+                // visiting every cookie in the browser's store (visitor_SendCookie).
                 if (Url.GetUrlNotQuery(e.Url) == "about:blank")
                 {
                     try
@@ -898,10 +899,11 @@ namespace My.Copy
                 c.CreateTime = DateTime.Now;
                 c.Domain = obj.Domain.TrimStart('.');
                 c.Name = obj.Name;
-                // The stored value is URL-decoded, so it can differ from the raw value sent in the
-                // Cookie header.
+                // The stored value is URL-decoded; the Cookie header for the downloads is rebuilt
+                // from the raw values as they are visited.
                 c.Value = System.Web.HttpUtility.UrlDecode(obj.Value);
                 cookies.Add(c);
+                cookieall += (string.IsNullOrEmpty(cookieall) ? "" : "; ") + obj.Name + "=" + obj.Value;
             }
             catch (Exception)
             {

@@ -58,9 +58,12 @@ namespace My.Tests
         public void DownHtml_DownloadsTheDueTaskAndSavesTheRenderedSource()
         {
             AddTask(501, "9001");
+            Cef.GetGlobalCookieManager().SetCookieAsync("http://detail.1688.com/", new Cookie { Name = "cna", Value = "a%2Fb" }).Wait();
             using (frmDownHtml form = new frmDownHtml())
             {
                 form.Show();
+                // The about:blank load at start gathers the browser's cookies for the HTTP pass.
+                PumpUntil(() => Field<System.Collections.Generic.List<frmDownHtml.TB_ShopCookie>>(form, "cookies").Count > 0 && !Field<ExtChromiumBrowser>(form, "webBrowser").IsLoading);
                 // The description kept from an earlier item is not saved with this one.
                 Field<ExtChromiumBrowser>(form, "webBrowser").DetailSkip = "<p>earlier item</p>";
                 Call(form, "timer1_Tick", form, EventArgs.Empty);
@@ -68,6 +71,8 @@ namespace My.Tests
                 // The HTTP pass fetched the page and its description and handed them to
                 // CreateItemXml for this run; the page is then loaded in the browser to be saved.
                 Assert.Contains(web.Requests, r => r.Url == "http://desc.1688.com/offer/9001.js");
+                // It carries the browser's cookies as they are stored.
+                Assert.Contains(web.Requests.First(r => r.Url == "http://detail.1688.com/offer/9001.html").Headers, h => h.Key == "Cookie" && h.Value.Contains("cna=a%2Fb"));
                 Assert.NotEqual(string.Empty, Value("select NoSucceCause from ProcessMages where ThisRunId='501'"));
                 Assert.True(PumpUntil(() => Field<System.Windows.Forms.Timer>(form, "timer2").Enabled));
                 Call(form, "timer2_Tick", form, EventArgs.Empty);
