@@ -177,9 +177,6 @@ namespace My.Common
                 }
                 byte[] buffer = sessionList[remoteIP].buffer;
 
-                //客户端发送数据过来是，执行callback，这里由于采用是异步，故不会造成线程阻塞。
-                socket.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(OnDataReceived), clientSession);
-
                 //从默认缓存中获取数据
                 string messageReceived = Encoding.UTF8.GetString(buffer, 0, length);
 
@@ -189,6 +186,7 @@ namespace My.Common
                     socket.Send(GenWebSocketRes(buffer, length));
                     //标志为web连接
                     sessionList[remoteIP].isWeb = true;
+                    socket.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(OnDataReceived), clientSession);
                     return;
                 }
 
@@ -211,16 +209,33 @@ namespace My.Common
                 foreach (Session session in sessions)
                 {
                     // Every session gets the frame, including the sender and non-WebSocket
-                    // clients.
-                    session.SockeClient.Send(response, response.Length, SocketFlags.None);
+                    // clients. A session whose send fails is dropped and disconnected, and the
+                    // others still get the frame.
+                    try
+                    {
+                        session.SockeClient.Send(response, response.Length, SocketFlags.None);
+                    }
+                    catch
+                    {
+                        lock (sessionList)
+                        {
+                            sessionList.Remove(session.IP);
+                        }
+                        session.SockeClient.Disconnect(true);
+                    }
                 }
+
+                //客户端发送数据过来是，执行callback，这里由于采用是异步，故不会造成线程阻塞。
+                // The next receive starts only once this data has been handled, as it reuses the
+                // session's buffer; so a client's messages are decoded whole and sent on in order.
+                socket.BeginReceive(buffer, 0, buffer.Length, SocketFlags.None, new AsyncCallback(OnDataReceived), clientSession);
             }
             catch
             {
                 //连接断开
                 socket.Disconnect(true);
-                // On any send or receive failure the socket is disconnected and its session is
-                // dropped, so it gets no further broadcasts.
+                // When receiving from or answering this client fails, its socket is disconnected
+                // and its session is dropped, so it gets no further broadcasts.
                 Console.WriteLine("客户端断开本次连接", remoteIP);
                 //移除连接信息
                 lock (sessionList)

@@ -679,6 +679,45 @@ namespace My.Tests
                         sender.ReceiveTimeout = 5000;
                         Assert.Equal(0x81, senderStream.ReadByte());
                     }
+
+                    // A client that reads nothing holds up a broadcast, then closes: the send to it fails,
+                    // so it is dropped, and the sender stays and gets its next message back. Three rounds,
+                    // as the held-up send can now and then still finish when the client closes.
+                    using (var sender = new TcpClient())
+                    {
+                        sender.Connect(IPAddress.Loopback, port);
+                        NetworkStream senderStream = sender.GetStream();
+                        sender.ReceiveTimeout = 5000;
+                        byte[] text = Encoding.ASCII.GetBytes(new string('x', 4000)), part = new byte[8192];
+                        for (int round = 0; round < 3; round++)
+                        {
+                            var slow = new TcpClient();
+                            slow.Connect(IPAddress.Loopback, port);
+                            do
+                            {
+                                while (sender.Available > 0)
+                                {
+                                    senderStream.Read(part, 0, part.Length);
+                                }
+                                senderStream.Write(text, 0, text.Length);
+                            }
+                            while (sender.Client.Poll(1000000, SelectMode.SelectRead));
+                            slow.LingerState = new LingerOption(true, 0);
+                            slow.Close();
+                            senderStream.Write(Encoding.ASCII.GetBytes("done"), 0, 4);
+                            string got = "";
+                            for (int n; !got.EndsWith("done") && (n = senderStream.Read(part, 0, part.Length)) > 0; )
+                            {
+                                got += Encoding.ASCII.GetString(part, 0, n);
+                            }
+                            Assert.EndsWith("done", got);
+                            for (int i = 0; i < 50 && ((ICollection)sessions).Count > 2; i++)
+                            {
+                                Thread.Sleep(100);
+                            }
+                            Assert.Equal(2, ((ICollection)sessions).Count);
+                        }
+                    }
                 }
             }
             finally
